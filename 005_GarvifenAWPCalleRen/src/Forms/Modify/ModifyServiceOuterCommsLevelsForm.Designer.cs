@@ -1,0 +1,997 @@
+namespace Garvifen.AWP.CalleRen.Forms.Modify
+{
+    partial class ModifyServiceOuterCommsLevelsForm
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition1 = new DevExpress.XtraGrid.StyleFormatCondition();
+            DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition2 = new DevExpress.XtraGrid.StyleFormatCondition();
+            this.colCommissionID = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colPayMethodId = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.gridComm = new DevExpress.XtraGrid.GridControl();
+            this.gridViewComm = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridView();
+            this.gridBand7 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.colCkeck = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.repositoryItemCheckEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
+            this.colService = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colPayMethodName = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.gridBand1 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.colDateFrom = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colDateTo = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.gridBand2 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.colDateToUTC = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colDateFromUTC = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colTimeToUTC = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colTimeFromUTC = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colTimeFrom = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colTimeTo = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.gridBand3 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.colAmountFrom = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colAmountTo = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.gridBand4 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.colCommissionRate = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colCommissionSum = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.gridBand5 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.colCommissionMin = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colCommissionMax = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.gridBand6 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.colRoundLeft = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colRoundRight = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colRoundGrain = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colProfileId = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colServiceID = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colServiceName = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colLevel = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
+            this.checkButtonActive = new DevExpress.XtraEditors.CheckButton();
+            this.simpleButtonOK = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButtonClose = new DevExpress.XtraEditors.SimpleButton();
+            this.marqueeProgressBarControl1 = new DevExpress.XtraEditors.MarqueeProgressBarControl();
+            this.popupMenu1 = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.barButtonItem7 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem8 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem9 = new DevExpress.XtraBars.BarButtonItem();
+            this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
+            this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+            this.barButtonItem1 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem2 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem3 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem4 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem5 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem6 = new DevExpress.XtraBars.BarButtonItem();
+            this.panelControl2 = new DevExpress.XtraEditors.PanelControl();
+            this.dropDownButton1 = new DevExpress.XtraEditors.DropDownButton();
+            this.popupMenu2 = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.simpleButtonAdd = new DevExpress.XtraEditors.SimpleButton();
+            this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
+            this.serviceCheckControl1 = new ControlsAutomatization.Components.ServiceCheckControlEdit();
+            this.simpleButtonDel = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButtonEdit = new DevExpress.XtraEditors.SimpleButton();
+            ((System.ComponentModel.ISupportInitialize)(this.gridComm)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewComm)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
+            this.panelControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.marqueeProgressBarControl1.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.popupMenu1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.barManager1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).BeginInit();
+            this.panelControl2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.popupMenu2)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // colCommissionID
+            // 
+            this.colCommissionID.Caption = "№ Комиссии";
+            this.colCommissionID.FieldName = "CommissionID";
+            this.colCommissionID.Name = "colCommissionID";
+            this.colCommissionID.OptionsColumn.AllowEdit = false;
+            this.colCommissionID.OptionsColumn.AllowFocus = false;
+            this.colCommissionID.OptionsColumn.ReadOnly = true;
+            // 
+            // colPayMethodId
+            // 
+            this.colPayMethodId.Caption = "Вид оплаты (код)";
+            this.colPayMethodId.FieldName = "PayMethod.PayMethodId";
+            this.colPayMethodId.Name = "colPayMethodId";
+            this.colPayMethodId.OptionsColumn.AllowEdit = false;
+            this.colPayMethodId.OptionsColumn.AllowFocus = false;
+            this.colPayMethodId.OptionsColumn.ReadOnly = true;
+            // 
+            // gridComm
+            // 
+            this.gridComm.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridComm.Location = new System.Drawing.Point(0, 35);
+            this.gridComm.MainView = this.gridViewComm;
+            this.gridComm.MinimumSize = new System.Drawing.Size(300, 0);
+            this.gridComm.Name = "gridComm";
+            this.gridComm.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.repositoryItemCheckEdit1});
+            this.gridComm.Size = new System.Drawing.Size(931, 513);
+            this.gridComm.TabIndex = 33;
+            this.gridComm.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridViewComm});
+            this.gridComm.DoubleClick += new System.EventHandler(this.gridComm_DoubleClick);
+            this.gridComm.KeyDown += new System.Windows.Forms.KeyEventHandler(this.gridComm_KeyDown);
+            this.gridComm.MouseDown += new System.Windows.Forms.MouseEventHandler(this.gridComm_MouseDown);
+            // 
+            // gridViewComm
+            // 
+            this.gridViewComm.Bands.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
+            this.gridBand7,
+            this.gridBand1,
+            this.gridBand2,
+            this.gridBand3,
+            this.gridBand4,
+            this.gridBand5,
+            this.gridBand6});
+            this.gridViewComm.Columns.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn[] {
+            this.colCkeck,
+            this.colService,
+            this.colProfileId,
+            this.colCommissionID,
+            this.colServiceID,
+            this.colServiceName,
+            this.colDateFromUTC,
+            this.colDateToUTC,
+            this.colDateFrom,
+            this.colDateTo,
+            this.colTimeFromUTC,
+            this.colTimeToUTC,
+            this.colTimeFrom,
+            this.colTimeTo,
+            this.colAmountFrom,
+            this.colAmountTo,
+            this.colCommissionRate,
+            this.colCommissionSum,
+            this.colCommissionMin,
+            this.colCommissionMax,
+            this.colRoundLeft,
+            this.colRoundRight,
+            this.colRoundGrain,
+            this.colLevel,
+            this.colPayMethodId,
+            this.colPayMethodName});
+            styleFormatCondition1.Appearance.BackColor = System.Drawing.Color.Gainsboro;
+            styleFormatCondition1.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Italic);
+            styleFormatCondition1.Appearance.Options.UseBackColor = true;
+            styleFormatCondition1.Appearance.Options.UseFont = true;
+            styleFormatCondition1.ApplyToRow = true;
+            styleFormatCondition1.Column = this.colCommissionID;
+            styleFormatCondition1.Condition = DevExpress.XtraGrid.FormatConditionEnum.Equal;
+            styleFormatCondition2.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            styleFormatCondition2.Appearance.Options.UseFont = true;
+            styleFormatCondition2.ApplyToRow = true;
+            styleFormatCondition2.Column = this.colPayMethodId;
+            styleFormatCondition2.Condition = DevExpress.XtraGrid.FormatConditionEnum.NotEqual;
+            styleFormatCondition2.Value1 = 1;
+            this.gridViewComm.FormatConditions.AddRange(new DevExpress.XtraGrid.StyleFormatCondition[] {
+            styleFormatCondition1,
+            styleFormatCondition2});
+            this.gridViewComm.GridControl = this.gridComm;
+            this.gridViewComm.GroupCount = 1;
+            this.gridViewComm.Name = "gridViewComm";
+            this.gridViewComm.OptionsCustomization.AllowGroup = false;
+            this.gridViewComm.OptionsFilter.AllowColumnMRUFilterList = false;
+            this.gridViewComm.OptionsFilter.AllowFilterEditor = false;
+            this.gridViewComm.OptionsFilter.AllowMRUFilterList = false;
+            this.gridViewComm.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
+            this.gridViewComm.OptionsView.ShowGroupPanel = false;
+            this.gridViewComm.SortInfo.AddRange(new DevExpress.XtraGrid.Columns.GridColumnSortInfo[] {
+            new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.colLevel, DevExpress.Data.ColumnSortOrder.Ascending)});
+            this.gridViewComm.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.gridViewComm_RowStyle);
+            this.gridViewComm.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gridViewComm_FocusedRowChanged);
+            // 
+            // gridBand7
+            // 
+            this.gridBand7.Columns.Add(this.colCkeck);
+            this.gridBand7.Columns.Add(this.colService);
+            this.gridBand7.Columns.Add(this.colPayMethodName);
+            this.gridBand7.Columns.Add(this.colPayMethodId);
+            this.gridBand7.Name = "gridBand7";
+            this.gridBand7.VisibleIndex = 0;
+            this.gridBand7.Width = 166;
+            // 
+            // colCkeck
+            // 
+            this.colCkeck.Caption = " ";
+            this.colCkeck.ColumnEdit = this.repositoryItemCheckEdit1;
+            this.colCkeck.FieldName = "Check";
+            this.colCkeck.Name = "colCkeck";
+            this.colCkeck.Visible = true;
+            this.colCkeck.Width = 41;
+            // 
+            // repositoryItemCheckEdit1
+            // 
+            this.repositoryItemCheckEdit1.AutoHeight = false;
+            this.repositoryItemCheckEdit1.Name = "repositoryItemCheckEdit1";
+            // 
+            // colService
+            // 
+            this.colService.Caption = "Сервис";
+            this.colService.FieldName = "ServiceName";
+            this.colService.Name = "colService";
+            this.colService.OptionsColumn.AllowEdit = false;
+            this.colService.OptionsColumn.AllowFocus = false;
+            this.colService.OptionsColumn.ReadOnly = true;
+            this.colService.Visible = true;
+            this.colService.Width = 125;
+            // 
+            // colPayMethodName
+            // 
+            this.colPayMethodName.Caption = "Вид оплаты";
+            this.colPayMethodName.FieldName = "PayMethod.PayMethodName";
+            this.colPayMethodName.Name = "colPayMethodName";
+            this.colPayMethodName.OptionsColumn.AllowEdit = false;
+            this.colPayMethodName.OptionsColumn.AllowFocus = false;
+            this.colPayMethodName.OptionsColumn.ReadOnly = true;
+            // 
+            // gridBand1
+            // 
+            this.gridBand1.AppearanceHeader.Options.UseTextOptions = true;
+            this.gridBand1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gridBand1.Caption = "Период";
+            this.gridBand1.Columns.Add(this.colDateFrom);
+            this.gridBand1.Columns.Add(this.colDateTo);
+            this.gridBand1.ImageAlignment = System.Drawing.StringAlignment.Center;
+            this.gridBand1.Name = "gridBand1";
+            this.gridBand1.VisibleIndex = 1;
+            this.gridBand1.Width = 129;
+            // 
+            // colDateFrom
+            // 
+            this.colDateFrom.AppearanceHeader.Options.UseTextOptions = true;
+            this.colDateFrom.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colDateFrom.Caption = "С";
+            this.colDateFrom.DisplayFormat.FormatString = "d";
+            this.colDateFrom.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.colDateFrom.FieldName = "DateFrom";
+            this.colDateFrom.Name = "colDateFrom";
+            this.colDateFrom.OptionsColumn.AllowEdit = false;
+            this.colDateFrom.OptionsColumn.AllowFocus = false;
+            this.colDateFrom.OptionsColumn.ReadOnly = true;
+            this.colDateFrom.Visible = true;
+            this.colDateFrom.Width = 61;
+            // 
+            // colDateTo
+            // 
+            this.colDateTo.AppearanceHeader.Options.UseTextOptions = true;
+            this.colDateTo.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colDateTo.Caption = "По";
+            this.colDateTo.DisplayFormat.FormatString = "d";
+            this.colDateTo.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.colDateTo.FieldName = "DateTo";
+            this.colDateTo.Name = "colDateTo";
+            this.colDateTo.OptionsColumn.AllowEdit = false;
+            this.colDateTo.OptionsColumn.AllowFocus = false;
+            this.colDateTo.OptionsColumn.ReadOnly = true;
+            this.colDateTo.Visible = true;
+            this.colDateTo.Width = 68;
+            // 
+            // gridBand2
+            // 
+            this.gridBand2.AppearanceHeader.Options.UseTextOptions = true;
+            this.gridBand2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gridBand2.Caption = "Время действия";
+            this.gridBand2.Columns.Add(this.colDateToUTC);
+            this.gridBand2.Columns.Add(this.colDateFromUTC);
+            this.gridBand2.Columns.Add(this.colTimeToUTC);
+            this.gridBand2.Columns.Add(this.colTimeFromUTC);
+            this.gridBand2.Columns.Add(this.colTimeFrom);
+            this.gridBand2.Columns.Add(this.colTimeTo);
+            this.gridBand2.ImageAlignment = System.Drawing.StringAlignment.Center;
+            this.gridBand2.Name = "gridBand2";
+            this.gridBand2.Visible = false;
+            this.gridBand2.VisibleIndex = -1;
+            this.gridBand2.Width = 126;
+            // 
+            // colDateToUTC
+            // 
+            this.colDateToUTC.Caption = "DateToUTC";
+            this.colDateToUTC.FieldName = "DateToUTC";
+            this.colDateToUTC.Name = "colDateToUTC";
+            this.colDateToUTC.OptionsColumn.AllowEdit = false;
+            this.colDateToUTC.OptionsColumn.AllowFocus = false;
+            this.colDateToUTC.OptionsColumn.ReadOnly = true;
+            this.colDateToUTC.OptionsColumn.ShowInCustomizationForm = false;
+            // 
+            // colDateFromUTC
+            // 
+            this.colDateFromUTC.Caption = "DateFromUTC";
+            this.colDateFromUTC.FieldName = "DateFromUTC";
+            this.colDateFromUTC.Name = "colDateFromUTC";
+            this.colDateFromUTC.OptionsColumn.AllowEdit = false;
+            this.colDateFromUTC.OptionsColumn.AllowFocus = false;
+            this.colDateFromUTC.OptionsColumn.ReadOnly = true;
+            this.colDateFromUTC.OptionsColumn.ShowInCustomizationForm = false;
+            // 
+            // colTimeToUTC
+            // 
+            this.colTimeToUTC.Caption = "TimeToUTC";
+            this.colTimeToUTC.FieldName = "TimeToUTC";
+            this.colTimeToUTC.Name = "colTimeToUTC";
+            this.colTimeToUTC.OptionsColumn.AllowEdit = false;
+            this.colTimeToUTC.OptionsColumn.AllowFocus = false;
+            this.colTimeToUTC.OptionsColumn.ReadOnly = true;
+            this.colTimeToUTC.OptionsColumn.ShowInCustomizationForm = false;
+            // 
+            // colTimeFromUTC
+            // 
+            this.colTimeFromUTC.Caption = "TimeFromUTC";
+            this.colTimeFromUTC.FieldName = "TimeFromUTC";
+            this.colTimeFromUTC.Name = "colTimeFromUTC";
+            this.colTimeFromUTC.OptionsColumn.AllowEdit = false;
+            this.colTimeFromUTC.OptionsColumn.AllowFocus = false;
+            this.colTimeFromUTC.OptionsColumn.ReadOnly = true;
+            this.colTimeFromUTC.OptionsColumn.ShowInCustomizationForm = false;
+            // 
+            // colTimeFrom
+            // 
+            this.colTimeFrom.AppearanceHeader.Options.UseTextOptions = true;
+            this.colTimeFrom.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colTimeFrom.Caption = "С";
+            this.colTimeFrom.DisplayFormat.FormatString = "T";
+            this.colTimeFrom.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.colTimeFrom.FieldName = "TimeFrom";
+            this.colTimeFrom.Name = "colTimeFrom";
+            this.colTimeFrom.OptionsColumn.AllowEdit = false;
+            this.colTimeFrom.OptionsColumn.AllowFocus = false;
+            this.colTimeFrom.OptionsColumn.ReadOnly = true;
+            this.colTimeFrom.Visible = true;
+            this.colTimeFrom.Width = 61;
+            // 
+            // colTimeTo
+            // 
+            this.colTimeTo.AppearanceHeader.Options.UseTextOptions = true;
+            this.colTimeTo.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colTimeTo.Caption = "По";
+            this.colTimeTo.DisplayFormat.FormatString = "T";
+            this.colTimeTo.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.colTimeTo.FieldName = "TimeTo";
+            this.colTimeTo.Name = "colTimeTo";
+            this.colTimeTo.OptionsColumn.AllowEdit = false;
+            this.colTimeTo.OptionsColumn.AllowFocus = false;
+            this.colTimeTo.OptionsColumn.ReadOnly = true;
+            this.colTimeTo.Visible = true;
+            this.colTimeTo.Width = 65;
+            // 
+            // gridBand3
+            // 
+            this.gridBand3.AppearanceHeader.Options.UseTextOptions = true;
+            this.gridBand3.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gridBand3.Caption = "Сумма";
+            this.gridBand3.Columns.Add(this.colAmountFrom);
+            this.gridBand3.Columns.Add(this.colAmountTo);
+            this.gridBand3.ImageAlignment = System.Drawing.StringAlignment.Center;
+            this.gridBand3.Name = "gridBand3";
+            this.gridBand3.VisibleIndex = 2;
+            this.gridBand3.Width = 124;
+            // 
+            // colAmountFrom
+            // 
+            this.colAmountFrom.AppearanceHeader.Options.UseTextOptions = true;
+            this.colAmountFrom.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colAmountFrom.Caption = "От";
+            this.colAmountFrom.DisplayFormat.FormatString = "n2";
+            this.colAmountFrom.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colAmountFrom.FieldName = "AmountFrom";
+            this.colAmountFrom.Name = "colAmountFrom";
+            this.colAmountFrom.OptionsColumn.AllowEdit = false;
+            this.colAmountFrom.OptionsColumn.AllowFocus = false;
+            this.colAmountFrom.OptionsColumn.ReadOnly = true;
+            this.colAmountFrom.Visible = true;
+            this.colAmountFrom.Width = 59;
+            // 
+            // colAmountTo
+            // 
+            this.colAmountTo.AppearanceHeader.Options.UseTextOptions = true;
+            this.colAmountTo.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colAmountTo.Caption = "До";
+            this.colAmountTo.DisplayFormat.FormatString = "n2";
+            this.colAmountTo.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colAmountTo.FieldName = "AmountTo";
+            this.colAmountTo.Name = "colAmountTo";
+            this.colAmountTo.OptionsColumn.AllowEdit = false;
+            this.colAmountTo.OptionsColumn.AllowFocus = false;
+            this.colAmountTo.OptionsColumn.ReadOnly = true;
+            this.colAmountTo.Visible = true;
+            this.colAmountTo.Width = 65;
+            // 
+            // gridBand4
+            // 
+            this.gridBand4.AppearanceHeader.Options.UseTextOptions = true;
+            this.gridBand4.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gridBand4.Caption = "Способ начисления комиссии";
+            this.gridBand4.Columns.Add(this.colCommissionRate);
+            this.gridBand4.Columns.Add(this.colCommissionSum);
+            this.gridBand4.ImageAlignment = System.Drawing.StringAlignment.Center;
+            this.gridBand4.Name = "gridBand4";
+            this.gridBand4.VisibleIndex = 3;
+            this.gridBand4.Width = 124;
+            // 
+            // colCommissionRate
+            // 
+            this.colCommissionRate.AppearanceCell.Options.UseTextOptions = true;
+            this.colCommissionRate.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colCommissionRate.AppearanceHeader.Options.UseTextOptions = true;
+            this.colCommissionRate.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colCommissionRate.Caption = "% от суммы платежа";
+            this.colCommissionRate.DisplayFormat.FormatString = "p";
+            this.colCommissionRate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colCommissionRate.FieldName = "CommissionRate";
+            this.colCommissionRate.Name = "colCommissionRate";
+            this.colCommissionRate.OptionsColumn.AllowEdit = false;
+            this.colCommissionRate.OptionsColumn.AllowFocus = false;
+            this.colCommissionRate.OptionsColumn.ReadOnly = true;
+            this.colCommissionRate.Visible = true;
+            this.colCommissionRate.Width = 59;
+            // 
+            // colCommissionSum
+            // 
+            this.colCommissionSum.AppearanceCell.Options.UseTextOptions = true;
+            this.colCommissionSum.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colCommissionSum.AppearanceHeader.Options.UseTextOptions = true;
+            this.colCommissionSum.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colCommissionSum.Caption = "Фиксированная сумма";
+            this.colCommissionSum.DisplayFormat.FormatString = "n2";
+            this.colCommissionSum.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colCommissionSum.FieldName = "CommissionSum";
+            this.colCommissionSum.Name = "colCommissionSum";
+            this.colCommissionSum.OptionsColumn.AllowEdit = false;
+            this.colCommissionSum.OptionsColumn.AllowFocus = false;
+            this.colCommissionSum.OptionsColumn.ReadOnly = true;
+            this.colCommissionSum.Visible = true;
+            this.colCommissionSum.Width = 65;
+            // 
+            // gridBand5
+            // 
+            this.gridBand5.AppearanceHeader.Options.UseTextOptions = true;
+            this.gridBand5.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gridBand5.Caption = "Ограничения суммы комиссии";
+            this.gridBand5.Columns.Add(this.colCommissionMin);
+            this.gridBand5.Columns.Add(this.colCommissionMax);
+            this.gridBand5.ImageAlignment = System.Drawing.StringAlignment.Center;
+            this.gridBand5.Name = "gridBand5";
+            this.gridBand5.VisibleIndex = 4;
+            this.gridBand5.Width = 130;
+            // 
+            // colCommissionMin
+            // 
+            this.colCommissionMin.AppearanceCell.Options.UseTextOptions = true;
+            this.colCommissionMin.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colCommissionMin.AppearanceHeader.Options.UseTextOptions = true;
+            this.colCommissionMin.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colCommissionMin.Caption = "Минимальная";
+            this.colCommissionMin.DisplayFormat.FormatString = "n2";
+            this.colCommissionMin.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colCommissionMin.FieldName = "CommissionMin";
+            this.colCommissionMin.Name = "colCommissionMin";
+            this.colCommissionMin.OptionsColumn.AllowEdit = false;
+            this.colCommissionMin.OptionsColumn.AllowFocus = false;
+            this.colCommissionMin.OptionsColumn.ReadOnly = true;
+            this.colCommissionMin.Visible = true;
+            this.colCommissionMin.Width = 58;
+            // 
+            // colCommissionMax
+            // 
+            this.colCommissionMax.AppearanceCell.Options.UseTextOptions = true;
+            this.colCommissionMax.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colCommissionMax.AppearanceHeader.Options.UseTextOptions = true;
+            this.colCommissionMax.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colCommissionMax.Caption = "Максимальная";
+            this.colCommissionMax.DisplayFormat.FormatString = "n2";
+            this.colCommissionMax.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colCommissionMax.FieldName = "CommissionMax";
+            this.colCommissionMax.Name = "colCommissionMax";
+            this.colCommissionMax.OptionsColumn.AllowEdit = false;
+            this.colCommissionMax.OptionsColumn.AllowFocus = false;
+            this.colCommissionMax.OptionsColumn.ReadOnly = true;
+            this.colCommissionMax.Visible = true;
+            this.colCommissionMax.Width = 72;
+            // 
+            // gridBand6
+            // 
+            this.gridBand6.AppearanceHeader.Options.UseTextOptions = true;
+            this.gridBand6.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gridBand6.Caption = "Округление";
+            this.gridBand6.Columns.Add(this.colRoundLeft);
+            this.gridBand6.Columns.Add(this.colRoundRight);
+            this.gridBand6.Columns.Add(this.colRoundGrain);
+            this.gridBand6.Name = "gridBand6";
+            this.gridBand6.VisibleIndex = 5;
+            this.gridBand6.Width = 237;
+            // 
+            // colRoundLeft
+            // 
+            this.colRoundLeft.AppearanceHeader.Options.UseTextOptions = true;
+            this.colRoundLeft.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colRoundLeft.Caption = "Влево";
+            this.colRoundLeft.DisplayFormat.FormatString = "n2";
+            this.colRoundLeft.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colRoundLeft.FieldName = "RoundLeft";
+            this.colRoundLeft.Name = "colRoundLeft";
+            this.colRoundLeft.OptionsColumn.AllowEdit = false;
+            this.colRoundLeft.OptionsColumn.AllowFocus = false;
+            this.colRoundLeft.OptionsColumn.ReadOnly = true;
+            this.colRoundLeft.OptionsColumn.ShowInCustomizationForm = false;
+            this.colRoundLeft.Visible = true;
+            this.colRoundLeft.Width = 72;
+            // 
+            // colRoundRight
+            // 
+            this.colRoundRight.AppearanceHeader.Options.UseTextOptions = true;
+            this.colRoundRight.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colRoundRight.Caption = "Вправо";
+            this.colRoundRight.DisplayFormat.FormatString = "n2";
+            this.colRoundRight.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colRoundRight.FieldName = "RoundRight";
+            this.colRoundRight.Name = "colRoundRight";
+            this.colRoundRight.OptionsColumn.AllowEdit = false;
+            this.colRoundRight.OptionsColumn.AllowFocus = false;
+            this.colRoundRight.OptionsColumn.ReadOnly = true;
+            this.colRoundRight.OptionsColumn.ShowInCustomizationForm = false;
+            this.colRoundRight.Visible = true;
+            this.colRoundRight.Width = 72;
+            // 
+            // colRoundGrain
+            // 
+            this.colRoundGrain.AppearanceCell.Options.UseTextOptions = true;
+            this.colRoundGrain.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colRoundGrain.Caption = "Величина округления";
+            this.colRoundGrain.DisplayFormat.FormatString = "n2";
+            this.colRoundGrain.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colRoundGrain.FieldName = "RoundGrain";
+            this.colRoundGrain.Name = "colRoundGrain";
+            this.colRoundGrain.OptionsColumn.AllowEdit = false;
+            this.colRoundGrain.OptionsColumn.AllowFocus = false;
+            this.colRoundGrain.OptionsColumn.ReadOnly = true;
+            this.colRoundGrain.OptionsColumn.ShowInCustomizationForm = false;
+            this.colRoundGrain.Visible = true;
+            this.colRoundGrain.Width = 93;
+            // 
+            // colProfileId
+            // 
+            this.colProfileId.Caption = "ProfileId";
+            this.colProfileId.FieldName = "ProfileId";
+            this.colProfileId.Name = "colProfileId";
+            this.colProfileId.OptionsColumn.AllowEdit = false;
+            this.colProfileId.OptionsColumn.AllowFocus = false;
+            this.colProfileId.OptionsColumn.ReadOnly = true;
+            this.colProfileId.OptionsColumn.ShowInCustomizationForm = false;
+            // 
+            // colServiceID
+            // 
+            this.colServiceID.AppearanceHeader.Options.UseTextOptions = true;
+            this.colServiceID.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colServiceID.Caption = "№";
+            this.colServiceID.FieldName = "ServiceID";
+            this.colServiceID.Name = "colServiceID";
+            this.colServiceID.OptionsColumn.AllowEdit = false;
+            this.colServiceID.OptionsColumn.AllowFocus = false;
+            this.colServiceID.OptionsColumn.ReadOnly = true;
+            this.colServiceID.OptionsColumn.ShowInCustomizationForm = false;
+            this.colServiceID.Width = 59;
+            // 
+            // colServiceName
+            // 
+            this.colServiceName.AppearanceHeader.Options.UseTextOptions = true;
+            this.colServiceName.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colServiceName.Caption = "Наименование";
+            this.colServiceName.FieldName = "ServiceName";
+            this.colServiceName.Name = "colServiceName";
+            this.colServiceName.OptionsColumn.AllowEdit = false;
+            this.colServiceName.OptionsColumn.AllowFocus = false;
+            this.colServiceName.OptionsColumn.ReadOnly = true;
+            this.colServiceName.OptionsColumn.ShowInCustomizationForm = false;
+            this.colServiceName.Width = 71;
+            // 
+            // colLevel
+            // 
+            this.colLevel.Caption = "Уровень";
+            this.colLevel.FieldName = "Level";
+            this.colLevel.Name = "colLevel";
+            this.colLevel.OptionsColumn.AllowEdit = false;
+            this.colLevel.OptionsColumn.AllowFocus = false;
+            this.colLevel.OptionsColumn.ReadOnly = true;
+            // 
+            // panelControl1
+            // 
+            this.panelControl1.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.panelControl1.Controls.Add(this.checkButtonActive);
+            this.panelControl1.Controls.Add(this.simpleButtonOK);
+            this.panelControl1.Controls.Add(this.simpleButtonClose);
+            this.panelControl1.Controls.Add(this.marqueeProgressBarControl1);
+            this.panelControl1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panelControl1.Location = new System.Drawing.Point(0, 548);
+            this.panelControl1.Name = "panelControl1";
+            this.panelControl1.Size = new System.Drawing.Size(931, 39);
+            this.panelControl1.TabIndex = 34;
+            // 
+            // checkButtonActive
+            // 
+            this.checkButtonActive.Checked = true;
+            this.checkButtonActive.Image = global::Garvifen.AWP.CalleRen.Properties.Resources._default;
+            this.checkButtonActive.Location = new System.Drawing.Point(12, 8);
+            this.checkButtonActive.Name = "checkButtonActive";
+            this.checkButtonActive.Size = new System.Drawing.Size(131, 23);
+            this.checkButtonActive.TabIndex = 4;
+            this.checkButtonActive.Text = "Активные комиссии";
+            this.checkButtonActive.CheckedChanged += new System.EventHandler(this.checkButtonActive_CheckedChanged);
+            // 
+            // simpleButtonOK
+            // 
+            this.simpleButtonOK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.simpleButtonOK.Image = global::Garvifen.AWP.CalleRen.Properties.Resources.Actions_document_save_all_icon;
+            this.simpleButtonOK.Location = new System.Drawing.Point(713, 8);
+            this.simpleButtonOK.Name = "simpleButtonOK";
+            this.simpleButtonOK.Size = new System.Drawing.Size(100, 23);
+            this.simpleButtonOK.TabIndex = 2;
+            this.simpleButtonOK.Text = "Сохранить";
+            this.simpleButtonOK.Visible = false;
+            this.simpleButtonOK.Click += new System.EventHandler(this.simpleButtonOK_Click);
+            // 
+            // simpleButtonClose
+            // 
+            this.simpleButtonClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.simpleButtonClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.simpleButtonClose.Image = global::Garvifen.AWP.CalleRen.Properties.Resources.Actions_application_exit_icon;
+            this.simpleButtonClose.Location = new System.Drawing.Point(819, 8);
+            this.simpleButtonClose.Name = "simpleButtonClose";
+            this.simpleButtonClose.Size = new System.Drawing.Size(100, 23);
+            this.simpleButtonClose.TabIndex = 1;
+            this.simpleButtonClose.Text = "Закрыть";
+            this.simpleButtonClose.Click += new System.EventHandler(this.simpleButtonClose_Click);
+            // 
+            // marqueeProgressBarControl1
+            // 
+            this.marqueeProgressBarControl1.EditValue = 0;
+            this.marqueeProgressBarControl1.Location = new System.Drawing.Point(482, 8);
+            this.marqueeProgressBarControl1.Name = "marqueeProgressBarControl1";
+            this.marqueeProgressBarControl1.Size = new System.Drawing.Size(225, 23);
+            this.marqueeProgressBarControl1.TabIndex = 0;
+            this.marqueeProgressBarControl1.Visible = false;
+            // 
+            // popupMenu1
+            // 
+            this.popupMenu1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem7),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem8),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem9)});
+            this.popupMenu1.Manager = this.barManager1;
+            this.popupMenu1.Name = "popupMenu1";
+            // 
+            // barButtonItem7
+            // 
+            this.barButtonItem7.Caption = "Добавить";
+            this.barButtonItem7.Glyph = global::Garvifen.AWP.CalleRen.Properties.Resources.Add_icon;
+            this.barButtonItem7.Id = 6;
+            this.barButtonItem7.Name = "barButtonItem7";
+            this.barButtonItem7.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick);
+            // 
+            // barButtonItem8
+            // 
+            this.barButtonItem8.Caption = "Редактировать";
+            this.barButtonItem8.Glyph = global::Garvifen.AWP.CalleRen.Properties.Resources.Actions_document_edit_icon;
+            this.barButtonItem8.Id = 7;
+            this.barButtonItem8.Name = "barButtonItem8";
+            this.barButtonItem8.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem2_ItemClick);
+            // 
+            // barButtonItem9
+            // 
+            this.barButtonItem9.Caption = "Удалить";
+            this.barButtonItem9.Glyph = global::Garvifen.AWP.CalleRen.Properties.Resources.Delete_icon;
+            this.barButtonItem9.Id = 8;
+            this.barButtonItem9.Name = "barButtonItem9";
+            this.barButtonItem9.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem3_ItemClick);
+            // 
+            // barManager1
+            // 
+            this.barManager1.DockControls.Add(this.barDockControlTop);
+            this.barManager1.DockControls.Add(this.barDockControlBottom);
+            this.barManager1.DockControls.Add(this.barDockControlLeft);
+            this.barManager1.DockControls.Add(this.barDockControlRight);
+            this.barManager1.Form = this;
+            this.barManager1.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+            this.barButtonItem1,
+            this.barButtonItem2,
+            this.barButtonItem3,
+            this.barButtonItem4,
+            this.barButtonItem5,
+            this.barButtonItem6,
+            this.barButtonItem7,
+            this.barButtonItem8,
+            this.barButtonItem9});
+            this.barManager1.MaxItemId = 9;
+            // 
+            // barDockControlTop
+            // 
+            this.barDockControlTop.CausesValidation = false;
+            this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.barDockControlTop.Location = new System.Drawing.Point(0, 0);
+            this.barDockControlTop.Size = new System.Drawing.Size(931, 0);
+            // 
+            // barDockControlBottom
+            // 
+            this.barDockControlBottom.CausesValidation = false;
+            this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.barDockControlBottom.Location = new System.Drawing.Point(0, 587);
+            this.barDockControlBottom.Size = new System.Drawing.Size(931, 0);
+            // 
+            // barDockControlLeft
+            // 
+            this.barDockControlLeft.CausesValidation = false;
+            this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this.barDockControlLeft.Location = new System.Drawing.Point(0, 0);
+            this.barDockControlLeft.Size = new System.Drawing.Size(0, 587);
+            // 
+            // barDockControlRight
+            // 
+            this.barDockControlRight.CausesValidation = false;
+            this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.barDockControlRight.Location = new System.Drawing.Point(931, 0);
+            this.barDockControlRight.Size = new System.Drawing.Size(0, 587);
+            // 
+            // barButtonItem1
+            // 
+            this.barButtonItem1.Caption = "Предыдущий уровень";
+            this.barButtonItem1.Glyph = global::Garvifen.AWP.CalleRen.Properties.Resources.Stock_Index_Up_icon;
+            this.barButtonItem1.Id = 0;
+            this.barButtonItem1.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Up));
+            this.barButtonItem1.Name = "barButtonItem1";
+            this.barButtonItem1.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick_1);
+            // 
+            // barButtonItem2
+            // 
+            this.barButtonItem2.Caption = "Следующий уровень";
+            this.barButtonItem2.Glyph = global::Garvifen.AWP.CalleRen.Properties.Resources.Stock_Index_Down_icon;
+            this.barButtonItem2.Id = 1;
+            this.barButtonItem2.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Down));
+            this.barButtonItem2.Name = "barButtonItem2";
+            this.barButtonItem2.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem2_ItemClick_1);
+            // 
+            // barButtonItem3
+            // 
+            this.barButtonItem3.Caption = "Выбрать уровень 1";
+            this.barButtonItem3.Id = 2;
+            this.barButtonItem3.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D1));
+            this.barButtonItem3.Name = "barButtonItem3";
+            this.barButtonItem3.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem3_ItemClick_1);
+            // 
+            // barButtonItem4
+            // 
+            this.barButtonItem4.Caption = "Выбрать уровень 2";
+            this.barButtonItem4.Id = 3;
+            this.barButtonItem4.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D2));
+            this.barButtonItem4.Name = "barButtonItem4";
+            this.barButtonItem4.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem4_ItemClick);
+            // 
+            // barButtonItem5
+            // 
+            this.barButtonItem5.Caption = "Выбрать уровень 3";
+            this.barButtonItem5.Id = 4;
+            this.barButtonItem5.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D3));
+            this.barButtonItem5.Name = "barButtonItem5";
+            this.barButtonItem5.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem5_ItemClick);
+            // 
+            // barButtonItem6
+            // 
+            this.barButtonItem6.Caption = "Выбрать уровень 4";
+            this.barButtonItem6.Id = 5;
+            this.barButtonItem6.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D4));
+            this.barButtonItem6.Name = "barButtonItem6";
+            this.barButtonItem6.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem6_ItemClick);
+            // 
+            // panelControl2
+            // 
+            this.panelControl2.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.panelControl2.Controls.Add(this.dropDownButton1);
+            this.panelControl2.Controls.Add(this.simpleButtonAdd);
+            this.panelControl2.Controls.Add(this.labelControl3);
+            this.panelControl2.Controls.Add(this.serviceCheckControl1);
+            this.panelControl2.Controls.Add(this.simpleButtonDel);
+            this.panelControl2.Controls.Add(this.simpleButtonEdit);
+            this.panelControl2.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelControl2.Location = new System.Drawing.Point(0, 0);
+            this.panelControl2.Name = "panelControl2";
+            this.panelControl2.Size = new System.Drawing.Size(931, 35);
+            this.panelControl2.TabIndex = 35;
+            // 
+            // dropDownButton1
+            // 
+            this.dropDownButton1.DropDownControl = this.popupMenu2;
+            this.dropDownButton1.Image = global::Garvifen.AWP.CalleRen.Properties.Resources._default;
+            this.dropDownButton1.Location = new System.Drawing.Point(12, 7);
+            this.dropDownButton1.Name = "dropDownButton1";
+            this.dropDownButton1.Size = new System.Drawing.Size(92, 23);
+            this.dropDownButton1.TabIndex = 8;
+            this.dropDownButton1.Text = "Выбрать";
+            this.dropDownButton1.Click += new System.EventHandler(this.simpleButtonSelectAll_Click);
+            // 
+            // popupMenu2
+            // 
+            this.popupMenu2.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem1),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem2),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem3, true),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem4),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem5),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem6)});
+            this.popupMenu2.Manager = this.barManager1;
+            this.popupMenu2.Name = "popupMenu2";
+            // 
+            // simpleButtonAdd
+            // 
+            this.simpleButtonAdd.Enabled = false;
+            this.simpleButtonAdd.Image = global::Garvifen.AWP.CalleRen.Properties.Resources.Add_icon;
+            this.simpleButtonAdd.Location = new System.Drawing.Point(110, 7);
+            this.simpleButtonAdd.Name = "simpleButtonAdd";
+            this.simpleButtonAdd.Size = new System.Drawing.Size(86, 23);
+            this.simpleButtonAdd.TabIndex = 6;
+            this.simpleButtonAdd.Text = "Добавить";
+            this.simpleButtonAdd.Click += new System.EventHandler(this.simpleButtonAdd_Click);
+            // 
+            // labelControl3
+            // 
+            this.labelControl3.Location = new System.Drawing.Point(417, 12);
+            this.labelControl3.Name = "labelControl3";
+            this.labelControl3.Size = new System.Drawing.Size(56, 13);
+            this.labelControl3.TabIndex = 4;
+            this.labelControl3.Text = "Сервис(ы):";
+            // 
+            // serviceCheckControl1
+            // 
+            this.serviceCheckControl1.AllowChecking = true;
+            this.serviceCheckControl1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.serviceCheckControl1.AutoLoadingData = false;
+            this.serviceCheckControl1.BackColor = System.Drawing.Color.Transparent;
+            this.serviceCheckControl1.Location = new System.Drawing.Point(479, 7);
+            this.serviceCheckControl1.Name = "serviceCheckControl1";
+            this.serviceCheckControl1.ReadOnly = true;
+            this.serviceCheckControl1.RepParams = null;
+            this.serviceCheckControl1.SelectedService = null;
+            this.serviceCheckControl1.SelectedServices = null;
+            this.serviceCheckControl1.ServiceIds = null;
+            this.serviceCheckControl1.Size = new System.Drawing.Size(440, 22);
+            this.serviceCheckControl1.TabIndex = 3;
+            // 
+            // simpleButtonDel
+            // 
+            this.simpleButtonDel.Enabled = false;
+            this.simpleButtonDel.Image = global::Garvifen.AWP.CalleRen.Properties.Resources.Delete_icon;
+            this.simpleButtonDel.Location = new System.Drawing.Point(324, 7);
+            this.simpleButtonDel.Name = "simpleButtonDel";
+            this.simpleButtonDel.Size = new System.Drawing.Size(87, 23);
+            this.simpleButtonDel.TabIndex = 2;
+            this.simpleButtonDel.Text = "Удалить";
+            this.simpleButtonDel.Click += new System.EventHandler(this.simpleButton3_Click);
+            // 
+            // simpleButtonEdit
+            // 
+            this.simpleButtonEdit.Enabled = false;
+            this.simpleButtonEdit.Image = global::Garvifen.AWP.CalleRen.Properties.Resources.Actions_document_edit_icon;
+            this.simpleButtonEdit.Location = new System.Drawing.Point(202, 7);
+            this.simpleButtonEdit.Name = "simpleButtonEdit";
+            this.simpleButtonEdit.Size = new System.Drawing.Size(116, 23);
+            this.simpleButtonEdit.TabIndex = 1;
+            this.simpleButtonEdit.Text = "Редактировать";
+            this.simpleButtonEdit.Click += new System.EventHandler(this.simpleButton2_Click);
+            // 
+            // ModifyServiceOuterCommsLevelsForm
+            // 
+            this.AcceptButton = this.simpleButtonOK;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.CancelButton = this.simpleButtonClose;
+            this.ClientSize = new System.Drawing.Size(931, 587);
+            this.Controls.Add(this.gridComm);
+            this.Controls.Add(this.panelControl2);
+            this.Controls.Add(this.panelControl1);
+            this.Controls.Add(this.barDockControlLeft);
+            this.Controls.Add(this.barDockControlRight);
+            this.Controls.Add(this.barDockControlBottom);
+            this.Controls.Add(this.barDockControlTop);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MinimizeBox = false;
+            this.Name = "ModifyServiceOuterCommsLevelsForm";
+            this.ShowIcon = false;
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Редактирование внешней комиссии в профиле (по уровням)";
+            ((System.ComponentModel.ISupportInitialize)(this.gridComm)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewComm)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
+            this.panelControl1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.marqueeProgressBarControl1.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.popupMenu1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).EndInit();
+            this.panelControl2.ResumeLayout(false);
+            this.panelControl2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.popupMenu2)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        private DevExpress.XtraGrid.GridControl gridComm;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridView gridViewComm;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colDateFrom;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colDateTo;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colDateToUTC;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colDateFromUTC;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colTimeToUTC;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colTimeFromUTC;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colTimeFrom;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colTimeTo;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colAmountFrom;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colAmountTo;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colCommissionRate;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colCommissionSum;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colCommissionMin;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colCommissionMax;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colRoundLeft;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colRoundRight;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colRoundGrain;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colProfileId;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colCommissionID;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colServiceID;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colServiceName;
+        private DevExpress.XtraEditors.PanelControl panelControl1;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonClose;
+        private DevExpress.XtraEditors.MarqueeProgressBarControl marqueeProgressBarControl1;
+        private DevExpress.XtraBars.PopupMenu popupMenu1;
+        private DevExpress.XtraEditors.PanelControl panelControl2;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonDel;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonEdit;
+        private ControlsAutomatization.Components.ServiceCheckControlEdit serviceCheckControl1;
+        private DevExpress.XtraEditors.LabelControl labelControl3;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonOK;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colLevel;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colCkeck;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit1;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colService;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonAdd;
+        private DevExpress.XtraEditors.CheckButton checkButtonActive;
+        private DevExpress.XtraBars.BarDockControl barDockControlLeft;
+        private DevExpress.XtraBars.BarDockControl barDockControlRight;
+        private DevExpress.XtraBars.BarDockControl barDockControlBottom;
+        private DevExpress.XtraBars.BarDockControl barDockControlTop;
+        private DevExpress.XtraBars.BarManager barManager1;
+        private DevExpress.XtraEditors.DropDownButton dropDownButton1;
+        private DevExpress.XtraBars.BarButtonItem barButtonItem1;
+        private DevExpress.XtraBars.BarButtonItem barButtonItem2;
+        private DevExpress.XtraBars.BarButtonItem barButtonItem3;
+        private DevExpress.XtraBars.BarButtonItem barButtonItem4;
+        private DevExpress.XtraBars.BarButtonItem barButtonItem5;
+        private DevExpress.XtraBars.BarButtonItem barButtonItem6;
+        private DevExpress.XtraBars.PopupMenu popupMenu2;
+        private DevExpress.XtraBars.BarButtonItem barButtonItem7;
+        private DevExpress.XtraBars.BarButtonItem barButtonItem8;
+        private DevExpress.XtraBars.BarButtonItem barButtonItem9;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPayMethodId;
+        private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand7;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPayMethodName;
+        private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand1;
+        private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand2;
+        private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand3;
+        private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand4;
+        private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand5;
+        private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand6;
+    }
+}

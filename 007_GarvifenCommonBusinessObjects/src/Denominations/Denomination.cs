@@ -1,0 +1,34 @@
+using System;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+
+namespace Garvifen.Common.BusinessObjects.Denominations
+{
+    /// <summary>
+    /// One accepted banknote: its face value together with a currency code.
+    /// </summary>
+    [DataContract(Name = "Denominations", Namespace = "")]
+    public class Denomination : IComparable
+    {
+        [DataMember]
+        public int DenominationId { get; set; }
+        [DataMember]
+        public int CurrencyValue { get; set; }
+        [DataMember]
+        public int CurrencyCode { get; set; }
+
+        /// <summary>
+        /// Face values are compared as strings, so 100 sorts before 50. Any other type throws
+        /// ArgumentException.
+        /// </summary>
+        public int CompareTo(object obj)
+        {
+            if (obj is Denomination)
+            {
+                var de = obj as Denomination;
+                return String.Compare(CurrencyValue.ToString(), de.CurrencyValue.ToString(), StringComparison.Ordinal);
+            }
+            throw new ArgumentException("Object is not a Denominations");
+        }
+    }
+}

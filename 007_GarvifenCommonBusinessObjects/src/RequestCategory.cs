@@ -1,0 +1,83 @@
+namespace Garvifen.Common.BusinessObjects
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>
+    /// Support request category, with its id and description serialized through the private fields.
+    /// </summary>
+    [DataContract(Name = "RequestCategory", Namespace = "")]
+    public class RequestCategory : System.IComparable
+    {
+        [DataMember]
+        private int? _catId;
+        /// <summary>
+        /// Null descriptions are omitted on the wire; ToString then returns null.
+        /// </summary>
+        [DataMember(EmitDefaultValue = false)]
+        private string _catDescr;
+
+        public RequestCategory() { }
+
+        public RequestCategory(int catId, string catDescr)
+        {
+            _catId = catId;
+            _catDescr = catDescr;
+        }
+
+        public override string ToString()
+        {
+            return _catDescr;
+        }
+        public int CompareTo(object obj)
+        {
+            if (obj is RequestCategory)
+            {
+                RequestCategory compObj = obj as RequestCategory;
+                // Any side with no id sorts first from this side's view, even when both are null,
+                // so the order is not symmetric.
+                if (!_catId.HasValue || !compObj.CatId.HasValue)
+                    return -1;
+
+                return _catId.Value.CompareTo(compObj.CatId.Value);
+            }
+            else
+                throw new ArgumentException("Object is not a RequestCategory");
+        }
+                    
+        public override int GetHashCode()
+        {
+            // Uses the object identity hash; a null id becomes 0 through Convert. Equal ids
+            // usually give different hashes.
+            return base.GetHashCode() ^ Convert.ToInt32(_catId);
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null)
+            {
+                return false;
+            }
+            RequestCategory p = obj as RequestCategory;
+            if ((object)p == null)
+            {
+                return false;
+            }
+
+            // Two categories with null ids are equal.
+            return (_catId == p._catId);
+        }
+
+        public int? CatId
+        {
+            get { return _catId; }
+            set { _catId = value; }
+        }
+        
+        public string CatDescr
+        {
+            get { return _catDescr; }
+            set { _catDescr = value; }
+        }
+    }
+}
