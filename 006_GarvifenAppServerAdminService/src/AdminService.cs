@@ -21,6 +21,53 @@ namespace Garvifen.AppServer.AdminService {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         ExtendedInfo = 3,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        None = 4,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NoSpecified = 5,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Stat = 6,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Dealers = 7,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        GroupsAndRoles = 8,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        AgreementAdditionalNode = 9,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        IL_ENTITY = 10,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        IL_BROWS_MENU_ITEM = 11,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        IL_MENU_DELETED = 12,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        IL_INSERT_MENU_ITEM_ROLE = 13,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        IL_DELETE_MENU_ITEM_ROLE = 14,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        IL_ADD_MOD_MENU_ITEM = 15,
+        
+        // Other names of the levels above; they travel under the name of the level they equal.
+        Short = ShortInfo,
+        Minimum = ShortInfo,
+        Low = ShortInfo,
+        Basic = ShortInfo,
+        Base = ShortInfo,
+        Normal = NormalInfo,
+        Full = FullInfo,
+        All = FullInfo,
+        Max = ExtendedInfo,
     }
     
     /// <summary>
@@ -46,6 +93,13 @@ namespace Garvifen.AppServer.AdminService {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         ProviderName = 5,
+        
+        // Other names of the kinds above; they travel under the name of the kind they equal.
+        UserInfoLogin = UserLogin,
+        Role = RoleName,
+        ServicesGroup = ServicesGroupName,
+        Service = ServiceName,
+        Provider = ProviderName,
     }
     
     /// <summary>
@@ -66,5 +120,8 @@ namespace Garvifen.AppServer.AdminService {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Delete = 3,
+        
+        // Another name of Insert; it travels as Insert.
+        Add = Insert,
     }
 }

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
 using Garvifen.Common.BusinessObjects;
+using Survey = Garvifen.Common.BusinessObjects.Survey;
+using ServerLogs = Garvifen.Common.BusinessObjects.ServerLogs;
 
 namespace Garvifen.AppServer.AdminService
 {

@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.ServiceModel;
 using Garvifen.Common.BusinessObjects;
-using Garvifen.AppServer.AdminService.Entities;
 
 namespace Garvifen.AppServer.AdminService {
     public partial class AdminServiceClient : System.ServiceModel.ClientBase<IAdminService>, IAdminService {
@@ -1023,7 +1022,7 @@ namespace Garvifen.AppServer.AdminService {
         /// @ServiceReturn(type="List&lt;ServiceOuterCommission&gt;", description="Список внешних комиссий")
         /// </remarks>
         public System.Collections.Generic.List<Garvifen.Common.BusinessObjects.ServiceOuterCommission> GetServiceOuterCommissions() {
-            return GetServiceOuterCommissions(null, null, null, null);
+            return GetServiceOuterCommissions(null, (string)null, null, null);
         }
     }
 }

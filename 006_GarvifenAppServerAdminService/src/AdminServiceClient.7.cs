@@ -238,11 +238,11 @@ namespace Garvifen.AppServer.AdminService
         /// <param name="servId">идентификатор услуги</param>
         /// <param name="dealerId">идентификатор клиента</param>
         /// <returns>Список записей</returns>
-        public List<ServiceOuterCommissionProfile> GetServiceOuterCommissionProfilesWithCheckFinSystem(int? profileId, int? servId, decimal? dealerId)
+        public List<ServiceOuterCommissionProfile> GetServiceOuterCommissionProfilesWithCheckFinSystem(int? profileId = null, int? servId = null, decimal? dealerId = null)
         {
             // The profile-list calls in this group pass their filters directly to the service.
             // Nulls are forwarded unchanged.
-            return base.Channel.GetServiceOuterCommissionProfilesWithCheckFinSystem(null, null, dealerId);
+            return base.Channel.GetServiceOuterCommissionProfilesWithCheckFinSystem(profileId, servId, dealerId);
         }
         /// <summary>
         /// Получить список профилей шлюзовых комиссий

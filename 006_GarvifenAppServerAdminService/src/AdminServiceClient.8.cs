@@ -4,8 +4,6 @@ namespace Garvifen.AppServer.AdminService
     using System.Collections.Generic;
     using System.ServiceModel;
     using Garvifen.Common.BusinessObjects;
-    using Garvifen.AdminService.Entities;
-    using AdminService.Entities;
 
     public partial class AdminServiceClient : ClientBase<IAdminService>, IAdminService
     {

@@ -10,7 +10,6 @@ using Garvifen.AppServer.AdminService;
 using System.ServiceModel.Security.Tokens;
 using System.ServiceModel.Security;
 using Garvifen.Common.BusinessObjects;
-using Garvifen.Common.Exceptions;
 
 namespace Garvifen.AppServer.AdminService
 {
@@ -23,7 +22,7 @@ namespace Garvifen.AppServer.AdminService
         /// </summary>
         private AdminServiceClient(string uri, UserContext userContext)
             : base(
-                new NetTcpBinding(SecurityMode.TransportWithMessageCredential),
+                new NetTcpBinding(BindingSecurityMode),
                 new EndpointAddress(uri)
             )
         {
@@ -100,9 +99,13 @@ namespace Garvifen.AppServer.AdminService
             result.CloseTimeout = TimeSpan.FromMinutes(5);
             result.OpenTimeout = TimeSpan.FromMinutes(5);
 
-            // Find returns null when no security element exists; with
-            // TransportWithMessageCredential one is always present, so the next lines assume it.
+            // Find returns null when no security element exists (SecurityMode.None); then there is
+            // nothing to adjust.
             var security = result.Elements.Find<SecurityBindingElement>();
+            if (security == null)
+            {
+                return result;
+            }
 
             // Service side takes int.MaxValue milliseconds, about 24.8 days; the client side uses
             // TimeSpan.MaxValue, so keys are in effect never renewed during a session.
@@ -156,6 +159,11 @@ namespace Garvifen.AppServer.AdminService
         /// decides which server every later client talks to.
         /// </summary>
         private static string serverUri;
+
+        /// <summary>
+        /// Security mode of every client's binding; the program's start sets it from its settings.
+        /// </summary>
+        public static SecurityMode BindingSecurityMode { get; set; } = SecurityMode.TransportWithMessageCredential;
         
         /// <summary>
         /// Обязательно вызвать метод Initialize для вызова методов сервиса

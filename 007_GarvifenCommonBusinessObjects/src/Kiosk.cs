@@ -541,7 +541,7 @@ namespace Garvifen.Common.BusinessObjects
         {
             get
             {
-                var device = devices.FirstOrDefault(o => o.DeviceId == (int)BusinessObjects.DeviceTypes.BillCassette);
+                var device = devices.FirstOrDefault(o => o.DeviceId == (int)Enums.DeviceTypes.CashCode);
                 return device != null ? device.DeviceModel : null;
             }
         }
@@ -550,7 +550,7 @@ namespace Garvifen.Common.BusinessObjects
         {
             get
             {
-                var device = devices.FirstOrDefault(o => o.DeviceId == (int)BusinessObjects.DeviceTypes.PosSerial);
+                var device = devices.FirstOrDefault(o => o.DeviceId == (int)Enums.DeviceTypes.POS);
                 return device != null ? device.Serial : null;
             }
         }
@@ -559,7 +559,7 @@ namespace Garvifen.Common.BusinessObjects
         {
             get
             {
-                var device = devices.FirstOrDefault(o => o.DeviceId == (int)BusinessObjects.DeviceTypes.Printer);
+                var device = devices.FirstOrDefault(o => o.DeviceId == (int)Enums.DeviceTypes.Printer);
                 return device != null ? device.DeviceModel : null;
             }
         }
@@ -568,7 +568,7 @@ namespace Garvifen.Common.BusinessObjects
         {
             get
             {
-                var device = devices.FirstOrDefault(o => o.DeviceId == (int)BusinessObjects.DeviceTypes.Modem);
+                var device = devices.FirstOrDefault(o => o.DeviceId == (int)Enums.DeviceTypes.Modem);
                 return device != null ? device.DeviceModel : null;
             }
         }
@@ -577,7 +577,7 @@ namespace Garvifen.Common.BusinessObjects
         {
             get
             {
-                var device = devices.FirstOrDefault(o => o.DeviceId == (int)BusinessObjects.DeviceTypes.Motherboard);
+                var device = devices.FirstOrDefault(o => o.DeviceId == (int)Enums.DeviceTypes.Motherboard);
                 return device != null ? device.DeviceModel : null;
             }
         }
@@ -585,7 +585,7 @@ namespace Garvifen.Common.BusinessObjects
         {
             get
             {
-                var device = devices.FirstOrDefault(o => o.DeviceId == (int)BusinessObjects.DeviceTypes.HDD);
+                var device = devices.FirstOrDefault(o => o.DeviceId == (int)Enums.DeviceTypes.HDD);
                 return device != null ? device.DeviceModel : null;
             }
         }
@@ -594,7 +594,7 @@ namespace Garvifen.Common.BusinessObjects
         {
             get
             {
-                var device = devices.FirstOrDefault(o => o.DeviceId == (int)BusinessObjects.DeviceTypes.VideoAdapter);
+                var device = devices.FirstOrDefault(o => o.DeviceId == (int)Enums.DeviceTypes.GraphicsCard);
                 // Unlike its neighbours this never returns null: with no video adapter the
                 // null-conditional parts yield empty strings and the result is a single space.
                 return device?.DeviceModel + " " + device?.Descriptions;
@@ -605,7 +605,7 @@ namespace Garvifen.Common.BusinessObjects
         {
             get
             {
-                var device = devices.FirstOrDefault(o => o.DeviceId == (int)BusinessObjects.DeviceTypes.OS);
+                var device = devices.FirstOrDefault(o => o.DeviceId == (int)Enums.DeviceTypes.Windows);
                 return device != null ? device.DeviceModel : null;
             }
         }
@@ -616,7 +616,7 @@ namespace Garvifen.Common.BusinessObjects
         {
             get
             {
-                var device = devices.FirstOrDefault(o => o.DeviceId == (int)BusinessObjects.DeviceTypes.OS);
+                var device = devices.FirstOrDefault(o => o.DeviceId == (int)Enums.DeviceTypes.Windows);
                 return device != null ? device.Serial : null;
             }
         }
@@ -624,7 +624,7 @@ namespace Garvifen.Common.BusinessObjects
         {
             get
             {
-                var device = devices.FirstOrDefault(o => o.DeviceId == (int)BusinessObjects.DeviceTypes.Processor);
+                var device = devices.FirstOrDefault(o => o.DeviceId == (int)Enums.DeviceTypes.CPU);
                 return device != null ? device.DeviceModel : null;
             }
         }
@@ -633,7 +633,7 @@ namespace Garvifen.Common.BusinessObjects
             get
             {
                 // Reads Descriptions, not DeviceModel, unlike the other device getters.
-                var device = devices.FirstOrDefault(o => o.DeviceId == (int)BusinessObjects.DeviceTypes.RAM);
+                var device = devices.FirstOrDefault(o => o.DeviceId == (int)Enums.DeviceTypes.RAM);
                 return device != null ? device.Descriptions : null;
             }
         }

@@ -2,7 +2,6 @@ namespace Garvifen.Common.BusinessObjects
 {
     using System;
     using System.Runtime.Serialization;
-    using Attributes;
 
     [DataContract(Namespace = "")]
     public class RepByEncashments

@@ -2,7 +2,6 @@ namespace Garvifen.Common.BusinessObjects
 {
     using System;
     using System.Runtime.Serialization;
-    using Attributes;
     /// <summary>
     /// One row of bill acceptor statistics for a kiosk and BillsDate. Counts are decimal,
     /// presumably as the query returns them, and this class does no arithmetic on them.

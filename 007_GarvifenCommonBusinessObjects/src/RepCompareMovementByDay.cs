@@ -2,7 +2,6 @@ namespace Garvifen.Common.BusinessObjects
 {
     using System;
     using System.Runtime.Serialization;
-    using Attributes;
     /// <summary>
     /// One day of turnover split by channel. Every amount and count is nullable, so a day with no
     /// payments in a channel can arrive as null rather than zero.

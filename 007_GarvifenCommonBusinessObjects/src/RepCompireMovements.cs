@@ -1,7 +1,6 @@
 namespace Garvifen.Common.BusinessObjects
 {
     using System.Runtime.Serialization;
-    using Attributes;
     /// <summary>
     /// Compares two periods for one kiosk; the fields ending in 2 hold the second period, and the
     /// others the first.

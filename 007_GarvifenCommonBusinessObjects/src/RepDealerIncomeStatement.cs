@@ -1,7 +1,6 @@
 namespace Garvifen.Common.BusinessObjects
 {
     using System.Runtime.Serialization;
-    using Attributes;
     /// <summary>
     /// Per-dealer income row. All figures are nullable and stored as given; nothing here computes
     /// CommSum or CashPercent from the other amounts.

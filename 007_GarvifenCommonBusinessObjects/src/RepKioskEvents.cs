@@ -2,7 +2,6 @@ namespace Garvifen.Common.BusinessObjects
 {
     using System;
     using System.Runtime.Serialization;
-    using Attributes;
     /// <summary>
     /// One kiosk event line. TimeOccured and IsWarningEvent are nullable, so the event time or the
     /// warning flag can be absent.

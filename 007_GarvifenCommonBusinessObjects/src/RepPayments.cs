@@ -2,7 +2,6 @@ namespace Garvifen.Common.BusinessObjects
 {
     using System;
     using System.Runtime.Serialization;
-    using Attributes;
     /// <summary>
     /// Per-service payment totals. PaymentsCount is decimal even though it is a count.
     /// </summary>

@@ -2,7 +2,6 @@ namespace Garvifen.Common.BusinessObjects
 {
     using System;
     using System.Runtime.Serialization;
-    using Attributes;
     /// <summary>
     /// A reduced form of RepPayments that carries only the service, its cash amount and the payment
     /// count.

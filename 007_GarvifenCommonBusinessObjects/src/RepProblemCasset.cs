@@ -2,7 +2,6 @@ namespace Garvifen.Common.BusinessObjects
 {
     using System;
     using System.Runtime.Serialization;
-    using Attributes;
     /// <summary>
     /// One row per cassette flagged as a problem. The timestamps and BillsSum are nullable, because
     /// a cassette may have no payment or no earlier collection.

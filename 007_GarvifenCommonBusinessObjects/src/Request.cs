@@ -185,28 +185,28 @@ namespace Garvifen.Common.BusinessObjects
             // Each "as" cast gives null when the stored value has a different boxed type, for
             // example a decimal stored where an int? is expected, and the field is then left
             // unset.
-            kiosk.KioskID = GetParamValue((int)RequestOnKioskParams.KioskId) as int?;
-            kiosk.KioskAddress = GetParamValue((int)RequestOnKioskParams.KioskAddress) as string;
-            var limitId = GetParamValue((int)RequestOnKioskParams.LimitProfileId) as decimal?;
+            kiosk.KioskID = GetParamValue((int)Enums.KioskParamTypes.KioskID) as int?;
+            kiosk.KioskAddress = GetParamValue((int)Enums.KioskParamTypes.KioskAddress) as string;
+            var limitId = GetParamValue((int)Enums.KioskParamTypes.LimitProfile) as decimal?;
             if (limitId.HasValue) kiosk.LimitProfile = new LimitProfile { LimitProfileId = limitId.Value};
-            var outerProfile = GetParamValue((int)RequestOnKioskParams.OuterProfileId) as decimal?;
+            var outerProfile = GetParamValue((int)Enums.KioskParamTypes.OuterProfile) as decimal?;
             // The profile id arrives as decimal and is cast to int, dropping any fraction, so 12.7
             // becomes 12.
             if (outerProfile.HasValue) kiosk.OuterProfile = new ServiceOuterCommissionProfile { ProfileId = (int)outerProfile.Value};
-            kiosk.Places = SelectedPlaces(GetParamValue((int)RequestOnKioskParams.PlacesList) as string);
-            var bankOffice = GetParamValue((int)RequestOnKioskParams.BankOfficeCode) as decimal?;
+            kiosk.Places = SelectedPlaces(GetParamValue((int)Enums.KioskParamTypes.Places) as string);
+            var bankOffice = GetParamValue((int)Enums.KioskParamTypes.BankOfficeCod) as decimal?;
             if (bankOffice != null) kiosk.BankOfficeCod = (int?)bankOffice.Value;
 
-            var kioskGroup = GetParamValue((int) RequestOnKioskParams.KioskGroups) as decimal?;
+            var kioskGroup = GetParamValue((int) Enums.KioskParamTypes.DefaultKioskGroup) as decimal?;
             // Only one group id is taken from the parameters and it is added to the kiosk's
             // KioskGroups.
             if (kioskGroup != null) kiosk.KioskGroups.Add(new KioskGroup() {KioskGroupId = kioskGroup.Value});
 
-            var pingFreq = GetParamValue((int) RequestOnKioskParams.PingFrequency) as int?;
+            var pingFreq = GetParamValue((int) Enums.KioskParamTypes.PingFrequency) as int?;
             if (pingFreq != null) kiosk.PingFrequency = pingFreq.Value;
             if (pingFreq != null) kiosk.PingFrequency = pingFreq.Value;
 
-            kiosk.Serial = GetParamValue((int) RequestOnKioskParams.Serial) as string;
+            kiosk.Serial = GetParamValue((int) Enums.KioskParamTypes.SerialNumber) as string;
 
             if (kiosk.Places != null)
             {

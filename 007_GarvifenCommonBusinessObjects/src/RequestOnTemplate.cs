@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Garvifen.Common.Attributes;
 
 namespace Garvifen.Common.BusinessObjects
 {

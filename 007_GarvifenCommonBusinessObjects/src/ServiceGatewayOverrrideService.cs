@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Garvifen.Common.ExternalInterfaces;
 
 namespace Garvifen.Common.BusinessObjects
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
-using Garvifen.Common.ExternalInterfaces;
 
 namespace Garvifen.Common.BusinessObjects
 {

@@ -51,6 +51,19 @@ namespace AdminService.Entities
         public string status { get; set; }
     }
 
+    /// <summary>
+    /// One geocoding result; only its geometry is read.
+    /// </summary>
+    public class Result
+    {
+        public Geometry geometry { get; set; }
+    }
+
+    public class Geometry
+    {
+        public Location location { get; set; }
+    }
+
     public class Southwest
     {
         public double lat { get; set; }

@@ -39,6 +39,13 @@ namespace AdminService.Entities
     }
 
     /// <summary>
+    /// One feature of a geocoding response; nothing reads its fields.
+    /// </summary>
+    public class Feature
+    {
+    }
+
+    /// <summary>
     /// Root of a geocoding response whose features are held in a collection.
     /// </summary>
     public class VisikomObject

@@ -1,0 +1,1 @@
+namespace AppServer { static class Program { static void Main() {} } }
