@@ -18,17 +18,30 @@ using Newtonsoft.Json.Linq;
 
 namespace AppServer
 {
-    public static class Store
+    /// <summary>Marks a store method that answers the named operations itself.</summary>
+    [AttributeUsage(AttributeTargets.Method)]
+    public class HandlesAttribute : Attribute
+    {
+        public readonly string[] Operations;
+
+        public HandlesAttribute(params string[] operations)
+        {
+            Operations = operations;
+        }
+    }
+
+    public static partial class Store
     {
         public static MethodInfo[] Operations;
 
         static readonly List<object> objects = new List<object>();
         static readonly object sync = new object();
-        static readonly Dictionary<string, Func<object[], object>> handlers = new Dictionary<string, Func<object[], object>>
-        {
-            { "GetUserInfo", GetUserInfo },
-            { "SendUserInfo", SendUserInfo },
-        };
+        /// <summary>The operations with a handler of their own: the [Handles] methods of Store.</summary>
+        static readonly Dictionary<string, Func<object[], object>> handlers = typeof(Store)
+            .GetMethods(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)
+            .SelectMany(m => (m.GetCustomAttribute<HandlesAttribute>()?.Operations ?? new string[0])
+                .Select(op => new { op, handler = (Func<object[], object>)Delegate.CreateDelegate(typeof(Func<object[], object>), m) }))
+            .ToDictionary(h => h.op, h => h.handler);
 
         /// <summary>The user of the latest sign-in: the stand-in serves one program at a time.</summary>
         static User signedIn;
@@ -306,12 +319,25 @@ namespace AppServer
             return type.IsValueType && type != typeof(void) ? Activator.CreateInstance(type) : null;
         }
 
+        /// <summary>The stored menu items in their order, each marked when it has children.</summary>
+        [Handles("GetMenuItems", "GetMenuItemsByUserId")]
+        static object MenuItems(object[] args)
+        {
+            var items = objects.OfType<MenuItem>().OrderBy(i => i.SortOrder).ThenBy(i => i.MenuItemId).ToList();
+            foreach (var item in items)
+            {
+                item.Has_childrens = items.Any(i => i.MenuItemParentId == item.MenuItemId);
+            }
+            return items;
+        }
+
         static UserCridentials Credentials(object context)
         {
             return (context as UserContext)?.UserCridentials;
         }
 
         /// <summary>GetUserInfo(id): that user; with no id, the user of the latest sign-in.</summary>
+        [Handles("GetUserInfo")]
         static object GetUserInfo(object[] args)
         {
             var id = Number(args[0]);
@@ -326,6 +352,7 @@ namespace AppServer
         /// Signs in the user of the context's credentials: a wrong login or password is refused with a
         /// fault; otherwise the context comes back with the stored user and a new session id.
         /// </summary>
+        [Handles("SendUserInfo")]
         static object SendUserInfo(object[] args)
         {
             var context = (UserContext)args[0];
