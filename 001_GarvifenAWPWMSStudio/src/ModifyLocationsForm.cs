@@ -38,6 +38,11 @@ namespace Garvifen.AWP.WMSStudio
             Text = "Добавление размещения";
         }
 
+        public void InitModifyLocationsForm(object obj, object context)
+        {
+            ShowDialog(obj as IWin32Window);
+        }
+
         public ModifyLocationsForm(WMSLocation obj)
         {
             InitializeComponent();

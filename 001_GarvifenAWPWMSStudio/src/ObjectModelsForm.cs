@@ -124,7 +124,7 @@ namespace Garvifen.AWP.WMSStudio
                     // row nests under its type row, as in BuildTree.
                     newModel.ObjectTypeId = -Math.Abs(newModel.ObjectTypeId);
                     _models.Add(newModel);
-                    RefreshData();
+                    BuildTree(_models);
                 }
             }//using
         }
@@ -150,7 +150,7 @@ namespace Garvifen.AWP.WMSStudio
                         // IndexOf finds the row by reference; this only works while the tree's
                         // records are the same objects as those in _models.
                         _models[_models.IndexOf(node)] = newNode;
-                        RefreshData();
+                        BuildTree(_models);
                     }
                 }//using
             }//if

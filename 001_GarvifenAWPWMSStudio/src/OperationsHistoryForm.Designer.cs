@@ -311,7 +311,6 @@ namespace Garvifen.AWP.WMSStudio
             this.searchControl1.CausesValidation = false;
             this.searchControl1.Loading = false;
             this.searchControl1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.searchControl1.Enabled = false;
             this.searchControl1.IsReport = false;
             this.searchControl1.Location = new System.Drawing.Point(0, 0);
             this.searchControl1.Name = "searchControl1";

@@ -190,7 +190,7 @@ namespace Garvifen.AWP.WMSStudio
                         if (InvokeRequired)
                             BeginInvoke(new Action(delegate
                             {
-                                comboKiosk.AddRangeObjectAndImage(_model.Cast<object>().ToList(), imageList1);
+                                Helpers.AddRangeObjectAndImage(comboKiosk, _model.Cast<object>().ToList(), imageList1);
                                 if (comboKiosk.Properties.Items.Count > 0)
                                     comboKiosk.SelectedIndex = 0;
                                 SenderControl.AccountPersonDataSource = _wmsSender;

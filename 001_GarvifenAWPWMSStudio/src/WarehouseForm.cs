@@ -97,11 +97,11 @@ namespace Garvifen.AWP.WMSStudio
 						}
 					case 1:
 						{
-							ObjectTypes = client.GetWMSObjectTypesList();
+							ObjectTypes = client.GetWMSObjectTypesList(null);
 							usersControl.LoadData(client);
 							WMSLocation = client.GetWMSLocationsList();
 
-							terminals = client.GetWMSObjectModelsList(true);
+							terminals = client.GetWMSObjectModelsList(true, null);
 
 							if (InvokeRequired)
 								BeginInvoke(new Action(() =>

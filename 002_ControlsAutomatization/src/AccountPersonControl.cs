@@ -7,10 +7,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
-using AdminService.TypedAdapters;
 using AdminService.Entities;
 using Garvifen.Common.BusinessObjects;
-using AdminService.Common.Helpers;
 
 namespace ControlsAutomatization
 {

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -16,6 +17,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
 using Garvifen.AppServer.AdminService;
+using Garvifen.Common.BusinessObjects;
 
 namespace ControlsAutomatization
 {
@@ -265,8 +267,34 @@ namespace ControlsAutomatization
         /// </summary>
         public virtual void CustomLoadData()
         {
-
+            LoadData();
         }
+
+        /// <summary>
+        /// Загрузка данных формы; по умолчанию вызывается из CustomLoadData.
+        /// </summary>
+        public virtual void LoadData()
+        {
+        }
+
+        /// <summary>
+        /// Сохранение данных формы.
+        /// </summary>
+        public virtual void OnSave()
+        {
+        }
+
+        /// <summary>
+        /// Обработчик фоновой загрузки, которую запускает SearchControl формы.
+        /// </summary>
+        protected virtual void WorkerReqData_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Контекст пользователя, с которым открыта форма.
+        /// </summary>
+        protected UserContext userContext;
 
         #region Load in thread
 
@@ -488,8 +516,58 @@ namespace ControlsAutomatization
             AddComponents(component);
             // Each queued action gets its own AdminServiceClient, created when the action runs on
             // the worker thread.
-            AddAction(() => Helpers.ThreadMethod(new AdminServiceClient(), this, work));
+            AddAction(() => Helpers.ThreadMethod(new object[] { new AdminServiceClient(), this, work }));
         }
+
+        /// <summary>
+        /// Выполняет действие с клиентом в отдельном потоке; исключение действия передаётся в onError.
+        /// </summary>
+        public void StartAsyncProc(Action<AdminServiceClient> work, Action<Exception> onError)
+        {
+            LoadData(client =>
+            {
+                try
+                {
+                    work(client);
+                }
+                catch (Exception e) when (!(e is ThreadAbortException))
+                {
+                    onError(e);
+                }
+            });
+        }
+
+        /// <summary>
+        /// Показывает ошибку на форме.
+        /// </summary>
+        public virtual void Error(Exception exception)
+        {
+            var fault = exception as System.ServiceModel.FaultException<AdminServiceException>;
+            ShowAlert(fault != null ? fault.Detail.Message : exception.Message);
+        }
+
+        /// <summary>
+        /// Ошибка фонового действия: показывается в потоке формы.
+        /// </summary>
+        public virtual void OnError(Exception exception)
+        {
+            this.InvokeMethod(() => Error(exception));
+        }
+
+        /// <summary>
+        /// Доступность кнопок формы.
+        /// </summary>
+        public virtual void EnableButtons(bool enable)
+        {
+            foreach (var button in GetAll(this, typeof(SimpleButton)))
+            {
+                button.Enabled = enable;
+            }
+        }
+
+        protected static void InvokeMethod(Control control, Action method) => Helpers.InvokeMethod(control, method);
+
+        protected static void UpdateGrid<T>(GridControl grid, IList<T> objectsList) where T : class => grid.UpdateGrid(objectsList);
 
         public void ShowAlert(string message)
         {

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Garvifen.AppServer.AdminService;
 using Garvifen.Common.BusinessObjects;
-using Garvifen.Common.Settings;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using System.Collections.Generic;

@@ -1,14 +1,6 @@
 using DevExpress.XtraEditors.Repository;
 using Garvifen.AppServer.AdminService;
-using Garvifen.AppServer.AdminService.Entities;
-using Garvifen.AdminClient.UI.Base;
-using Garvifen.AdminClient.UI;
-using Garvifen.AppServer.AdminService.AdminServiceClient;
-using Garvifen.AppServer.AdminService.AdminServiceMessages;
-using Garvifen.AppServer.AdminService.AdminServiceParams;
 using Garvifen.Common.BusinessObjects;
-using Garvifen.Common.BusinessObjects.BaseObject;
-using Garvifen.Common.Interfaces;
 using System;
 using System.Linq;
 using System.Collections.Generic;
@@ -22,6 +14,8 @@ using DevExpress.XtraEditors.Controls;
 
 namespace ControlsAutomatization
 {
+	using static Garvifen.AppServer.AdminService.AdminServiceClient;
+
 	public partial class CommandMaster : BaseForm
 	{
 		#region Methods
@@ -438,6 +432,7 @@ namespace ControlsAutomatization
 			panelControlRoutingSetting.Visible = index == CommandType.RoutingSetting;
 			panelControlChangeSkin.Visible = index == CommandType.ChangeSkin;
 			panelControlChangeLanguage.Visible = index == CommandType.ChangeLanguage;
+			panelControlUnlockTerminal.Visible = index == CommandType.UnlockTerminal;
 			panelControlVideo.Visible = index == CommandType.Video;
 			panelControlEncashment.Visible = index == CommandType.Encashment;
 			panelControlReregistration.Visible = index == CommandType.Reregistration;

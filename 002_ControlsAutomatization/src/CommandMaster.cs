@@ -2,19 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using ControlsAutomatization.AdminService.ResourceClient;
-using ControlsAutomatization.AdminServiceReference;
 using ControlsAutomatization.Components.FormsControls;
-using ControlsAutomatization.Components.Services.BusinessObjects;
-using ControlsAutomatization.Multimedia.HelperClasses;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraVerticalGrid.Rows;
 using Newtonsoft.Json;
-using Garvifen.AdminServiceReferense;
 using Garvifen.Common.BusinessObjects;
-using Garvifen.Common.BusinessObjects.Enum;
-using ResourceMnemonic = Garvifen.Common.BusinessObjects.ResourceMnemonic;
 
 namespace ControlsAutomatization
 {

@@ -116,9 +116,7 @@ namespace ControlsAutomatization
             if (DateEditFrom.EditValue == null)
             {
                 if (ShowError)
-                { Helpers.ShowMessage(DateEditFrom, "Нужно обязательно ввести дату", 
-                                    DevExpress.XtraEditors.DXErrorProvider.
-                                    ErrorType.Default);
+                { Helpers.ShowMessage(DateEditFrom, "Нужно обязательно ввести дату", 1);
                 }
                 return true;
             }

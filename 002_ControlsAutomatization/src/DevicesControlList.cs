@@ -37,7 +37,7 @@ namespace ControlsAutomatization
         {
             if (SelectedKioskDevices.Count == 0)
             {
-                Helpers.ShowMessage(DevicesTreeList, @"Выберите к какой группе принадлежит терминал", MessageType.Warning);
+                Helpers.ShowMessage(DevicesTreeList, @"Выберите к какой группе принадлежит терминал", (int)MessageType.Warning);
             }
             // True when at least one node is fully checked; the warning above appears only when
             // none is.

@@ -99,11 +99,11 @@ namespace ControlsAutomatization
 
                 // Every COM reference is released and then a collection is forced, so the hidden
                 // Excel process can exit.
-                if (currentSheet != null)
+                if (currentSheet != null && Marshal.IsComObject(currentSheet))
                     Marshal.FinalReleaseComObject(currentSheet);
-                if (workbook != null)
+                if (workbook != null && Marshal.IsComObject(workbook))
                     Marshal.FinalReleaseComObject(workbook);
-                Marshal.FinalReleaseComObject(excelApp);
+                if (Marshal.IsComObject(excelApp)) Marshal.FinalReleaseComObject(excelApp);
 
                 GC.Collect();
 

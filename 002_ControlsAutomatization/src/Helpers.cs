@@ -892,7 +892,7 @@ namespace ControlsAutomatization
                         // Identity-H encoding, which lets Cyrillic text render; the method fails
                         // if that file is absent.
                         BaseFont bf = BaseFont.CreateFont(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Fonts), "times.ttf"), BaseFont.IDENTITY_H, false);
-                        cb.SetColorFill(iTextSharp.text.BaseColor.BLACK);
+                        cb.SetColorFill(iTextSharp.text.BaseColor.Black);
                         cb.SetFontAndSize(bf, 12);
                         // Text starts at y = 800 points and drops 20 per line, so the first page
                         // holds 37 lines before y reaches 60 and a new page begins.
@@ -921,7 +921,7 @@ namespace ControlsAutomatization
                                 // The font and fill color are set again after NewPage because the
                                 // content-byte state is reset for the new page.
                                 bf = BaseFont.CreateFont(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Fonts), "times.ttf"), BaseFont.IDENTITY_H, false);
-                                cb.SetColorFill(iTextSharp.text.BaseColor.BLACK);
+                                cb.SetColorFill(iTextSharp.text.BaseColor.Black);
                                 cb.SetFontAndSize(bf, 12);
                                 cb.BeginText();
                             }
@@ -1391,7 +1391,7 @@ namespace ControlsAutomatization
         {
             return ControlIsEmpty(control, controlDescription, null);
         }
-        public static bool ControlIsEmpty(Control control, LabelControl labelControl)
+        public static bool ControlIsEmpty(this Control control, LabelControl labelControl)
         {
             return ControlIsEmpty(control, DeleteDoubleDots(labelControl.Text));
         }
@@ -1551,7 +1551,14 @@ namespace ControlsAutomatization
             Edit,
             Copy,
             Unknown,
-            Request
+            Request,
+            View,
+            AddTemplate,
+            // Other names the forms use for the same modes.
+            New = Add, Create = Add, Insert = Add, ADD = Add, Adding = Add, AddForm = Add, AddMode = Add,
+            Modify = Edit, Update = Edit, EDIT = Edit, Modifying = Edit, EditForm = Edit, EditMode = Edit, Change = Edit,
+            Clone = Copy, Copying = Copy, Duplicate = Copy,
+            VIEW = View
         }
 
         public static void AddRangeObjectAndImage(ImageComboBoxEdit combo, List<object> obj, ImageList imagelist)

@@ -5,9 +5,7 @@ using Garvifen.AppServer.AdminService;
 using ControlsAutomatization.KioskDialog;
 using System.ComponentModel;
 using Garvifen.Common.BusinessObjects;
-using Garvifen.Common.Helpers;
 using DevExpress.XtraEditors.Controls;
-using Garvifen.ClientWin;
 
 namespace ControlsAutomatization
 {
@@ -128,7 +126,7 @@ namespace ControlsAutomatization
         /// </summary>
         public void ShowExceptionBallon(string s)
         {
-            Helpers.ShowMessage(editKioskNum, s, ToolTipIconType.Error, ToolTipLocation.BottomCenter);
+            Helpers.ShowMessage(editKioskNum, s, 1);
         }
 
         /// <summary>

@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Mask;
-using AdminService.Common.Helpers;
 using AdminService.Entities;
 using Garvifen.Common.BusinessObjects;
 

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Garvifen.AppServer.AdminService;
 using Garvifen.Common.BusinessObjects;
-using Garvifen.Common.Classes;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;

@@ -11,7 +11,6 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using Garvifen.Common;
 using Garvifen.Common.BusinessObjects;
-using Garvifen.Common.Exceptions;
 
 namespace ControlsAutomatization
 {

@@ -5,9 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Garvifen.AppServer.AdminService;
-using Garvifen.AppServer.AdminService.Entities;
 using Garvifen.Common.BusinessObjects;
-using Garvifen.Common.Exceptions;
 
 namespace ControlsAutomatization
 {

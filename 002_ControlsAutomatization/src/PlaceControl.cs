@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Garvifen.Common.BusinessObjects;
+using Garvifen.AWP.WMSStudio;
 
 namespace ControlsAutomatization
 {

@@ -28,7 +28,7 @@ namespace ControlsAutomatization {
         /// </summary>
         public bool GetCheckItemsIsSelected() {
             if (this.SelectedPlaces.Count == 0) {
-                Helpers.ShowMessage(this.KioskGroupsTreeList, "Выберите к какому региону принадлежит сервис", MessageBoxIcon.Error);
+                Helpers.ShowMessage(this.KioskGroupsTreeList, "Выберите к какому региону принадлежит сервис", 1);
             }
             return this.SelectedPlaces.Count > 0;
         }

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
-using BusinessObjects.Common;
-using ControlsAutomatization.Common;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using Garvifen.AppServer.AdminService;

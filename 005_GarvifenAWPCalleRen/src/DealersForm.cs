@@ -173,7 +173,7 @@ namespace Garvifen.AWP.CalleRen
         /// </summary>
         private void RunWorkerAsync(object[] e)
         {
-            LoadData(delegate(AdminService.AdminServiceClient client)
+            LoadData(delegate(Garvifen.AppServer.AdminService.AdminServiceClient client)
             {
                 // e[0] selects the request: 0 loads all dealers, 2 saves the dealer passed in
                 // e[1].
@@ -291,7 +291,7 @@ namespace Garvifen.AWP.CalleRen
                 // Nothing is copied unless the dialog is confirmed and a source dealer is chosen.
                 if (choserForm.ShowDialog() == DialogResult.OK && choserForm.SelectedKioskDealer!=null)
                 {
-                    LoadData(delegate(AdminService.AdminServiceClient client)
+                    LoadData(delegate(Garvifen.AppServer.AdminService.AdminServiceClient client)
                     {
                         // The first argument is the source dealer chosen in the dialog; the second
                         // is the focused dealer, which receives the copied settings.
@@ -318,7 +318,7 @@ namespace Garvifen.AWP.CalleRen
                 };
                 if (choserForm.ShowDialog() == DialogResult.OK && choserForm.SelectedKioskDealer != null)
                 {
-                    LoadData(delegate(AdminService.AdminServiceClient client)
+                    LoadData(delegate(Garvifen.AppServer.AdminService.AdminServiceClient client)
                     {
                         // The argument order is the same as for additional commissions: source
                         // dealer first, then the target dealer.

@@ -127,6 +127,15 @@ namespace Garvifen.AWP.CalleRen
     private DevExpress.XtraBars.BarButtonItem barButtonItem2;
 
     /// <summary>
+    /// Журнал команд терминалов; команды ставятся от имени пользователя userContext.
+    /// </summary>
+    public KioskCommandInfo(UserContext userContext)
+    {
+      InitializeComponent();
+      this.userContext = userContext;
+    }
+
+    /// <summary>
     /// The fast update button is hidden unless the user has the role with RoleID 43. This runs
     /// after userRoles is loaded in mode 0.
     /// </summary>

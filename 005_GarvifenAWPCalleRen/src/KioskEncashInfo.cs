@@ -41,7 +41,7 @@ namespace Garvifen.AWP.CalleRen
 
         string _dealerIdString;
 
-        private BindingList<BillsInfo> _encBillsRealData;
+        private BindingList<BillsInfo> _encBillsRealData = new BindingList<BillsInfo>();
 
         // Список для хранения измененных купюр
         readonly BindingList<BillsInfo> _modifiedBillsList = new BindingList<BillsInfo>();
@@ -764,8 +764,9 @@ namespace Garvifen.AWP.CalleRen
 
                    bool ContainBillsInfo = false;
 
-                   // Each cell is unboxed to int, so the denomination, count and currency cells
-                   // must hold int values or the cast throws and the error box is shown.
+                   // The count and currency cells are unboxed to int and the denomination to
+                   // decimal, the types BillsInfo holds; another type throws and the error box is
+                   // shown.
                    for (int i = 0; i < encBillsRealGV.RowCount; i++)
                    {
                        var billInfo = new BillsInfo
@@ -833,8 +834,8 @@ namespace Garvifen.AWP.CalleRen
        {
            if (((int)encGridView.GetRowCellValue(encGridView.FocusedRowHandle, colCurEncashStateID)) != (int)EncashmentStatus.Closed)
            {
-               // AllowNew is set on the list from the previous load, so it must already be
-               // non-null when the popup first opens.
+               // AllowNew is set on the list from the previous load (an empty list before the
+               // first).
                _encBillsRealData.AllowNew = true;
                encBillsRealGV.OptionsView.NewItemRowPosition = NewItemRowPosition.Top;
                colDenominatoinReal.OptionsColumn.AllowEdit = true;

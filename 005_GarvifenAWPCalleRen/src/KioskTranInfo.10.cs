@@ -1,18 +1,12 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using AdminService.BusinessObjects;
-using AdminServiceClient;
-using Garvifen.AWP.CalleRen.Common;
 using ControlsAutomatization;
-using ControlsAutomatization.Controls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
-using Garvifen.AWP.CalleRen.Codes.Helpers;
 using ControlsAutomatization.Forms;
 using Garvifen.AWP.CalleRen.Forms.Main.Other;
 using Garvifen.Common.BusinessObjects;
-using Garvifen.Common.BusinessObjects.Providers;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
@@ -180,6 +174,9 @@ namespace Garvifen.AWP.CalleRen
             Invoke(monitor);
         }
 
+        // Left out of the build: a handler of another form (TranInfoForm) that counts its action,
+        // state-message and data lists, which this form does not have; nothing here raises it.
+#if false
         private void getStateMsg_BWWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             RefreshData();
@@ -193,6 +190,7 @@ namespace Garvifen.AWP.CalleRen
             // The total is returned so the completion handler can read it from the result.
             e.Result = maxValue;
         }
+#endif
 
         void BWTranData_OnCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
@@ -255,7 +253,8 @@ namespace Garvifen.AWP.CalleRen
         {
             // The correction form gets the current transaction ID and is disposed when its dialog
             // closes.
-            using (var manualModifyPaymentReceiptForm = new Garvifen.AWP.CalleRen.Forms.Main.Other.ManualModifyPaymentReceiptForm(CurrentTranInfo.TranID))
+            using (var manualModifyPaymentReceiptForm = new Garvifen.AWP.CalleRen.Forms.Main.Other.ManualModifyPaymentReceiptForm(CurrentTranInfo.TranID,
+                _paymentReceipts.Select(r => r.ReceiptXml).FirstOrDefault()))
             {
                 manualModifyPaymentReceiptForm.ShowDialog(this);
             }

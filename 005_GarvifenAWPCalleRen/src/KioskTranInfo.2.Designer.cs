@@ -1,7 +1,5 @@
 using System;
 using DevExpress.XtraBars;
-using Garvifen.AWP.CalleRen.SystemLogic;
-using Garvifen.AWP.CalleRen.WebServices;
 using Garvifen.Common.BusinessObjects;
 using Garvifen.AWP.CalleRen.Properties;
 

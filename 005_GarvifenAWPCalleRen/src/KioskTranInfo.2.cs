@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Garvifen.Common;
 using Garvifen.Common.BusinessObjects;
-using Garvifen.Common.CalleRenClient;
 
 namespace Garvifen.AWP.CalleRen
 {

@@ -721,7 +721,7 @@ namespace Garvifen.AWP.CalleRen
             this.searchControl1.StartDate = new System.DateTime(((long)(0)));
             this.searchControl1.TabIndex = 0;
             this.searchControl1.To = new System.DateTime(((long)(0)));
-            this.searchControl1.OnDoWork += new System.ComponentModel.DoWorkEventHandler(this.TranWorkerDoWork);
+            this.searchControl1.OnDoWork += new System.ComponentModel.DoWorkEventHandler(this.WorkerReqData_DoWork);
             this.searchControl1.SearchButtonClick += new System.EventHandler(this.SearchControl1SearchButtonClick);
             // 
             // voucherCodeBBI

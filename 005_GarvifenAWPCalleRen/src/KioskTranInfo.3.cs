@@ -43,6 +43,11 @@ namespace Garvifen.AWP.CalleRen
             }
         }
 
+        // Left out of the build: the loader of another version of this form, by filter options and
+        // user-specific history (GetServiceProviderById, GetKioskTranInfoByOptions,
+        // GetUserSpecificHistory, which the server does not have). The form loads through
+        // WorkerReqData_DoWork (KioskTranInfo.9.cs).
+#if false
         private void TranWorkerDoWork(object sender, DoWorkEventArgs e)
         {
             LoadData(proxy =>
@@ -73,6 +78,7 @@ namespace Garvifen.AWP.CalleRen
                         }
                      }, searchControl1);
         }
+#endif
 
         void RefreshData()
         {

@@ -14,6 +14,8 @@ using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraEditors.Controls;
 using ControlsAutomatization;
 using System.Collections.Generic;
 using Newtonsoft.Json;

@@ -17,12 +17,9 @@ using DevExpress.XtraGrid.Columns.Serialization;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraPivotGrid;
 using Garvifen.AppServer.AdminService;
-using Garvifen.AppServer.MonitoringService;
-using Garvifen.AppServer.PixResourceAllocationService;
 using Garvifen.AWP.CalleRen.Forms.Prev;
 using Garvifen.Common.BusinessObjects;
 using Garvifen.Common.Enums;
-using Garvifen.Common.Helpers;
 
 
 namespace Garvifen.AWP.CalleRen

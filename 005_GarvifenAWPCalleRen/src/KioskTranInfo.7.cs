@@ -8,12 +8,10 @@ using System.Windows.Forms;
 
 using DevExpress.XtraPrinting;
 
-using Garvifen.ExportUtil;
 
 using AdminService.Entities;
 using ControlsAutomatization;
 
-using Garvifen.Common.Utility;
 using System.Threading;
 
 using DevExpress.XtraEditors;
@@ -24,23 +22,15 @@ using DevExpress.XtraEditors.Controls;
 
 using Garvifen.Common;
 using Garvifen.Common.BusinessObjects;
-using Garvifen.Common.BusinessObjects.Search;
 using ControlsAutomatization.Components.FormsControls.List;
 using ControlsAutomatization.Components.FormsControls;
-using Path = Garvifen.Common.Utility.Path;
 
-using Garvifen.RoundKernel.Common.Entities;
-using Garvifen.DAL.DTO;
 using DevExpress.XtraPrinting.Pdf;
-using Garvifen.AWP.Reports;
 using DevExpress.XtraPdfViewer;
 using ControlsAutomatization.Components;
-using Garvifen.AWP.Common;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.Parameters;
 using System.ServiceModel.Description;
-using Garvifen.Common.Utility.Log;
-using AdminServiceClient;
 
 namespace Garvifen.AWP.CalleRen
 {

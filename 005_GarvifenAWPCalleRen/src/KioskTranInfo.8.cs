@@ -2,13 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Reports.Reporting;
-using SecureModule;
-using SecureModule.Tran;
 using System.Media;
-using Garvifen.AWP.CalleRen.Bonus;
 using ControlsAutomatization;
-using Garvifen.AWP.CalleRen.TranCorrect;
 using DevExpress.XtraBars;
 using DevExpress.XtraPrinting;
 

@@ -9,26 +9,23 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Layout;
 using ControlsAutomatization;
-using ControlsAutomatization.Helpers;
+using static ControlsAutomatization.Helpers;
 using Garvifen.AppServer.AdminService;
 using Garvifen.Common.BusinessObjects;
 using DevExpress.XtraEditors;
-using Garvifen.Common.Settings;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Localization;
 using DevExpress.XtraEditors.Controls;
 using System.Linq;
-using Garvifen.AppServer.AdminService.Exceptions;
 using DevExpress.PivotGrid;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Net.Sockets;
-using Garvifen.AWP.CalleRen.Helpers;
-using ControlsAutomatization.Extentions;
 using GMap.NET.WindowsForms.ToolTips;
 using GMap.NET.WindowsForms.Markers;
 using System.Runtime;
 using Garvifen.AWP.CalleRen.Comm;
+using Garvifen.AWP.CalleRen.Forms.Prev;
 
 namespace Garvifen.AWP.CalleRen
 {
@@ -48,6 +45,7 @@ namespace Garvifen.AWP.CalleRen
 				return;
 
             object[] data = param.Argument as object[];
+            LoadData(client => {
             // Case 0 is the initial load. The other cases use CalleRenDataLoader values cast to
             // int, so those enum values must not be 0.
             switch ((int)data[0])
@@ -56,11 +54,11 @@ namespace Garvifen.AWP.CalleRen
                     userRoles = client.GetCurrentUserRoles();
                     // The XML button is hidden only when the user has role 97 and the user type is
                     // not 3. Either condition alone leaves it as designed.
-                    if (userRoles.Find(x => x.RoleId == 97) != null && this.userContext.User.UserType.UserTypeId != 3)
+                    if (userRoles.Find(x => x.RoleID == 97) != null && this.userContext.User.UserType.UserTypeId != 3)
                         barButtonItemXML.Visibility = BarItemVisibility.Never;
                     // This must be set before LoadColumns is queued on the next lines, because it
                     // is read on the UI thread.
-                    iSvisible = userRoles.Any(x => x.RoleId == 96);
+                    iSvisible = userRoles.Any(x => x.RoleID == 96);
 
                     // LoadColumns is posted only when this code runs off the UI thread, which is
                     // the normal case inside the worker.
@@ -69,9 +67,9 @@ namespace Garvifen.AWP.CalleRen
 
                     // Buttons are only ever switched to visible here. A user without role 45 or
                     // 143 keeps whatever visibility the designer set.
-                    if (userRoles.Find(x => x.RoleId == 45) != null)
+                    if (userRoles.Find(x => x.RoleID == 45) != null)
                         ButtonCreateManualPay.Visibility = BarItemVisibility.Always;
-                    if (userRoles.Find(x => x.RoleId == 143) != null)
+                    if (userRoles.Find(x => x.RoleID == 143) != null)
                     {
                         ButtonRewiringMass.Visibility = BarItemVisibility.Always;
                         barButtonItem24.Visibility = BarItemVisibility.Always;
@@ -94,10 +92,10 @@ namespace Garvifen.AWP.CalleRen
                     // RefreshBalance sees whatever _personalAccounts already held.
                     if (this.userContext.User.UserType.UserTypeId == 2)
                         _personalAccounts = client.GetPersonalAccountList(InfoLevel.Minimum);
-                    // This takes the first parameter whose name is not "depo". Its value is read
-                    // as "key|value" pairs separated by ';'. For example, "a|b;c|d" adds a→b and
-                    // c→d.
-                    var param1 = client.GetServicePageLangParams(15, 331).FirstOrDefault(p => p.Param != "depo");
+                    // The station list is the entry 1264 of this page (as in KioskTranInfoSuspicious).
+                    // Its value is read as "key|value" pairs separated by ';'. For example, "a|b;c|d"
+                    // adds a→b and c→d.
+                    var param1 = client.GetServicePageLangParams(15, 331).FirstOrDefault(p => p.LangDictId == 1264);
                     if (param1 != null)
                         try
                         {
@@ -112,9 +110,9 @@ namespace Garvifen.AWP.CalleRen
                         catch
                         {
                         }
-                    // The "depo" entry uses three fields per item and maps field 1 to field 2,
+                    // The city entry 1321 uses three fields per item and maps field 1 to field 2,
                     // ignoring field 0. For example, "x|a|b" adds a→b.
-                    param1 = client.GetServicePageLangParams(19, 392).FirstOrDefault(p => p.Param == "depo");
+                    param1 = client.GetServicePageLangParams(19, 392).FirstOrDefault(p => p.LangDictId == 1321);
                     if (param1 != null)
                         try
                         {
@@ -144,14 +142,13 @@ namespace Garvifen.AWP.CalleRen
                             // When the grid is bound through a BindingSource, only the inner
                             // source is swapped, so the existing binding stays in place. Otherwise
                             // the list is bound directly.
-                            BindingSource source = TranBillsGridControl.DataSource as BindingSource;
+                            BindingSource source = tranBillsGrid.DataSource as BindingSource;
                             if (source == null)
-                                TranBillsGridControl.DataSource = _tranBillsData;
+                                tranBillsGrid.DataSource = _tranBillsData;
                             else
                             {
                                 source.DataSource = _tranBillsData;
                             }
-                            PaySystemDataGridControl.DataSource = _tranBillsData;
                         }));
                     break;
                 case (int)CalleRenDataLoader.GetKioskTranHistory:
@@ -159,9 +156,9 @@ namespace Garvifen.AWP.CalleRen
                     if (this.InvokeRequired)
                         this.BeginInvoke(new Action(() =>
                         {
-                            BindingSource source = gridControlTranHistory.DataSource as BindingSource;
+                            BindingSource source = tranHistoryGrid.DataSource as BindingSource;
                             if (source == null)
-                                gridControlTranHistory.DataSource = _tranHistoryData;
+                                tranHistoryGrid.DataSource = _tranHistoryData;
                             else
                             {
                                 source.DataSource = _tranHistoryData;
@@ -258,7 +255,7 @@ namespace Garvifen.AWP.CalleRen
                     if (this.InvokeRequired)
                         this.BeginInvoke(new Action(() =>
                         {
-                            TranVoucherGridControl.DataSource = _voucherCodes;
+                            uiBarButtonItem17_ItemClick(this, null);
                         }));
                     break;
                 case (int)CalleRenDataLoader.ReloadPersonalAccountBalance:
@@ -296,11 +293,9 @@ namespace Garvifen.AWP.CalleRen
                             continue;
                         paymentReceipts.Add(rec);
                     }
-                    if (this.InvokeRequired)
-                        this.BeginInvoke(new Action(() =>
-                                                        {
-                                                            ReceiptsGridControl.DataSource = paymentReceipts;
-                                                        }));
+                    // The print dialog is opened by RePrintChequeLinkClick with the receipts found.
+                    _paymentReceipts = paymentReceipts;
+                    RePrintChequeLinkClick(sender, e);
                     break;
                 case (int)CalleRenDataLoader.RewritePayment:
                     // The list at index 1 goes to the service as is. A value of a different type
@@ -358,8 +353,8 @@ namespace Garvifen.AWP.CalleRen
                         
                         // The progress bar belongs to the UI thread, so every change to it is
                         // marshalled through InvokeMethod.
-                        Helpers.InvokeMethod(this, ()=>progressBar1.Minimum = 0);
-                        Helpers.InvokeMethod(this, () => progressBar1.Maximum = maxValue);
+                        Helpers.InvokeMethod(this, ()=>progressBarControlSteps.Properties.Minimum = 0);
+                        Helpers.InvokeMethod(this, () => progressBarControlSteps.Properties.Maximum = maxValue);
 
                         // The bound is inclusive, so the loop makes maxValue + 1 calls. In the
                         // example above there are four windows, and the last one covers the
@@ -380,12 +375,13 @@ namespace Garvifen.AWP.CalleRen
                                                   _payAttr, _kioskGroupsIdarr, _serviceGroupsIdarr, _showServiceAdd, false, _paySystemAttr, _payMethodIdarr, 
                                                   _serviceCategoriesIdarr, _paymentBatchCode, _gatewayTranNumber, _gatewayIdarr, GatewayDlls?.GatewayDllId, 
                                                   _kioskModelIdarr, _xmlDealerTranNumber, _telNumber, _accNumber, _verificationIdarr, _paySystemIdarr, _frontOperationCods));
-                            Helpers.InvokeMethod(this, IncProgressBar);
+                            Helpers.InvokeMethod(this, () => progressBarControlSteps.Position++);
                         }
 
                         // The bar is reset only after every window succeeds. An exception in any
                         // window leaves it where it stopped.
-                        Helpers.InvokeMethod(this, () => progressBar1.Value = 0);
+                        Helpers.InvokeMethod(this, () => progressBarControlSteps.Position = 0);
+                        Helpers.InvokeMethod(this, RefreshData);
                         break;
                     }
                 case (int)CalleRenDataLoader.Sendpayment:
@@ -558,17 +554,8 @@ namespace Garvifen.AWP.CalleRen
                     if (this.InvokeRequired)
                         this.BeginInvoke(new Action(() =>
                         {
-                            CommentGridControl.DataSource = _paymentComments;
-                            // A VisibleIndex of -1 hides the id columns. Visible order is comment,
-                            // date, user. Each name must exist in the view, or the indexer returns
-                            // null.
-                            CommentGridListView.Columns["PaymentCommentId"].VisibleIndex = -1;
-                            CommentGridListView.Columns["PaymentId"].VisibleIndex = -1;
-                            CommentGridListView.Columns["PaymentComment"].VisibleIndex = 0;
-                            CommentGridListView.Columns["CreateDate"].VisibleIndex = 1;
-                            CommentGridListView.Columns["UserName"].VisibleIndex = 2;
-
-                            CommentGridListView.Columns["CreateDate"].Width = 80;
+                            // The comment view lays out its columns in the designer.
+                            gridPayComments.DataSource = _paymentComments;
                         }));
                     break;
                 case (int)CalleRenDataLoader.ChangeGatewayDate:
@@ -645,19 +632,8 @@ namespace Garvifen.AWP.CalleRen
                     if (this.InvokeRequired)
                         this.BeginInvoke(new Action(() =>
                         {
-                            // These columns are configured before DataSource is set, so they must
-                            // already exist in SignView by name.
-                            SignView.Columns["SignId"].VisibleIndex = -1;
-                            SignView.Columns["TranID"].VisibleIndex = -1;
-                            
-                            SignView.Columns["ParameterSign"].VisibleIndex = 0;
-                            SignView.Columns["CreateDate"].VisibleIndex = 1;
-                            SignView.Columns["User"].VisibleIndex = 2;
-
-                            SignView.Columns["ParameterSign"].Width = 120;
-                            SignView.Columns["UserId"].Width = 80;
-
-                            SignGridControl.DataSource = _paymentSigns;
+                            // The sign-log view lays out its columns in the designer.
+                            gridControlPaymentSignLog.DataSource = _paymentSigns;
                         }));
                     break;
                 case (int)CalleRenDataLoader.RewritePaymentWithEdit:
@@ -683,7 +659,15 @@ namespace Garvifen.AWP.CalleRen
                         }
                     });
                     break;
+                case (int)TranInfoSearch.SendManuallyToCopyayments:
+                    // The payment's receipt is loaded for the hand-editing dialog, which
+                    // uiBarButtonItem16_ItemClick opens on the form's thread.
+                    var receipt = client.GetReceiptsByPayment((long)data[1]);
+                    _paymentReceipts = receipt == null ? new List<PaymentReceipts>() : new List<PaymentReceipts> { receipt };
+                    Helpers.InvokeMethod(this, () => uiBarButtonItem16_ItemClick(this, null));
+                    break;
             }
+            }, searchControl1);
 		}
 		#endregion
 	}

@@ -20,8 +20,6 @@ namespace Garvifen.AWP.CalleRen
 {
   public partial class KioskTranInfo : BaseForm
   {
-    private UserContext userContext;
-
     /// <summary>
     /// Exposes the gateway library picked in the search lookup. It returns null both when nothing
     /// is picked and when the editor holds a value of some other type, so callers cannot tell those

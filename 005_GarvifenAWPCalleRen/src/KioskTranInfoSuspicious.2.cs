@@ -22,6 +22,9 @@ namespace Garvifen.AWP.CalleRen
 {
     public partial class KioskTranInfoSuspicious : BaseForm
     {
+        // Left out of the build: these members repeat the declarations of KioskTranInfoSuspicious.cs,
+        // which holds them all with their initial values.
+#if false
         public ServiceBlackWhiteList List { get; set; }
         private string _dealerIdarr;
         private string _kioskIdarr;
@@ -58,6 +61,7 @@ namespace Garvifen.AWP.CalleRen
         DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colAttrSendSMS;
         SearchControl searchControl1;
         DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colKioskState;
+#endif
 
         private void TranWorkerDoWork(object sender, DoWorkEventArgs e)
         {

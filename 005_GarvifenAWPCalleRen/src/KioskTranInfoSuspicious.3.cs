@@ -20,7 +20,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
 using Garvifen.Common.BusinessObjects;
 using Garvifen.AWP.CalleRen.Forms.Main.Admin;
-using Garvifen.AWP.CalleRen.Forms.Main.Admin.Kiosks;
 
 namespace Garvifen.AWP.CalleRen
 {

@@ -18,6 +18,8 @@ using System.Xml.Linq;
 using ControlsAutomatization.Components;
 using Garvifen.AppServer.AdminService;
 using Garvifen.Common;
+using Garvifen.Common.BusinessObjects.Denominations;
+using ControlsAutomatization.Managers;
 
 namespace Garvifen.AWP.CalleRen
 {
@@ -365,15 +367,101 @@ namespace Garvifen.AWP.CalleRen
         }
 
         /// <summary>
-        /// Runs on the background worker; the argument array built by the caller is passed to
-        /// GetKiosk unchanged, whichever operation code it starts with.
+        /// Runs on the background worker; the first element of the argument array built by the
+        /// caller picks the operation, the others are its arguments in the caller's order. After
+        /// an operation that changes terminals the list is searched again with the current filters.
         /// </summary>
         private void KiosksWorkerDoWork(object sender, DoWorkEventArgs e)
         {
+            var args = (object[])((BWParams)e.Argument).Argument;
             base.LoadData(
                 (admin) =>
                 {
-                    e.Result = admin.GetKiosk((object[])e.Argument);
+                    switch ((int)args[0])
+                    {
+                        case 0: // поиск терминалов по фильтрам
+                            _kiosksList = admin.GetKiosksList((string)args[1], (string)args[2], (string)args[3], (string)args[4], (string)args[5],
+                                (decimal?)args[6], (decimal?)args[7], (decimal?)args[8], (string)args[9], (string)args[10], null, (string)args[11], InfoLevel.FullInfo);
+                            Helpers.InvokeMethod(this, () => Helpers.UpdateGrid(gridControlKiosks, _kiosksList));
+                            return;
+                        case (int)OperationMode.UpdateLists: // справочники фильтров и роли
+                            _places = admin.GetPlacesTree();
+                            _dealersControlList.LoadData(admin);
+                            _kioskGroupsControlList.LoadDataByUserId(admin);
+                            _kioskStateControlList.LoadData(admin);
+                            _playlistControlList.LoadData(admin);
+                            userRoles = admin.GetCurrentUserRoles();
+                            iSvisible = userRoles.Any(q => q.RoleName == "Отображать адрес терминала");
+                            Helpers.InvokeMethod(this, () =>
+                            {
+                                _placeChooseControl.Places = _places;
+                                LoadColumns();
+                            });
+                            return;
+                        case 3:
+                            admin.InsertKioskPlaylist((string)args[1], (string)args[2]);
+                            break;
+                        case 4:
+                            admin.UpdateCertificationTimeOut((string)args[1]);
+                            break;
+                        case (int)OperationMode.DeletePlaylist:
+                            admin.DeleteKiosksPlaylists((string)args[1], (string)args[2]);
+                            break;
+                        case (int)OperationMode.LinkLimitProfiles:
+                            admin.InsertKioskLimitProfile((string)args[1], (LimitProfile)args[2]);
+                            break;
+                        case (int)OperationMode.AddKioskGroup:
+                            admin.AddKioskGroupsToKiosks((string)args[1], (string)args[2]);
+                            break;
+                        case (int)OperationMode.RemoveFromKioskGroup:
+                            admin.RemoveKioskGroupsFromKiosks((string)args[1], (string)args[2]);
+                            break;
+                        case (int)OperationMode.ChooseDealer:
+                            admin.ModifyKioskDealer((string)args[1], (decimal)args[2]);
+                            break;
+                        case (int)OperationMode.AddKioskVisualParams:
+                            var kiosks = (List<Kiosk>)args[3];
+                            admin.ModifyKioskParams((List<ParamsItem>)args[1], ref kiosks, (OperationType)args[2]);
+                            break;
+                        case (int)OperationMode.LinkOuterServiceProfiles:
+                            admin.SetKioskServiceOuterProfile((string)args[1], ((ServiceOuterCommissionProfile)args[2]).ProfileId);
+                            break;
+                        case (int)OperationMode.SendCertificate:
+                            admin.SendCertificate((int)args[1], (string)args[2]);
+                            return;
+                        case (int)OperationMode.AddKioskStatus:
+                            admin.ModifyKioskStatus((string)args[1], (int)args[2]);
+                            break;
+                        case (int)OperationMode.Inventory:
+                            admin.ModifyKioskInventory((int)args[1], (string)args[2]);
+                            break;
+                        case (int)OperationMode.LinkDenomProfile:
+                            admin.InsertKioskDenomProfile((string)args[1], (DenominationProfile)args[2]);
+                            break;
+                        case 16:
+                            admin.SetKioskAdEnabled((string)args[1], (bool?)args[2], (bool?)args[3]);
+                            break;
+                        case 17:
+                            admin.CreateKioskRegistered((List<int>)args[1]);
+                            break;
+                        case 18:
+                            admin.InsertKioskOutdoors((string)args[1], (int)args[2]);
+                            break;
+                        case 19:
+                            admin.InsertIndividualInspection((string)args[1], (bool)args[2]);
+                            break;
+                        case 20: // сертификат терминала: сохраняется в файл
+                            var kiosk = _kiosksList.FirstOrDefault(k => k.KioskID == (int)args[1]);
+                            certData = admin.GenerateNewCertificate((int)args[1], kiosk?.Serial);
+                            Helpers.InvokeMethod(this, LoadCertificate);
+                            return;
+                        case 21:
+                            admin.ModifyKioskBlockAmountEncash((List<int>)args[1], (decimal?)args[2]);
+                            break;
+                        default:
+                            return;
+                    }
+                    Helpers.InvokeMethod(this, LoadStartupInfo);
                 },
                 gridControlKiosks,
                 searchControl1

@@ -2,11 +2,8 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ControlsAutomatization.AWPControls;
-using Garvifen.AdminService.Entities;
 
 using System.Resources;
-using AdminServiceClient;
 using ControlsAutomatization;
 using DevExpress.XtraEditors;
 using ReportDesigner;

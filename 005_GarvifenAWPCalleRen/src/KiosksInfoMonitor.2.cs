@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.XtraCharts;
-using Garvifen.AWP.CalleRen.Filters;
 using Garvifen.AppServer.AdminService;
 using Garvifen.Common.BusinessObjects;
 using Garvifen.Common.BusinessObjects.Encashmentors;

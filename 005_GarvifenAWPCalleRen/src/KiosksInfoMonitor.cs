@@ -265,7 +265,7 @@ namespace Garvifen.AWP.CalleRen
         private BandedGridColumn colRegion;
         private BandedGridColumn colShowKioskOnSite;
         private BandedGridColumn colName;
-        private BarButtonItem barButtonItemValbedex;
+        private BarButtonItem barButtonItemOshad;
         private BandedGridColumn colLastUserActivity;
         private RepositoryItemProgressBar repositoryItemProgressBar1;
         private BandedGridColumn colMinutesFromLastTran;
@@ -316,7 +316,7 @@ namespace Garvifen.AWP.CalleRen
         private GridColumn colEncashDate;
         private GridColumn colBillsSumEx;
         private MarqueeProgressBarControl marqueeProgressBarControl4;
-        private BarButtonItem ButtonIncassTorvito;
+        private BarButtonItem ButtonIncassPumb;
         private BandedGridColumn colCommandState;
         private BarButtonItem ButtonStatusHistory;
         private BandedGridColumn colValidatorSecureMode;

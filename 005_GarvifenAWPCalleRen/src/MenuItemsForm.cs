@@ -16,6 +16,7 @@ using Garvifen.AppServer.AdminService;
 using Garvifen.AWP.CalleRen.Classes.DynamicMenu;
 using Garvifen.Common.BusinessObjects;
 using DevExpress.XtraTreeList.Nodes;
+using MenuItem = Garvifen.Common.BusinessObjects.MenuItem;
 
 #endregion
 
@@ -250,7 +251,7 @@ namespace Garvifen.AWP.CalleRen
                 {
                     case (int)InfoLevel.IL_BROWS_MENU_ITEM:
                         _menuItems = client.GetMenuItems();
-                        _roles = client.GetRoleRightsList(AdminService.InfoLevel.IL_ENTITY);
+                        _roles = client.GetRoleRightsList(InfoLevel.IL_ENTITY);
                         _menuItemsRoles = client.GetMenuItemsRoles();
 
                         _menuItemsRolesCheck = new List<MenuItemsRolesCheck>();

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Linq;
 using DevExpress.XtraEditors;
 using Garvifen.Common.BusinessObjects;
+using Garvifen.AWP.WMSStudio;
 using Garvifen.Common.BusinessObjects.Encashmentors;
 using ControlsAutomatization;
 using FormMode = ControlsAutomatization.Helpers.FormMode;

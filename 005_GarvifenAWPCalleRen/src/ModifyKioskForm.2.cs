@@ -22,11 +22,10 @@ using Newtonsoft.Json;
 using Garvifen.AppServer.AdminService;
 using Garvifen.AWP.CalleRen.Properties;
 using Garvifen.Common.BusinessObjects;
+using Garvifen.AWP.WMSStudio;
 using Garvifen.Common.BusinessObjects.Denominations;
 using Helpers = ControlsAutomatization.Helpers;
 using BankOffice = Garvifen.Common.BusinessObjects.BankOffice;
-using Exceptions = WebCommon.Exceptions;
-using WebSystemSecurities = Garvifen.Common.WebSystemSecurities;
 
 namespace Garvifen.AWP.CalleRen
 {
@@ -205,14 +204,8 @@ namespace Garvifen.AWP.CalleRen
                 _resultKiosk.Latitude = latitude;
                 _resultKiosk.Longitude = longitude;
             }
-            // The first element tells the background worker which operation to run: 2 for Edit and
-            // 1 for Add or Clone. OnShownData sends 0 for the initial load.
-            object[] @params =
-                    FormMode == Helpers.FormMode.Edit
-                        ? new object[] { 2, _resultKiosk, paramsControl1.ParamsDataSource }
-                        : new object[] { 1, _resultKiosk, paramsControl1.ParamsDataSource };
-
-            RunWorkerAsync(@params);
+            // The filled kiosk is saved by OnSave: updated in Edit, created in Add or Clone.
+            OnSave();
         }
 
         /// <summary>
@@ -257,12 +250,6 @@ namespace Garvifen.AWP.CalleRen
                     ShowPlace(dlg.ResultPlaces);
                 }
             }
-        }
-
-        private void RunWorkerAsync(object[] e)
-        {
-            // LoadData is handed the progress bar and both buttons along with the worker start.
-            LoadData(client => { backgroundWorker1.RunWorkerAsync(e); }, kiosksProgress, buttonOK, buttonCancel);
         }
 
         private void GetBankOfices(int finSystemId)
@@ -365,7 +352,7 @@ namespace Garvifen.AWP.CalleRen
         public override void OnShownData(object sender, EventArgs eventArgs)
         {
             MainMap.MapProvider = GMap.NET.MapProviders.GMapProviders.GoogleMap;
-            RunWorkerAsync(new object[] { 0 });
+            LoadData();
         }
 
         private void simpleButtonKioskCard_Click(object sender, EventArgs e)

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using ControlsAutomatization.Data.Validation;
 
 using Garvifen.AWP.CalleRen.Forms.Modify.Admin.Kiosks;
-using Garvifen.AWP.CalleRen.Helpers;
 
 using ControlsAutomatization;
 using DevExpress.XtraGrid.Columns;

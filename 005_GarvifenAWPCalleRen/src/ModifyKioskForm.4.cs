@@ -182,7 +182,7 @@ namespace Garvifen.AWP.CalleRen
                         _bankOffices = client.GetBankOffices();
                         // Form controls are filled only after every reference list has been
                         // loaded, and on the UI thread.
-                        Helpers.InvokeMethod(this, OnGetDataSuccess);
+                        Helpers.InvokeMethod(this, () => ModifyKioskForm_Load(this, EventArgs.Empty));
                         #endregion
                     },
                     OnError);
@@ -200,9 +200,7 @@ namespace Garvifen.AWP.CalleRen
         {
             try
             {
-                // Nothing is changed or sent when validation fails.
-                if (!VerifyForm())
-                    return;
+                // ButtonOkClick has validated the form and filled _resultKiosk before calling this.
                 // These flags are only ever set here; an unchecked box does not clear a value
                 // already on the kiosk.
                 if (checkBoxSelfExecution.Checked)
@@ -218,10 +216,9 @@ namespace Garvifen.AWP.CalleRen
                     client =>
                     {
                         _kiosks = new List<Kiosk>();
-                        // A new kiosk with a zero KioskIndex is created through the creation
-                        // overload; a new kiosk that already has an index falls through to the
-                        // update branch below together with Modify mode.
-                        if (FormMode == Helpers.FormMode.New && _resultKiosk.KioskIndex == decimal.Zero)
+                        // A new or copied kiosk is created through the creation overload; an
+                        // edited one goes to the update branch below.
+                        if (FormMode != Helpers.FormMode.Modify)
                         {
 
 
@@ -249,15 +246,15 @@ namespace Garvifen.AWP.CalleRen
                             Helpers.InvokeMethod(this, OnModifySuccess);
 
                         }
-                        else if (FormMode == Helpers.FormMode.Modify || (FormMode == Helpers.FormMode.New && _resultKiosk.KioskIndex != decimal.Zero))
+                        else if (FormMode == Helpers.FormMode.Modify)
                         {
-                            client.ModifyKiosk(_resultKiosk); // create/update kiosk
+                            client.ModifyKiosk(_resultKiosk, false); // create/update kiosk
                             _kiosks.Add(_resultKiosk);
 
                             // Runs after ModifyKiosk so the changed parameter values are applied
                             // to the saved kiosk; _kiosks holds exactly that one kiosk and is
                             // passed by ref, which lets the call replace the list.
-                            client.ModifyKioskParams(_kiosk.ChangedValues(kioskParamValues), ref _kiosks, OperationType.Modify);
+                            client.ModifyKioskParams(paramsControl1.ParamsDataSource, ref _kiosks, OperationType.Modify);
                             client.CheckMoneyComSkin(_resultKiosk, oldOutProfileId);
 
                             _resultKiosk.CreationTime = _resultKiosk.CreationTime;
@@ -285,7 +282,12 @@ namespace Garvifen.AWP.CalleRen
         }
         #endregion
 
-
-
+        /// <summary>
+        /// The kiosk is saved: the dialog closes with OK, so the caller reloads its list.
+        /// </summary>
+        private void OnModifySuccess()
+        {
+            DialogResult = DialogResult.OK;
+        }
     }
 }

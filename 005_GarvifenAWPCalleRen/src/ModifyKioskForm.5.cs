@@ -5,7 +5,8 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Garvifen.Common.BusinessObjects;
 using ControlsAutomatization;
-using ControlsAutomatization.Helpers;
+using static ControlsAutomatization.Helpers;
+using ControlsAutomatization.ImportExport;
 
 namespace Garvifen.AWP.CalleRen
 {
@@ -164,7 +165,7 @@ namespace Garvifen.AWP.CalleRen
                 List<Place> places = textBoxKioskAddress.Tag as List<Place>;
                 if (places != null)
                 {
-                    Place district = places.FirstOrDefault(d => (PlaceTypes)d.PlaceType == PlaceTypes.District);
+                    Place district = places.FirstOrDefault(d => (PlaceType)d.PlaceType == PlaceType.District);
                     // The check address is shown as "district, address" and needs a District entry
                     // in the places stored in the address Tag.
                     if (district != null) textEditCheckAddr.Text = string.Format("{0}, {1}", district, textBoxKioskAddress.Text);
@@ -236,7 +237,7 @@ namespace Garvifen.AWP.CalleRen
             // entry with ImportanceId 3, if that entry exists.
             if (comboBoxEditImportance.SelectedIndex == -1)
             {
-                KiosksImportance selectedImportance = _importanceDict.FirstOrDefault(q => q.ImportanceId == 3);
+                KiosksImportance selectedImportance = _importanceDict.FirstOrDefault(q => q.ImportanceID == 3);
                 int ind = comboBoxEditImportance.Properties.Items.IndexOf(selectedImportance);
                 if (ind != -1) comboBoxEditImportance.SelectedIndex = ind;
             }

@@ -96,6 +96,9 @@ namespace Garvifen.AWP.CalleRen
             this.xtraTabPageDetails = new DevExpress.XtraTab.XtraTabPage();
             this.checkTerminalIsRobbed = new DevExpress.XtraEditors.CheckEdit();
             this.checkIgnoreRroRegistrate = new DevExpress.XtraEditors.CheckEdit();
+            this.checkBoxSelfExecution = new DevExpress.XtraEditors.CheckEdit();
+            this.checkBoxOwnOutCommission = new DevExpress.XtraEditors.CheckEdit();
+            this.checkBoxEnumAllSmallBills = new DevExpress.XtraEditors.CheckEdit();
             this.textThresholdAmountEncash = new DevExpress.XtraEditors.TextEdit();
             this.labelThresholdAmountEncash = new DevExpress.XtraEditors.LabelControl();
             this.comboBoxDistrict = new DevExpress.XtraEditors.ComboBoxEdit();
@@ -240,6 +243,9 @@ namespace Garvifen.AWP.CalleRen
             this.xtraTabPageDetails.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.checkTerminalIsRobbed.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkIgnoreRroRegistrate.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkBoxSelfExecution.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkBoxOwnOutCommission.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkBoxEnumAllSmallBills.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.textThresholdAmountEncash.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.comboBoxDistrict.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.textKoatuu.Properties)).BeginInit();
@@ -1100,6 +1106,9 @@ namespace Garvifen.AWP.CalleRen
             this.xtraTabPageDetails.Controls.Add(this.labelControl26);
             this.xtraTabPageDetails.Controls.Add(this.checkTerminalIsRobbed);
             this.xtraTabPageDetails.Controls.Add(this.checkIgnoreRroRegistrate);
+            this.xtraTabPageDetails.Controls.Add(this.checkBoxSelfExecution);
+            this.xtraTabPageDetails.Controls.Add(this.checkBoxOwnOutCommission);
+            this.xtraTabPageDetails.Controls.Add(this.checkBoxEnumAllSmallBills);
             this.xtraTabPageDetails.Controls.Add(this.textThresholdAmountEncash);
             this.xtraTabPageDetails.Controls.Add(this.labelThresholdAmountEncash);
             this.xtraTabPageDetails.Controls.Add(this.comboBoxDistrict);
@@ -1154,6 +1163,33 @@ namespace Garvifen.AWP.CalleRen
             this.checkIgnoreRroRegistrate.Properties.Caption = "Разрешить работу без регистрации в ДФС";
             this.checkIgnoreRroRegistrate.Size = new System.Drawing.Size(240, 19);
             this.checkIgnoreRroRegistrate.TabIndex = 53;
+            // 
+            // checkBoxSelfExecution
+            // 
+            this.checkBoxSelfExecution.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.checkBoxSelfExecution.Location = new System.Drawing.Point(380, 484);
+            this.checkBoxSelfExecution.Name = "checkBoxSelfExecution";
+            this.checkBoxSelfExecution.Properties.Caption = "Платежи проводит дилер";
+            this.checkBoxSelfExecution.Size = new System.Drawing.Size(150, 19);
+            this.checkBoxSelfExecution.TabIndex = 55;
+            // 
+            // checkBoxOwnOutCommission
+            // 
+            this.checkBoxOwnOutCommission.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.checkBoxOwnOutCommission.Location = new System.Drawing.Point(520, 459);
+            this.checkBoxOwnOutCommission.Name = "checkBoxOwnOutCommission";
+            this.checkBoxOwnOutCommission.Properties.Caption = "Собственная внешняя комиссия";
+            this.checkBoxOwnOutCommission.Size = new System.Drawing.Size(190, 19);
+            this.checkBoxOwnOutCommission.TabIndex = 56;
+            // 
+            // checkBoxEnumAllSmallBills
+            // 
+            this.checkBoxEnumAllSmallBills.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.checkBoxEnumAllSmallBills.Location = new System.Drawing.Point(540, 484);
+            this.checkBoxEnumAllSmallBills.Name = "checkBoxEnumAllSmallBills";
+            this.checkBoxEnumAllSmallBills.Properties.Caption = "Пересчёт всех мелких купюр";
+            this.checkBoxEnumAllSmallBills.Size = new System.Drawing.Size(180, 19);
+            this.checkBoxEnumAllSmallBills.TabIndex = 57;
             // 
             // textThresholdAmountEncash
             // 
@@ -2240,6 +2276,9 @@ namespace Garvifen.AWP.CalleRen
             this.xtraTabPageDetails.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.checkTerminalIsRobbed.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkIgnoreRroRegistrate.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkBoxSelfExecution.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkBoxOwnOutCommission.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkBoxEnumAllSmallBills.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.textThresholdAmountEncash.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.comboBoxDistrict.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.textKoatuu.Properties)).EndInit();

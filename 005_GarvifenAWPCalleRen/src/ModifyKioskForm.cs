@@ -12,16 +12,10 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraTab;
 using Garvifen.Common.BusinessObjects;
-using Garvifen.AWP.CalleRen.Utility;
-using Garvifen.ConfigurationService.Common.Entities;
-using Garvifen.ConfigurationService.Interfaces;
 using ControlsAutomatization;
-using ControlsAutomatization.Helpers;
-using Garvifen.CommonLibrary.Helpers;
+using static ControlsAutomatization.Helpers;
 using DevExpress.XtraGrid.Views.Grid;
 using Garvifen.Common.BusinessObjects.Denominations;
-using Garvifen.CalleRenService.Utility;
-using Garvifen.Common.ServiceComm;
 using GMap.NET;
 using GMap.NET.WindowsForms;
 using GMap.NET.WindowsForms.Markers;
@@ -212,6 +206,9 @@ namespace Garvifen.AWP.CalleRen
         private LabelControl labelBlockEncashAmount;
         private CheckEdit checkIgnoreRroRegistrate;
         private CheckEdit checkTerminalIsRobbed;
+        private CheckEdit checkBoxSelfExecution;
+        private CheckEdit checkBoxOwnOutCommission;
+        private CheckEdit checkBoxEnumAllSmallBills;
         private TextEdit textKatottg;
         private LabelControl labelControl26;
 

@@ -133,8 +133,8 @@ namespace Garvifen.AWP.CalleRen
             {
                 MenuItem.Report = imageComboBoxEdit1.Properties.Items[imageComboBoxEdit1.SelectedIndex].Value as Rep;
                 MenuItem.MenuItemCaption = MenuItem.Report.Name;
-                MenuItem.ModuleName = null;
-                // Report entries always open through this procedure name and carry no module.
+                MenuItem.ModuleName = System.IO.Path.GetFileName(System.Reflection.Assembly.GetExecutingAssembly().Location);
+                // Report entries always open through this procedure name of this program's own module.
                 MenuItem.CallProcedure = "Garvifen.AWP.CalleRen.MainForm.ShowReport";
                 MenuItem.BeginGroup = checkEdit1.Checked ? 1 : 0;
                 MenuItem.ResourseImageName = imageComboBoxEdit2.Text;

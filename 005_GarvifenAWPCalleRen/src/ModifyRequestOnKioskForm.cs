@@ -8,6 +8,7 @@ using ControlsAutomatization;
 using DevExpress.XtraEditors;
 using Garvifen.AppServer.AdminService;
 using Garvifen.Common.BusinessObjects;
+using Garvifen.AWP.WMSStudio;
 using DevExpress.XtraScheduler.UI;
 
 namespace Garvifen.AWP.CalleRen

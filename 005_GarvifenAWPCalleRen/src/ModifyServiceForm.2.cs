@@ -21,7 +21,7 @@ namespace Garvifen.AWP.CalleRen
         /// <summary>
         /// Обработка в параллельном потоке
         /// </summary>
-        private void RunWorkerAsync(object[] _params)
+        private void RunWorkerAsync(params object[] _params)
         {
             // Dispatches one background operation chosen by the integer in _params[0]. Each case
             // takes further arguments from _params by position: case 1 reads the name as a string

@@ -5,7 +5,6 @@ namespace Garvifen.AWP.CalleRen
 	using DevExpress.XtraEditors.Controls;
 	using DevExpress.XtraTab;
 	using Garvifen.AppServer.AdminService;
-	using Garvifen.AppServer.AdminService.Entities;
 	using Garvifen.AWP.CalleRen.Forms.Modify.Payments.ServiceForms;
 	using Garvifen.Common.BusinessObjects;
 	using System;

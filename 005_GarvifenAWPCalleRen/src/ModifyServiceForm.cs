@@ -4,25 +4,18 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using ControlsAutomatization;
-using ControlsAutomatization.Helpers;
+using static ControlsAutomatization.Helpers;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using Garvifen.AWP.CalleRen.AdminService;
-using Garvifen.Common.ApplicationData;
 using Garvifen.Common.BusinessObjects;
-using Garvifen.Common.BusinessObjects.BankTransferRecipientData;
-using Garvifen.Common.BusinessObjects.JsonData;
 using System.Net.Mail;
 using System.Xml;
 using System.Web;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Garvifen.Common.Filters;
-using Garvifen.Common.Services;
 using Garvifen.Common.Helpers;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
-using Reports.BusinessObjects;
 
 namespace Garvifen.AWP.CalleRen
 {
@@ -37,7 +30,7 @@ namespace Garvifen.AWP.CalleRen
     private bool isUnique;
     private Service newService;
     private List<ServicePage> servicePages;
-    private List<ServicePageParams> selectedPageParams;
+    private List<Garvifen.Common.BusinessObjects.ServicePageParams> selectedPageParams;
     private List<ServicePageLangParam> selectedLangPageParams;
     private List<ServicesCategories> _servicesCategories = new List<ServicesCategories>();
     private List<ServiceBlackWhiteList> _blackWhiteList = new List<ServiceBlackWhiteList>();
@@ -495,6 +488,133 @@ namespace Garvifen.AWP.CalleRen
       // The name is trimmed here the same way as in textBox_TextChanged. That way the uniqueness
       // check runs on the same value that enables the button.
       RunWorkerAsync(1, textBoxServiceName.Text.Trim());
+    }
+
+    /// <summary>
+    /// Checks the templates, the JSON text and the e-mail addresses, gathers the service from the
+    /// tabs and saves it (worker case 2). Fields that the form does not show are kept from the
+    /// loaded service.
+    /// </summary>
+    private void buttonOK_Click(object sender, EventArgs e)
+    {
+      foreach (var template in new[] { checkTemplate, memoEditProblemCheck, checkTemplateFOP })
+      {
+        if (!string.IsNullOrWhiteSpace(template.Text) && !LoadXML(template.Text))
+        {
+          Helpers.ShowMessage(template, "Шаблон чека не является корректным XML");
+          return;
+        }
+      }
+      JObject json;
+      if (!string.IsNullOrWhiteSpace(memoEditJson.Text) && !TryParseJSON(memoEditJson.Text, out json))
+      {
+        Helpers.ShowMessage(memoEditJson, "Текст не является корректным JSON");
+        return;
+      }
+      if (checkEdit1.Checked)
+      {
+        try
+        {
+          foreach (var address in textEditEmails.Text.Split(new[] { ';', ',' }, StringSplitOptions.RemoveEmptyEntries))
+            new MailAddress(address.Trim());
+        }
+        catch (FormatException)
+        {
+          Helpers.ShowMessage(textEditEmails, "Некорректный адрес электронной почты");
+          return;
+        }
+      }
+      Func<object, decimal?> toDecimal = v => string.IsNullOrEmpty(v?.ToString()) ? (decimal?)null : Convert.ToDecimal(v);
+      var page = comboBoxEditPages.EditValue as ServicePage;
+      var operatorItem = comboBoxOperator.SelectedItem as MobileOperator;
+      var category = gridLookUpEdit1.GetSelectedDataRow() as ServicesCategories;
+      var accNum = comboBoxModel.SelectedItem as AccNumType;
+      var terrorist = comboBoxTerrorist.SelectedItem as AccNumType;
+      var payer = comboBoxPayer.SelectedItem as AccNumType;
+      var payerDisplay = comboBoxPayerDisplay.SelectedItem as AccNumType;
+      var recipientDisplay = comboBoxRecipientDisplay.SelectedItem as AccNumType;
+      var old = service ?? new Service();
+      newService = new Service
+      {
+        ServiceID = Convert.ToInt32(textEditID.EditValue ?? 0),
+        ServiceName = textBoxServiceName.Text.Trim(),
+        ServiceDescription = textBoxServiceDescription.Text.Trim(),
+        SearchKeys = textEditSearchKeys.Text.Trim(),
+        ParentButtonId = old.ParentButtonId,
+        FinSystem = old.FinSystem,
+        Currency = old.Currency,
+        Activated = old.Activated,
+        NotUse = old.NotUse,
+        GroupPriority = old.GroupPriority,
+        ProvName = old.ProvName,
+        OfficialName = old.OfficialName,
+        PaySystemsReg = old.PaySystemsReg,
+        GatewayParams = old.GatewayParams,
+        Provider = comboBoxProvider.SelectedItem as Provider,
+        ServicesGroup = comboBoxServicesGroup.SelectedItem as ServicesGroup,
+        AddServicesGroups = checkedComboBoxEditAddGroupe.Properties.Items.GetCheckedValues().OfType<ServicesGroup>().ToList(),
+        ServicesGroups = servicesGroupsControl1.SelectedServicesGroups,
+        ServicesCategories = category == null ? new List<ServicesCategories>() : new List<ServicesCategories> { category },
+        MobileOperator = operatorItem == null ? null : (old.MobileOperator != null && Equals(old.MobileOperator.MobOperator, operatorItem) ? old.MobileOperator : new Service.MobileOperatorService { MobOperator = operatorItem }),
+        PayMin = toDecimal(textBoxMinPay.EditValue),
+        PayMax = toDecimal(textBoxMaxPay.EditValue),
+        PayMaxVerified = toDecimal(textMaxPayVerified.EditValue),
+        FirstBill = comboBoxFirstBill.EditValue == null ? (int?)null : Convert.ToInt32(comboBoxFirstBill.EditValue),
+        OuterCommLimit = imageComboBoxOuterCommLimit.EditValue as int?,
+        MaxOuterCommRate = toDecimal(textEditOuterCommRate.EditValue) / 100,
+        MaxOuterCommSum = toDecimal(textEditOuterCommFix.EditValue),
+        OnlineValidation = checkEditOnlineValidation.Checked,
+        AllowPartialPay = checkAllowPartialPay.Checked,
+        IsChange = checkIsChange.Checked,
+        CheckBatchPhone = CheckBatchPhone.Checked,
+        IsChewed = checkIsChewed.Checked,
+        CheckTemplate = checkTemplate.Text,
+        FopCheckTemplate = checkTemplateFOP.Text,
+        ProblemCheckTepmlate = memoEditProblemCheck.Text,
+        Json = memoEditJson.Text,
+        MinDispVersion = textEditMinDispVersion.Text,
+        MaxDispVersion = textEditMaxDispVersion.Text,
+        EmailCheckRecipients = checkEdit1.Checked ? textEditEmails.Text.Trim() : null,
+        ServicePage = page,
+        ServicePageId = page?.PageId,
+        ServiceParams = selectedPageParams,
+        ServiceLanguages = selectedLangPageParams,
+        Places = placesControl1.SelectedPlaces,
+        Recipients = RecipientsDataSource ?? new List<ServiceRecipient>(),
+        ServiceGateway = NewServiceGateways,
+        MultiServices = checkMultiservice.Checked ? multiServices : new List<MultiService>(),
+        MnpRules = GetMnpRules(),
+        TechBreaks = GetTechBreaks(),
+        ServicePayMethods = GetServicePayMethods(),
+        ServiceBinRules = serviceBinRules,
+        VerificationType = verificationType,
+        OfficialNameRu = buttonEditOfficialNameRu.Text,
+        OfficialNameUkr = buttonEditOfficialNameUkr.Text,
+        OfficialNameEng = buttonEditOfficialNameEng.Text,
+        TitleId = toDecimal(textTitleId.EditValue),
+        DescriptionId = toDecimal(textDescriptionId.EditValue),
+        H1Id = toDecimal(textH1Id.EditValue),
+        Url = string.IsNullOrEmpty(textUrl.Text) ? null : textUrl.Text.ToSlugUrl(),
+        ForSite = checkEditSEO.Checked,
+        CheckClientIdentification = CheckClientIdentification.Value,
+        DestPayType = Convert.ToInt32(ComboBoxDestPayType.EditValue ?? 0),
+        DestType = Convert.ToInt32(ComboBoxDestType.EditValue ?? 0),
+        AccNumTypeId = accNum?.AccNumId,
+        AccNumTypeValue = accNum?.AccNumValue,
+        AccNumTypeIdTerrorist = terrorist?.AccNumId,
+        AccNumTypeValueTerrorist = terrorist?.AccNumValue,
+        AccNumTypeIdPayer = payer?.AccNumId,
+        AccNumTypeValuePayer = payer?.AccNumValue,
+        DisplayAccNumTypePayer = payerDisplay?.AccNumId,
+        AccNumTypeValuePayerDisplay = payerDisplay?.AccNumValue,
+        DisplayAccNumTypeRecipient = recipientDisplay?.AccNumId,
+        AccNumTypeValueRecipientDisplay = recipientDisplay?.AccNumValue,
+        LuhnAlgorithm = checkCardForLNU.Checked,
+        CheckFinMonByRecepient = checkFmByRecipient.Checked,
+        CheckCardholder = checkCardHolderForDB.Checked,
+        IsPayoutService = checkEditIssuance.Checked
+      };
+      RunWorkerAsync(2, newService);
     }
 
     /// <summary>

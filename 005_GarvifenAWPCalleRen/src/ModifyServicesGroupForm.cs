@@ -92,19 +92,19 @@ namespace Garvifen.AWP.CalleRen
             {
             // The fields are checked in this order, so only the first empty one is reported per
             // click.
-            if (ControlIsEmpty(textH1Id, labelH1Id))
+            if (Helpers.ControlIsEmpty(textH1Id, labelH1Id))
                 {
                 return;
                 }
-            if (ControlIsEmpty(textDescriptionId, labelDescriptionId)) 
+            if (Helpers.ControlIsEmpty(textDescriptionId, labelDescriptionId)) 
                 {
                 return;
                 }
-            if (ControlIsEmpty(textTitleId, labelTitleId))
+            if (Helpers.ControlIsEmpty(textTitleId, labelTitleId))
                 {
                 return;
                 }
-            if (ControlIsEmpty(textUrl, labelUrl))
+            if (Helpers.ControlIsEmpty(textUrl, labelUrl))
                 {
                 return;
                 }

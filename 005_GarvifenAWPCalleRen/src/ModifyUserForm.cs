@@ -15,6 +15,7 @@ using Garvifen.Common.BusinessObjects;
 using Garvifen.AWP.CalleRen.Forms.Modify.Other;
 using Garvifen.AppServer.AdminService;
 using ControlsAutomatization.Components;
+using FormMode = ControlsAutomatization.Helpers.FormMode;
 
 namespace Garvifen.AWP.CalleRen
 {

@@ -31,7 +31,6 @@ using Garvifen.AppServer.AdminService;
 using Garvifen.Common;
 using Garvifen.Common.BusinessObjects;
 using Garvifen.Common.Utils;
-using Garvifen.ReportDesigner;
 
 namespace Garvifen.AWP.CalleRen
 {

@@ -8,7 +8,6 @@ using ControlsAutomatization;
 using Garvifen.AWP.CalleRen.Properties;
 using Garvifen.AppServer.AdminService;
 using Garvifen.Common.BusinessObjects;
-using Garvifen.UtilityLibrary;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Controls;

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using ControlsAutomatization;
-using ControlsAutomatization.Components.Controls.Grid;
+using DevExpress.XtraEditors.Controls;
 using ControlsAutomatization.Components.FormsControls.List;
 using ControlsAutomatization.Forms;
 using DevExpress.XtraEditors;

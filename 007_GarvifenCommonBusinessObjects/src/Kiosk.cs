@@ -776,5 +776,15 @@ namespace Garvifen.Common.BusinessObjects
 
         [System.Runtime.Serialization.DataMember]
         public String DealerKioskId { get; set; }
+
+        /// <summary>Платежи терминала проводит сам дилер (1).</summary>
+        [System.Runtime.Serialization.DataMember]
+        public int? IsDealerPayed { get; set; }
+
+        [System.Runtime.Serialization.DataMember]
+        public bool OwnOutComission { get; set; }
+
+        [System.Runtime.Serialization.DataMember]
+        public bool EnumAllSmallBills { get; set; }
     }
 }

@@ -759,6 +759,12 @@ namespace Garvifen.Common.BusinessObjects
 
         [DataMember]
         public string RroReceiptXml { get; set; }
+
+        /// <summary>
+        /// Номер этапа платежа, к которому относится чек.
+        /// </summary>
+        [DataMember]
+        public int StageNumber { get; set; }
     }
 
     [DataContract(Name = "PaymentComments", Namespace = "")]

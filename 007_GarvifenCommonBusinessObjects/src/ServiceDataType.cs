@@ -22,6 +22,11 @@ namespace Garvifen.Common.BusinessObjects
         /// Группа услуг
         /// </summary>
         [EnumMember]
-        Group = 3
+        Group = 3,
+        /// <summary>
+        /// Метка (строка дерева услуг, которую нельзя редактировать)
+        /// </summary>
+        [EnumMember]
+        Tag = 4
     }
 }

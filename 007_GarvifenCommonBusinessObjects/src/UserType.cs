@@ -11,6 +11,12 @@ namespace Garvifen.Common.BusinessObjects
     [Serializable]
     public class UserType
     {
+        /// <summary>
+        /// Ids of the user types that collect cassettes: cashiers and encashment collectors.
+        /// </summary>
+        public const int Kassir = 2;
+        public const int Encashmentor = 4;
+
         #region Constructors
         public UserType()
         {

@@ -301,7 +301,15 @@ namespace AppServer
                 && IsNumber(Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType)).ToList();
             return ids.FirstOrDefault(p => string.Equals(p.Name, type.Name + "Id", StringComparison.OrdinalIgnoreCase))
                 ?? ids.FirstOrDefault(p => p.Name.Length > 2 && type.Name.EndsWith(p.Name.Substring(0, p.Name.Length - 2), StringComparison.OrdinalIgnoreCase))
-                ?? ids.FirstOrDefault(p => p.Name.Length == 2);
+                ?? ids.FirstOrDefault(p => p.Name.Length == 2)
+                ?? ids.FirstOrDefault(p => Singular(type.Name) == Singular(p.Name.Substring(0, p.Name.Length - 2)));
+        }
+
+        /// <summary>A name with each of its words in the singular: ServicesCategories gives ServiceCategory.</summary>
+        static string Singular(string name)
+        {
+            return System.Text.RegularExpressions.Regex.Replace(
+                System.Text.RegularExpressions.Regex.Replace(name, "ies(?=[A-Z]|$)", "y"), "s(?=[A-Z]|$)", "");
         }
 
         static bool IsNumber(Type type)

@@ -55,6 +55,28 @@ namespace Garvifen.AWP.WMSStudio.Forms
 
         }
         /// <summary>
+        /// Добавление записи из меню: в последний путевой лист техника - вошедшего в программу
+        /// пользователя; размещения склада загружает InitEngineerMileageRowForm.
+        /// </summary>
+        public ModifyEngieersMileageRowForm()
+            : this(new EngineerMileage(), AdminServiceClient.UserContext, new List<WMSLocation>())
+        {
+        }
+
+        public void InitEngineerMileageRowForm(object obj, object context)
+        {
+            new AdminServiceClient().Using(client =>
+            {
+                WMSLoc = client.GetWMSLocationsList();
+                var engineer = client.GetEngineers((int)UserContext.User.UserID).FirstOrDefault();
+                if (engineer != null)
+                    EngineerMileage = client.GetEngineersMileage(engineer.EngineerId, null, null)
+                        .OrderBy(mileage => mileage.StartDate).LastOrDefault() ?? EngineerMileage;
+            });
+            ShowDialog(obj as IWin32Window);
+        }
+
+        /// <summary>
         /// Edit mode. Only the mileage id is known here, so the StartDate read in RefreshData is
         /// unset, and the row's own TimeOccured replaces it when present.
         /// </summary>

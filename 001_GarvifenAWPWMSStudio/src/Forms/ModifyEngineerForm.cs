@@ -26,6 +26,17 @@ namespace Garvifen.AWP.WMSStudio.Forms
         private MarqueeProgressBarControl menuItemsProgress;
         private EngineerControl engineerControl;
 
+        /// <summary> Добавление техника: так форму открывает меню </summary>
+        public ModifyEngineerForm()
+            : this(new Engineer())
+        {
+        }
+
+        public void InitModifyEngineerForm(object obj, object context)
+        {
+            ShowDialog(obj as IWin32Window);
+        }
+
         public ModifyEngineerForm(Engineer engineer)
         {
             Engineer = engineer;

@@ -48,6 +48,19 @@ namespace Garvifen.AWP.WMSStudio.Forms
             Helpers.LoadResources(imageList1, typeof (Resources).Assembly, "Garvifen.AWP.WMSStudio.Properties.Resources");
         }
 
+        /// <summary> Добавление заявки из меню: техник - вошедший в программу пользователь </summary>
+        public modifyEngineerRequest()
+            : this(new Engineer { EngineerId = 0 })
+        {
+        }
+
+        public void InitEngineerRequestForm(object obj, object context)
+        {
+            new AdminServiceClient().Using(client => ResultRequest.EngineerId = client
+                .GetEngineers((int)AdminServiceClient.UserContext.User.UserID).Select(engineer => engineer.EngineerId ?? 0).FirstOrDefault());
+            ShowDialog(obj as IWin32Window);
+        }
+
         /// <summary> Редактирование записи </summary>
         public modifyEngineerRequest(EngineerRequest engineerRequest)
         {

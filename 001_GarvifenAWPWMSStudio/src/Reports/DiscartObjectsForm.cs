@@ -107,7 +107,7 @@ namespace Garvifen.AWP.WMSStudio.Reports
                     #region Загрузка справочников для фильтров
 
                     case 0:
-                        _objectList = client.GetWMSObjectTypesList();
+                        _objectList = client.GetWMSObjectTypesList(false);
                         _locationList = client.GetWMSLocationsList();
                         _personsList = client.GetWMSAccountablePersonsList();
                         // usersControl is set with AutoLoadingData = false, so its list is filled

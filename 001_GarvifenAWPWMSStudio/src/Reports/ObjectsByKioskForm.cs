@@ -71,6 +71,7 @@ namespace Garvifen.AWP.WMSStudio.Reports
         private RepositoryItemTextEdit repositoryItemTextEdit1;
         private DateControlEdit dateControl1;
         private SearchControl searchControl1;
+        private bool _byPerson;
 
         public ObjectsByKioskForm()
         {
@@ -81,6 +82,16 @@ namespace Garvifen.AWP.WMSStudio.Reports
         {
             ControlsAutomatization.Helpers.InitializeFormFromDll(this, obj);
             this.dateControl1.AllowNull = false;
+        }
+
+        /// <summary>
+        /// Тот же отчёт по подотчетным лицам (ReportObjectsByPerson).
+        /// </summary>
+        public void InitObjectsByPersonForm(object obj, object context)
+        {
+            this._byPerson = true;
+            this.Text = "Устройства по подотчетным лицам";
+            this.InitObjectsByKioskForm(obj, context);
         }
 
         private void tbDPreviewButton_Click(object sender, EventArgs e)
@@ -126,6 +137,20 @@ namespace Garvifen.AWP.WMSStudio.Reports
                         break;
 
                     case 1:
+                        if (this._byPerson)
+                        {
+                            var args = (object[]) (e.Argument as BWParams).Argument;
+                            var byPerson = client.RepWMSObjectsByPerson((DateTime?) args[1], (string) args[2], (string) args[3], (string) args[4], (string) args[5], (string) args[6], (string) args[7]);
+                            if (base.InvokeRequired)
+                            {
+                                base.BeginInvoke(new Action(() =>
+                                {
+                                    this.endPreviewControl1.Report = new ReportObjectsByPerson(byPerson, this._from, this._kiosk, this._person, this._location, this._address, this._serial);
+                                    this.endPreviewControl1.Activate();
+                                }));
+                            }
+                            break;
+                        }
                         // Each cast must match the slot filled in the preview click; a non-string
                         // value in slots 2 to 7 throws InvalidCastException here on the worker
                         // thread.

@@ -86,7 +86,7 @@ namespace ControlsAutomatization.Components
             // prompt.
             if (SelectedServices != null && SelectedServices.Count == 0)
             {
-                Helpers.ShowMessage(popupContainerEdit1, "Выберите сервис для комиссии", MessageBoxButtons.OKCancel, MessageBoxIcon.None);
+                Helpers.ShowMessage(popupContainerEdit1, "Выберите сервис для комиссии");
                 return false;
             }
             return true;
@@ -338,7 +338,7 @@ namespace ControlsAutomatization.Components
 
         public void ShowMessage(string mess)
         {
-            Helpers.ShowMessage(popupContainerEdit1, mess, MessageBoxButtons.OKCancel, MessageBoxIcon.None);
+            Helpers.ShowMessage(popupContainerEdit1, mess);
         }
 
         public Service SelectedService

@@ -1,6 +1,5 @@
 using System;
 using DevExpress.XtraEditors;
-using IptvPayServer.Common.BusinessObjects;
 using Garvifen.AppServer.AdminService;
 using Garvifen.Common.BusinessObjects;
 using System.Linq;

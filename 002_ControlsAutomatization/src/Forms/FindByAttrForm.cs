@@ -8,7 +8,6 @@ using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using AdminService.Entities;
-using ControlsAutomatization.Classes.DelegatedEx;
 using ControlsAutomatization.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraBars;

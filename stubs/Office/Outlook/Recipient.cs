@@ -13,6 +13,8 @@ namespace Microsoft.Office.Interop.Outlook
             this.name = name ?? string.Empty;
         }
 
+        internal string Name => name;
+
         /// <summary>True when the name is an address of the form user@host.</summary>
         public bool Resolve()
         {

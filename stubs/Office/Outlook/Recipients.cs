@@ -1,5 +1,6 @@
 // Stand-in for Microsoft Office Outlook interop (namespace Microsoft.Office.Interop.Outlook), written for this project.
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Microsoft.Office.Interop.Outlook
 {
@@ -13,6 +14,8 @@ namespace Microsoft.Office.Interop.Outlook
         }
 
         internal int Count => items.Count;
+
+        internal IEnumerable<string> Names => items.Select(r => r.Name);
 
         public Recipient Add(string Name)
         {

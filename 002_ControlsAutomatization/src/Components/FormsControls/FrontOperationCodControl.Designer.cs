@@ -1,8 +1,6 @@
 using System;
-using ControlsAutomatization.Components.Base;
 using DevExpress.XtraEditors;
 using Garvifen.AppServer.AdminService;
-using Garvifen.Common.BusinessObjects.Common;
 using System.Collections.Generic;
 
 namespace ControlsAutomatization.Components.FormsControls

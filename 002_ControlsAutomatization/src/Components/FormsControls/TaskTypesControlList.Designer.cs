@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using ControlsAutomatization.Components.Base;
 using DevExpress.XtraEditors;
 using System;
 using System.Linq;

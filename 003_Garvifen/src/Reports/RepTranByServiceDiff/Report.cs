@@ -3,6 +3,7 @@ namespace Reports.RepTranByServiceDiff
     using System;
     using System.ComponentModel;
     using System.Drawing;
+    using System.Drawing.Printing;
     using DevExpress.DataAccess.ObjectBinding;
     using DevExpress.XtraPrinting;
     using DevExpress.XtraReports.UI;

@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Resources;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
-using Garvifen.AWP.CalleRen.Classes.Serialize;
 using Garvifen.AWP.CalleRen.Classes.UsersForms;
 using Garvifen.Common.BusinessObjects;
 

@@ -19,7 +19,7 @@ namespace Garvifen.AWP.CalleRen.Forms.MainForms
 		public PaymentTemplates()
 		{
 			InitializeComponent();
-			barButtonItemUpdate.InitFormHotKeys();
+			Helpers.InitFormHotKeys(barButtonItemUpdate);
 		}
 
 		private void BarButtonItemAddItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

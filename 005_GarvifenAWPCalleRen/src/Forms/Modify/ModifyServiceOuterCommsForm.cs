@@ -16,7 +16,7 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify
     public partial class ModifyServiceOuterCommsForm : BaseForm
     {
         Garvifen.Common.BusinessObjects.ServiceOuterCommissionProfile profile = new ServiceOuterCommissionProfile(); 
-        List<Service> selectedServices = new List<Service>();
+        List<Garvifen.Common.BusinessObjects.Service> selectedServices = new List<Garvifen.Common.BusinessObjects.Service>();
         Helpers.FormMode formMode = Helpers.FormMode.VIEW;
         private List<ServiceOuterCommission> servicesCommissions = new List<ServiceOuterCommission>();
         /// <summary>
@@ -28,7 +28,7 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify
         /// <summary>
         /// Список сервисов которые нужно исключить из списка доступных к выбору
         /// </summary>
-        public List<Service> ServicesExcept { get => serviceCheckControl1.ServicesExcept; set => serviceCheckControl1.ServicesExcept = value; }
+        public List<Garvifen.Common.BusinessObjects.Service> ServicesExcept { get => serviceCheckControl1.ServicesExcept; set => serviceCheckControl1.ServicesExcept = value; }
 
         public ModifyServiceOuterCommsForm(ServiceOuterCommissionProfile profile)
         {
@@ -42,10 +42,10 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify
             Text = "Добавление внешней комиссии";
         }
 
-        public ModifyServiceOuterCommsForm(List<Service> selectedServices, ServiceOuterCommissionProfile profile) : this(selectedServices, profile, true)
+        public ModifyServiceOuterCommsForm(List<Garvifen.Common.BusinessObjects.Service> selectedServices, ServiceOuterCommissionProfile profile) : this(selectedServices, profile, true)
         {
         }
-        public ModifyServiceOuterCommsForm(List<Service> selectedServices, ServiceOuterCommissionProfile profile, bool isEdit)
+        public ModifyServiceOuterCommsForm(List<Garvifen.Common.BusinessObjects.Service> selectedServices, ServiceOuterCommissionProfile profile, bool isEdit)
         {
             InitializeComponent();
 
@@ -129,7 +129,7 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify
                     case 0:
 
                         serviceCheckControl1.LoadData(client);
-                        var services = e[2] as List<Service>;
+                        var services = e[2] as List<Garvifen.Common.BusinessObjects.Service>;
                         if (formMode == Helpers.FormMode.EDIT && services != null && services.Count > 0)
                         {
                             // Rules are read from the server only in EDIT mode, and only for the
@@ -182,7 +182,7 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify
                         // and 3 rules give 6 entries. Each entry is a Copy() of the rule with
                         // Profile, ServiceID and ServiceName set for that service.
                         List<ServiceOuterCommission> result = new List<ServiceOuterCommission>();
-                        foreach (var item in (List<Service>)e[2])
+                        foreach (var item in (List<Garvifen.Common.BusinessObjects.Service>)e[2])
                         {
                             foreach (var c in (List<ServiceOuterCommission>)e[3])
                             {
@@ -209,7 +209,7 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify
                         // shown.
                         var exists = true;
                         int servId = 0;
-                        foreach (var item in (List<Service>)e[1])
+                        foreach (var item in (List<Garvifen.Common.BusinessObjects.Service>)e[1])
                         {
                             exists = client.CheckGatewayComissionExists(item.ServiceID);
                             if (!exists)

@@ -38,7 +38,7 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify
         }
 
         private ServiceOuterCommissionProfile profile = new ServiceOuterCommissionProfile();
-        private List<Service> selectedServices = new List<Service>();
+        private List<Garvifen.Common.BusinessObjects.Service> selectedServices = new List<Garvifen.Common.BusinessObjects.Service>();
         private Helpers.FormMode formMode = Helpers.FormMode.View;
         private List<ServiceOuterCommissionCheck> serviceCommCheck = new List<ServiceOuterCommissionCheck>();
 
@@ -50,7 +50,7 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify
             InitializeComponent();
         }
 
-        public ModifyServiceOuterCommsLevelsForm(UserContext userContext, List<Service> selectedServices,
+        public ModifyServiceOuterCommsLevelsForm(UserContext userContext, List<Garvifen.Common.BusinessObjects.Service> selectedServices,
             ServiceOuterCommissionProfile profile)
         {
             InitializeComponent();
@@ -165,7 +165,7 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify
                         serviceCheckControl1.LoadData(client);
                         // The service ids are joined with single spaces, so services 5 and 12
                         // become "5 12", and an empty list becomes "".
-                        var ids = ((List<Service>) e[2]).Aggregate("",
+                        var ids = ((List<Garvifen.Common.BusinessObjects.Service>) e[2]).Aggregate("",
                             (current, service) =>
                                 current + ((current.Length > 0) ? " " : "") + service.ServiceID);
                         servicesCommissions = client.GetServiceOuterCommissions((int) e[1], ids, true);

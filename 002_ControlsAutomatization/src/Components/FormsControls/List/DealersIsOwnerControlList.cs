@@ -7,9 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using ControlsAutomatization.Components;
 using ControlsAutomatization.Components.FormsControls.List;
-using ControlsAutomatization.Components.UIHelpers;
-using ControlsAutomatization.Helpers;
-using ControlsAutomatization.Helpers.Extensions;
 using ControlsAutomatization.Properties;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -20,7 +17,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraNavBar;
 using Garvifen.AppServer.AdminService;
 using Garvifen.Common.BusinessObjects;
-using Garvifen.Common.BusinessObjects.Dictionaries;
 
 #endregion
 

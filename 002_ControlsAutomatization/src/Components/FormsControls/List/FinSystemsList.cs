@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using ControlsAutomatization.Common.Interfaces;
-using ControlsAutomatization.Common.ParamsControls;
-using ControlsAutomatization.Common.UserControls;
 using Garvifen.AppServer.AdminService;
 using Garvifen.Common.BusinessObjects;
 

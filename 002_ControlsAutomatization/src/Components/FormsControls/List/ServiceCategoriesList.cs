@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using ControlsAutomatization.Components.FormsControls.Abstract;
 using DevExpress.XtraEditors.Controls;
 using Garvifen.AppServer.AdminService;
 using Garvifen.Common.BusinessObjects;

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using ControlsAutomatization.Components.Interface;
 using Garvifen.AppServer.AdminService;
 using Garvifen.Common.BusinessObjects;
 using System.Collections.Generic;

@@ -9,7 +9,7 @@ using System.Collections.Generic;
 
 using ControlsAutomatization;
 using ControlsAutomatization.Forms;
-using ControlsAutomatization.Forms.SendSmsByTransForm;
+using static ControlsAutomatization.Forms.SendSmsByTransForm;
 using DevExpress.XtraEditors;
 using Garvifen.AWP.CalleRen.Forms.Main.Other;
 using DevExpress.XtraGrid.Views.BandedGrid;

@@ -130,7 +130,7 @@ namespace Garvifen.AWP.CalleRen.Forms.Main.Payments
 						// new state even before the reload.
 						_item.Activated = !_item.Activated;
 						client.ModifyGateway(_item);
-						_gateways = client.GetGateways();
+						_gatewaysList = client.GetGateways();
 						if (InvokeRequired)
 							BeginInvoke(new Action(RefreshData));
 					}, marqueeProgressBarControl1);
@@ -211,9 +211,9 @@ namespace Garvifen.AWP.CalleRen.Forms.Main.Payments
 		private void barButtonItem1_ItemClick(object sender, ItemClickEventArgs e)
 		{
             // With no focused row, the log form opens with a null id instead of one gateway's id.
-            if (gridViewUsers.FocusedValue != null)
+            if (gridViewUsers.GetFocusedRow() is Gateway)
             {
-                int id = (gridViewUsers.FocusedValue as Gateway).GatewayId;
+                int id = (gridViewUsers.GetFocusedRow() as Gateway).GatewayId;
                 using (Other.DmlEventsForm form = new Forms.Main.Other.DmlEventsForm(
                     "5 6", id))
                     form.ShowDialog();

@@ -195,18 +195,18 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Other
         {
             // Checks run in field order and stop at the first empty one, so only one balloon shows
             // at a time.
-            if (ControlsAutomatization.Helpers.Helper.ControlIsEmpty(Place, labelControl1))
+            if (ControlsAutomatization.Helpers.ControlIsEmpty(Place, labelControl1))
             {
                 return;
             }
-            if (ControlsAutomatization.Helpers.Helper.ControlIsEmpty(ActionType, labelControlType))
+            if (ControlsAutomatization.Helpers.ControlIsEmpty(ActionType, labelControlType))
             {
                 return;
             }
 
             if (Result.MultimediaInfo == null)
             {
-                ControlsAutomatization.Helpers.Helper.ShowBallon(popupContainerEditImage, "Отсутствует выбор в поле \"" + labelControlImg.Text.Replace(":", "") + "\"", 1);
+                ControlsAutomatization.Helpers.ShowBallon(popupContainerEditImage, "Отсутствует выбор в поле \"" + labelControlImg.Text.Replace(":", "") + "\"", 1);
                 return;
             }
             Result.AdPlace = SelectedPlace;
@@ -214,7 +214,7 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Other
             // Type 2 requires a service number; the mask on textEditParam allows digits only.
             if (SelectedActionType.AdActionTypeId == 2 && string.IsNullOrEmpty(textEditParam.Text))
             {
-                ControlsAutomatization.Helpers.Helper.ShowBallon(labelControlParam, "Не указан номер сервиса", 1);
+                ControlsAutomatization.Helpers.ShowBallon(labelControlParam, "Не указан номер сервиса", 1);
                 return;
             }
 
@@ -228,7 +228,7 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Other
                         Result.AdTime = adTime;
                     else
                     {
-                        ControlsAutomatization.Helpers.Helper.ShowBallon(labelControlAdTime, "Не указано время", 1);
+                        ControlsAutomatization.Helpers.ShowBallon(labelControlAdTime, "Не указано время", 1);
                         return;
                     }
                 }

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using ControlsAutomatization;
-using ControlsAutomatization.Helpers;
+using static ControlsAutomatization.Helpers;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -315,6 +315,8 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Payments
                             checkEditAllowCancel.Checked = Result.AllowedCancelTrans;
                             GatewayText.Text = Result.GatewayId.ToString(CultureInfo.InvariantCulture);
                             paramsControl.SetParamsDataSource(_paramsList);
+                            extVerificationPlans = Result.ExtVerificationPlans ?? extVerificationPlans;
+                            Helpers.UpdateGrid(gridVerifyPlan, extVerificationPlans);
                             // This must come before SetEditValue and the pay-system lookup below.
                             // The handler it fires clears and rebuilds both pay-system controls,
                             // which would drop anything set earlier.
@@ -479,7 +481,7 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Payments
             if (form.ShowDialog() == DialogResult.OK)
             {
                 extVerificationPlans.Add(form.Plan);
-                Helpers.UpdateGrid(gridVerifyPlan, extVerificationPlans, firstColumnWidth: true, scrollToFirstRow: true);
+                Helpers.UpdateGrid(gridVerifyPlan, extVerificationPlans);
             }
         }
 
@@ -507,7 +509,7 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Payments
             {
                 extVerificationPlans.Remove(SelectData);
                 extVerificationPlans.Add(form.Plan);
-                Helpers.UpdateGrid(gridVerifyPlan, extVerificationPlans, firstColumnWidth: true, scrollToFirstRow: true);
+                Helpers.UpdateGrid(gridVerifyPlan, extVerificationPlans);
             }
         }
 
@@ -530,7 +532,7 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Payments
                 "Внимание", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
             {
                 extVerificationPlans.Remove(SelectData);
-                Helpers.UpdateGrid(gridVerifyPlan, extVerificationPlans, firstColumnWidth: true, scrollToFirstRow: true);
+                Helpers.UpdateGrid(gridVerifyPlan, extVerificationPlans);
             }
         }
 

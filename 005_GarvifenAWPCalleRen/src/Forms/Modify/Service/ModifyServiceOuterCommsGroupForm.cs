@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using ControlsAutomatization;
 using Garvifen.AWP.CalleRen.Properties;
 using Garvifen.AppServer.AdminService;
-using Garvifen.Reports;
-using WMS;
 using DevExpress.XtraPrinting;
 
 using Garvifen.Common.BusinessObjects;

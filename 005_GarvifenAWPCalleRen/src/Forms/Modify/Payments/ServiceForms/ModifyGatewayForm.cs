@@ -65,7 +65,7 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Payments.ServiceForms
             // it below.
             if (gateway.Dll == null)
             {
-                gridLookUpEdit1.ShowMessage("Для шлюза не задана библиотека!", NConsts.MessageTypes.Warning);
+                Helpers.ShowMessage(gridLookUpEdit1, "Для шлюза не задана библиотека!", NConsts.MessageTypes.Warning);
                 return;
             }
 

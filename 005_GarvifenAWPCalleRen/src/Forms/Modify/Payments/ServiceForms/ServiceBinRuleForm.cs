@@ -2,7 +2,7 @@ using System;
 using Garvifen.Common.BusinessObjects;
 using System.Collections.Generic;
 using ControlsAutomatization;
-using ControlsAutomatization.Helpers;
+using static ControlsAutomatization.Helpers;
 using Garvifen.AppServer.AdminService;
 
 namespace Garvifen.AWP.CalleRen.Forms.Modify.Payments.ServiceForms
@@ -61,7 +61,7 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Payments.ServiceForms
                                                     if (index != -1)
                                                         comboBoxBanks.SelectedIndex = index;
                                                     serviceCheckControlEdit1.SetService(
-                                                            new Service
+                                                            new Garvifen.Common.BusinessObjects.Service
                                                             {
                                                                 ServiceID = ServiceBinRule.DestServId,
                                                                 ServiceName = ServiceBinRule.ServName

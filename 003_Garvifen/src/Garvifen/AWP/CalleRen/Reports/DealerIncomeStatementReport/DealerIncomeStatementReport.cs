@@ -95,18 +95,18 @@ namespace Garvifen.AWP.CalleRen.Reports.DealerIncomeStatementReport
                             // The warehouse call takes the local-time dates and also returns a
                             // call id. The live call takes the stored dates and leaves callId as
                             // it was.
-                            this.incomePaymentData = client.RepDealerIncomeStatementDwh(this.reportDateFromDateToPR.DateFromLocal, this.reportDateFromDateToPR.DateToLocal, this.dealerIdarr, this.kioskGroupsIdarr, this._payMethodIdarr, out this.timeStart, out this.timeEnd, out this.callId);
+                            this.incomePaymentData = client.RepDealerIncomeStatementDwh(this.reportDateFromDateToPR.DateFromLocal, this.reportDateFromDateToPR.DateToLocal, this.dealerIdarr, this.kioskGroupsIdarr, this._payMethodIdarr, ref this.timeStart, ref this.timeEnd, ref this.callId);
                         }
                         else
                         {
-                            this.incomePaymentData = client.RepDealerIncomeStatement(this.startDate, this.endDate, this.dealerIdarr, this.kioskGroupsIdarr, this._payMethodIdarr, out this.timeStart, out this.timeEnd);
+                            this.incomePaymentData = client.RepDealerIncomeStatement(this.startDate, this.endDate, this.dealerIdarr, this.kioskGroupsIdarr, this._payMethodIdarr, ref this.timeStart, ref this.timeEnd);
                         }
 
                         // Обновим данные в контролах
                         if (this.InvokeRequired) // запрос на обновление шел не из основного потока
                             this.BeginInvoke(new Action(() =>
                             {
-                                // The times come from out parameters of the service call and are
+                                // The times come from ref parameters of the service call and are
                                 // displayed unchanged.
                                 textBoxTimeStart.Text = timeStart.ToString();
                                 textBoxTimeEnd.Text = timeEnd.ToString();

@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ControlsAutomatization;
-using ControlsAutomatization.Base;
 using Garvifen.Common.BusinessObjects;
 using Garvifen.Utils;
 using Garvifen.Common.Dictionaries;

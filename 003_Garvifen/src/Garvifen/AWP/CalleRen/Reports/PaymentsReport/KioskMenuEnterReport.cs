@@ -543,7 +543,7 @@ namespace Garvifen.AWP.CalleRen.Reports.PaymentsReport
         /// The designer sets EditValue to 0, so a report is grouped by user unless changed.
         /// </summary>
         private DevExpress.XtraEditors.RadioGroup repGroupBy;
-        private Components.SearchControl searchControl1;
+        private ControlsAutomatization.Components.SearchControl searchControl1;
         private DevExpress.XtraNavBar.NavBarGroupControlContainer navBarGroupControlContainer6;
         private UsersControlList usersControlList1;
         private DevExpress.XtraNavBar.NavBarGroup navBarGroup6;

@@ -1,3 +1,6 @@
+using ControlsAutomatization;
+using ControlsAutomatization.Components;
+
 namespace Garvifen.AWP.CalleRen.Reports.TrafficByKioskReport
 {
     partial class TrafficByKioskReport

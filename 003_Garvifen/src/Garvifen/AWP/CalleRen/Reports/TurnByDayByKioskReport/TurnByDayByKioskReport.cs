@@ -97,9 +97,9 @@ namespace Garvifen.AWP.CalleRen.Reports.TurnByDayByKioskReport
                                                                       (TimeSpan)((object[])(e.Argument as ControlsAutomatization.BWParams).Argument)[1],
                                                                       (string)((object[])(e.Argument as ControlsAutomatization.BWParams).Argument)[2],
                                                                        (string)((object[])(e.Argument as ControlsAutomatization.BWParams).Argument)[3],
-                                                                      out timeStart,
-                                                                      out timeEnd,
-                                                                      out callId);
+                                                                      ref timeStart,
+                                                                      ref timeEnd,
+                                                                      ref callId);
                         }
                         else
                         {
@@ -108,8 +108,8 @@ namespace Garvifen.AWP.CalleRen.Reports.TurnByDayByKioskReport
                                                                        (TimeSpan)((object[])(e.Argument as ControlsAutomatization.BWParams).Argument)[1],
                                                                        (string)((object[])(e.Argument as ControlsAutomatization.BWParams).Argument)[2],
                                                                        (string)((object[])(e.Argument as ControlsAutomatization.BWParams).Argument)[3],
-                                                                       out timeStart,
-                                                                       out timeEnd);
+                                                                       ref timeStart,
+                                                                       ref timeEnd);
                         }
 
                         // UI updates must run on the UI thread. If this code is already on it,

@@ -7,7 +7,6 @@ using DevExpress.XtraTab;
 using DevExpress.XtraNavBar;
 using Garvifen.AppServer.AdminService;
 using Garvifen.Common.BusinessObjects;
-using Garvifen.AWP.CalleRen.Reports.Properties;
 using Garvifen.Common;
 
 namespace Garvifen.AWP.CalleRen.Reports.TurnByDayByServiceReport

@@ -1,7 +1,6 @@
 using ControlsAutomatization;
 using Garvifen.AppServer.AdminService;
 using Garvifen.Common.BusinessObjects;
-using Garvifen.Common.ServiceObjects;
 using DevExpress.XtraTab;
 using ControlsAutomatization.Components;
 using System;
@@ -146,12 +145,12 @@ namespace Garvifen.AWP.CalleRen.Reports.TurnByDayReport
                             // while the other call takes the report dates captured at click time.
                             // This is the only path that sets callId.
                             _tranByDayData = client.GetTranByDayDwh(reportDateFromDateToDay.DateFromLocal, reportDateFromDateToDay.DateToLocal, _dealerIdarr,
-                                _utcOffset, _kioskGroupsIdarr, checkIncludeUnprocessed.Checked ? 0 : 1, out timeStart, out timeEnd, out callId);
+                                _utcOffset, _kioskGroupsIdarr, checkIncludeUnprocessed.Checked ? 0 : 1, ref timeStart, ref timeEnd, ref callId);
                         }
                         else
                         {
                             _tranByDayData = client.GetTranByDay(_startDate, _endDate, _dealerIdarr,
-                            _utcOffset, _kioskGroupsIdarr, checkIncludeUnprocessed.Checked ? 0 : 1, out timeStart, out timeEnd);
+                            _utcOffset, _kioskGroupsIdarr, checkIncludeUnprocessed.Checked ? 0 : 1, ref timeStart, ref timeEnd);
                         }
                         
                         // Called from the worker thread, so the UI update is marshalled back to
@@ -178,7 +177,7 @@ namespace Garvifen.AWP.CalleRen.Reports.TurnByDayReport
                             // Stepped loading always passes 1 as the status filter and always uses
                             // the non-warehouse call, ignoring both check boxes; timeStart and
                             // timeEnd end up holding the values from the last step only.
-                            _tranByDayData.AddRange(client.GetTranByDay(searchControl1.From, searchControl1.To, _dealerIdarr, _utcOffset, _kioskGroupsIdarr, 1, out timeStart, out timeEnd));
+                            _tranByDayData.AddRange(client.GetTranByDay(searchControl1.From, searchControl1.To, _dealerIdarr, _utcOffset, _kioskGroupsIdarr, 1, ref timeStart, ref timeEnd));
                             searchControl1.NextStep();
                         }
                         Helpers.InvokeMethod(this, () =>

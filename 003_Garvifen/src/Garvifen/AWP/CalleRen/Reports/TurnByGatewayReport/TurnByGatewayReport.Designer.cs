@@ -1,3 +1,6 @@
+using ControlsAutomatization;
+using ControlsAutomatization.Components.FormsControls.List;
+
 namespace Garvifen.AWP.CalleRen.Reports.TurnByGatewayReport
 {
     partial class TurnByGatewayReport

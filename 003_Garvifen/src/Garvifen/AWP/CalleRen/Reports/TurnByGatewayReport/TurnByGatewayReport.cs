@@ -169,9 +169,9 @@ namespace Garvifen.AWP.CalleRen.Reports.TurnByGatewayReport
                                               (string)((object[])(e.Argument as BWParams).Argument)[5],
                                               (string)((object[])(e.Argument as BWParams).Argument)[6],
                                               (string)((object[])(e.Argument as BWParams).Argument)[7],
-                                              out timeStart,
-                                              out timeEnd,
-                                              out callId);
+                                              ref timeStart,
+                                              ref timeEnd,
+                                              ref callId);
                                      }
                                      else
                                      {
@@ -183,8 +183,8 @@ namespace Garvifen.AWP.CalleRen.Reports.TurnByGatewayReport
                                               (string)((object[])(e.Argument as BWParams).Argument)[5],
                                               (string)((object[])(e.Argument as BWParams).Argument)[6],
                                               (string)((object[])(e.Argument as BWParams).Argument)[7],
-                                              out timeStart,
-                                              out timeEnd);
+                                              ref timeStart,
+                                              ref timeEnd);
                                      }
                                      // Timings, the call id and the result view are updated on the
                                      // UI thread after the fetch completes.

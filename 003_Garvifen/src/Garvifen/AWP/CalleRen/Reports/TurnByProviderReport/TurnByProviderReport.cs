@@ -100,11 +100,11 @@ namespace Garvifen.AWP.CalleRen.Reports.TurnByProviderReport
                             // The warehouse call takes local dates and also returns callId; the
                             // live call never sets callId, so the text box keeps the previous
                             // value.
-                            tranByProviderData = client.GetTranByProviderDwh(reportDateFromDateTo1.DateFromLocal, reportDateFromDateTo1.DateToLocal, dealerIdarr, provIdarr, kioskGroupsIdarr, out timeStart, out timeEnd, out callId);
+                            tranByProviderData = client.GetTranByProviderDwh(reportDateFromDateTo1.DateFromLocal, reportDateFromDateTo1.DateToLocal, dealerIdarr, provIdarr, kioskGroupsIdarr, ref timeStart, ref timeEnd, ref callId);
                         }
                         else
                         {
-                            tranByProviderData = client.GetTranByProvider(startDate, endDate, dealerIdarr, provIdarr, kioskGroupsIdarr, out timeStart, out timeEnd);
+                            tranByProviderData = client.GetTranByProvider(startDate, endDate, dealerIdarr, provIdarr, kioskGroupsIdarr, ref timeStart, ref timeEnd);
                         }
                         // Results are pushed to controls only through BeginInvoke, so nothing in
                         // this block runs if the handler is already on the UI thread.

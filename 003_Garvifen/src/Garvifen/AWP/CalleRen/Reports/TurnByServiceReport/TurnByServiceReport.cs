@@ -14,7 +14,6 @@ namespace Garvifen.AWP.CalleRen.Reports.TurnByServiceReport
     using System.Windows.Forms;
 
     using ControlsAutomatization;
-    using ControlsAutomatization.Helpers;
 
     using DevExpress.Data;
     using DevExpress.XtraEditors;
@@ -123,7 +122,7 @@ namespace Garvifen.AWP.CalleRen.Reports.TurnByServiceReport
                                                                  _serviceGroupsIdarr, this.providerIds, this.kioskIdArr,
                                                                  this._sumFromToControlTi.SumForm,
                                                                  this._sumFromToControlTi.SumTo, _serviceCategoriesIdarr,
-                                                                 this._payMethodIdarr, out this.timeStart, out this.timeEnd, out this.callId);
+                                                                 this._payMethodIdarr, ref this.timeStart, ref this.timeEnd, ref this.callId);
                 }
                 else
                 {
@@ -133,7 +132,7 @@ namespace Garvifen.AWP.CalleRen.Reports.TurnByServiceReport
                                                                  this._sumFromToControlTi.SumForm,
                                                                  this._sumFromToControlTi.SumTo,
                                                                  _serviceCategoriesIdarr,
-                                                                 this._payMethodIdarr, out this.timeStart, out this.timeEnd);
+                                                                 this._payMethodIdarr, ref this.timeStart, ref this.timeEnd);
                 }
                 // The timing values and call id are filled by the server call above, so they are
                 // shown only after it returns.

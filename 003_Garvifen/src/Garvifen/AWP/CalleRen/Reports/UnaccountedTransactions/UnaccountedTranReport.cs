@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using ControlsAutomatization;
 using Garvifen.AppServer.AdminService;
-using Garvifen.AppServer.Entities;
 using Garvifen.Common.BusinessObjects;
 using ControlsAutomatization.Components;
 

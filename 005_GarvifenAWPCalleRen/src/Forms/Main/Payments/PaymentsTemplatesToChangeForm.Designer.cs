@@ -1,0 +1,230 @@
+namespace Garvifen.AWP.CalleRen.Forms.Main.Payments
+{
+    partial class PaymentsTemplatesToChangeForm
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.simpleButtonEdit = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButtonDelete = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButtonRefresh = new DevExpress.XtraEditors.SimpleButton();
+            this.gridControlTemplates = new DevExpress.XtraGrid.GridControl();
+            this.gridViewTemplates = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colRecipientName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colRecipientOkpo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBankMfo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAccountNumber = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colTranDest = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colStartDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.marqueeProgressBarControl1 = new DevExpress.XtraEditors.MarqueeProgressBarControl();
+            this.simpleButtonCancel = new DevExpress.XtraEditors.SimpleButton();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlTemplates)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewTemplates)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.marqueeProgressBarControl1.Properties)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // simpleButtonEdit
+            // 
+            this.simpleButtonEdit.Location = new System.Drawing.Point(12, 12);
+            this.simpleButtonEdit.Name = "simpleButtonEdit";
+            this.simpleButtonEdit.Size = new System.Drawing.Size(110, 23);
+            this.simpleButtonEdit.TabIndex = 0;
+            this.simpleButtonEdit.Text = "Редактировать";
+            this.simpleButtonEdit.Click += new System.EventHandler(this.simpleButtonEdit_Click);
+            // 
+            // simpleButtonDelete
+            // 
+            this.simpleButtonDelete.Location = new System.Drawing.Point(128, 12);
+            this.simpleButtonDelete.Name = "simpleButtonDelete";
+            this.simpleButtonDelete.Size = new System.Drawing.Size(110, 23);
+            this.simpleButtonDelete.TabIndex = 1;
+            this.simpleButtonDelete.Text = "Удалить";
+            this.simpleButtonDelete.Click += new System.EventHandler(this.simpleButtonDelete_Click);
+            // 
+            // simpleButtonRefresh
+            // 
+            this.simpleButtonRefresh.Location = new System.Drawing.Point(244, 12);
+            this.simpleButtonRefresh.Name = "simpleButtonRefresh";
+            this.simpleButtonRefresh.Size = new System.Drawing.Size(110, 23);
+            this.simpleButtonRefresh.TabIndex = 2;
+            this.simpleButtonRefresh.Text = "Обновить";
+            this.simpleButtonRefresh.Click += new System.EventHandler(this.simpleButtonRefresh_Click);
+            // 
+            // gridControlTemplates
+            // 
+            this.gridControlTemplates.Location = new System.Drawing.Point(12, 41);
+            this.gridControlTemplates.MainView = this.gridViewTemplates;
+            this.gridControlTemplates.Name = "gridControlTemplates";
+            this.gridControlTemplates.Size = new System.Drawing.Size(796, 300);
+            this.gridControlTemplates.TabIndex = 3;
+            this.gridControlTemplates.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+                this.gridViewTemplates});
+            // 
+            // gridViewTemplates
+            // 
+            this.gridViewTemplates.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+                this.colId,
+                this.colName,
+                this.colRecipientName,
+                this.colRecipientOkpo,
+                this.colBankMfo,
+                this.colAccountNumber,
+                this.colTranDest,
+                this.colStartDate});
+            this.gridViewTemplates.GridControl = this.gridControlTemplates;
+            this.gridViewTemplates.Name = "gridViewTemplates";
+            this.gridViewTemplates.OptionsBehavior.Editable = false;
+            this.gridViewTemplates.OptionsView.ShowGroupPanel = false;
+            // 
+            // colId
+            // 
+            this.colId.Caption = "ID шаблона";
+            this.colId.FieldName = "Id";
+            this.colId.Name = "colId";
+            this.colId.Visible = true;
+            this.colId.VisibleIndex = 0;
+            // 
+            // colName
+            // 
+            this.colName.Caption = "Название шаблона";
+            this.colName.FieldName = "Name";
+            this.colName.Name = "colName";
+            this.colName.Visible = true;
+            this.colName.VisibleIndex = 1;
+            // 
+            // colRecipientName
+            // 
+            this.colRecipientName.Caption = "Получатель";
+            this.colRecipientName.FieldName = "RecipientName";
+            this.colRecipientName.Name = "colRecipientName";
+            this.colRecipientName.Visible = true;
+            this.colRecipientName.VisibleIndex = 2;
+            // 
+            // colRecipientOkpo
+            // 
+            this.colRecipientOkpo.Caption = "ОКПО получателя";
+            this.colRecipientOkpo.FieldName = "RecipientOkpo";
+            this.colRecipientOkpo.Name = "colRecipientOkpo";
+            this.colRecipientOkpo.Visible = true;
+            this.colRecipientOkpo.VisibleIndex = 3;
+            // 
+            // colBankMfo
+            // 
+            this.colBankMfo.Caption = "МФО банка";
+            this.colBankMfo.FieldName = "BankMfo";
+            this.colBankMfo.Name = "colBankMfo";
+            this.colBankMfo.Visible = true;
+            this.colBankMfo.VisibleIndex = 4;
+            // 
+            // colAccountNumber
+            // 
+            this.colAccountNumber.Caption = "Счет";
+            this.colAccountNumber.FieldName = "AccountNumber";
+            this.colAccountNumber.Name = "colAccountNumber";
+            this.colAccountNumber.Visible = true;
+            this.colAccountNumber.VisibleIndex = 5;
+            // 
+            // colTranDest
+            // 
+            this.colTranDest.Caption = "Назначение";
+            this.colTranDest.FieldName = "TranDest";
+            this.colTranDest.Name = "colTranDest";
+            this.colTranDest.Visible = true;
+            this.colTranDest.VisibleIndex = 6;
+            // 
+            // colStartDate
+            // 
+            this.colStartDate.Caption = "Дата смены";
+            this.colStartDate.FieldName = "StartDate";
+            this.colStartDate.Name = "colStartDate";
+            this.colStartDate.Visible = true;
+            this.colStartDate.VisibleIndex = 7;
+            // 
+            // marqueeProgressBarControl1
+            // 
+            this.marqueeProgressBarControl1.EditValue = 0;
+            this.marqueeProgressBarControl1.Location = new System.Drawing.Point(12, 354);
+            this.marqueeProgressBarControl1.Name = "marqueeProgressBarControl1";
+            this.marqueeProgressBarControl1.Size = new System.Drawing.Size(120, 21);
+            this.marqueeProgressBarControl1.TabIndex = 4;
+            this.marqueeProgressBarControl1.Visible = false;
+            // 
+            // simpleButtonCancel
+            // 
+            this.simpleButtonCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.simpleButtonCancel.Location = new System.Drawing.Point(718, 353);
+            this.simpleButtonCancel.Name = "simpleButtonCancel";
+            this.simpleButtonCancel.Size = new System.Drawing.Size(90, 23);
+            this.simpleButtonCancel.TabIndex = 5;
+            this.simpleButtonCancel.Text = "Закрыть";
+            // 
+            // PaymentsTemplatesToChangeForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.CancelButton = this.simpleButtonCancel;
+            this.ClientSize = new System.Drawing.Size(820, 388);
+            this.Controls.Add(this.simpleButtonEdit);
+            this.Controls.Add(this.simpleButtonDelete);
+            this.Controls.Add(this.simpleButtonRefresh);
+            this.Controls.Add(this.gridControlTemplates);
+            this.Controls.Add(this.marqueeProgressBarControl1);
+            this.Controls.Add(this.simpleButtonCancel);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "PaymentsTemplatesToChangeForm";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Шаблоны на смену реквизитов";
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlTemplates)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewTemplates)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.marqueeProgressBarControl1.Properties)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private DevExpress.XtraEditors.SimpleButton simpleButtonEdit;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonDelete;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonRefresh;
+        private DevExpress.XtraGrid.GridControl gridControlTemplates;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewTemplates;
+        private DevExpress.XtraGrid.Columns.GridColumn colId;
+        private DevExpress.XtraGrid.Columns.GridColumn colName;
+        private DevExpress.XtraGrid.Columns.GridColumn colRecipientName;
+        private DevExpress.XtraGrid.Columns.GridColumn colRecipientOkpo;
+        private DevExpress.XtraGrid.Columns.GridColumn colBankMfo;
+        private DevExpress.XtraGrid.Columns.GridColumn colAccountNumber;
+        private DevExpress.XtraGrid.Columns.GridColumn colTranDest;
+        private DevExpress.XtraGrid.Columns.GridColumn colStartDate;
+        private DevExpress.XtraEditors.MarqueeProgressBarControl marqueeProgressBarControl1;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonCancel;
+    }
+}

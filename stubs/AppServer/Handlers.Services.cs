@@ -1,0 +1,143 @@
+// Stand-in for the application server, written for this project: the operations of the service
+// screens (the service tree, services, kiosk buttons, black/white lists, override services) that
+// the generic store can't answer: the tree is built from the stored buttons and services, a service
+// is saved without the old copy sent beside it, a kiosk button takes the services of its id list
+// and its parent button is read back by the button's id, a service's black/white lists are found in
+// their service id lists, a service is switched in and out of use, a dictionary text gets a new id,
+// and a service override is switched off by its id.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Garvifen.Common.BusinessObjects;
+
+namespace AppServer
+{
+    public static partial class Store
+    {
+        /// <summary>
+        /// GetServicesWithButtonsList(...): the service tree: each stored kiosk button under its
+        /// parent button, each stored service under the button it sits on (the filters are not
+        /// applied).
+        /// </summary>
+        [Handles("GetServicesWithButtonsList")]
+        static object GetServicesWithButtonsList(object[] args)
+        {
+            var buttons = objects.OfType<KioskButton>().OrderBy(b => b.ButtonId).ToList();
+            var nodes = new Dictionary<int, int>();
+            foreach (var button in buttons)
+            {
+                nodes[button.ButtonId] = nodes.Count + 1;
+            }
+            Func<int?, int?> parentNode = id => id.HasValue && nodes.ContainsKey(id.Value) ? nodes[id.Value] : (int?)null;
+            var tree = buttons
+                .Select(b => new ServicesData(b.ButtonId, b.ParentButtonId, b.ButtonName, null, ServiceDataType.Button, nodes[b.ButtonId], parentNode(b.ParentButtonId)))
+                .ToList();
+            foreach (var s in objects.OfType<Service>().OrderBy(s => s.ServiceID))
+            {
+                tree.Add(new ServicesData(s.ServiceID, s.ParentButtonId, s.ServiceName, s.ServiceDescription, s.Provider == null ? null : s.Provider.ProviderName,
+                    s.PayMin ?? 0, s.PayMax ?? 0, s.FirstBill, s.ServicePage == null ? null : s.ServicePage.PageName, s.OnlineValidation,
+                    ServiceDataType.Service, nodes.Count + tree.Count + 1, parentNode(s.ParentButtonId), s.FinSystem == null ? null : s.FinSystem.FinSystemName, s.PayMaxVerified)
+                {
+                    NotUse = s.NotUse == true,
+                    GroupName = s.ServicesGroup == null ? null : s.ServicesGroup.GroupName,
+                    ServiceCategoryName = s.ServicesCategories == null ? null : s.ServicesCategories.Select(c => c.ServiceCategoryName).FirstOrDefault()
+                });
+            }
+            return tree;
+        }
+
+        /// <summary>ModifyService(service, isNew, oldService): stores the service (a new one, id 0, gets an id).</summary>
+        [Handles("ModifyService")]
+        static object ModifyService(object[] args)
+        {
+            Put(args[0]);
+            return null;
+        }
+
+        /// <summary>DeactivateService(servId, notUse): the service is taken out of use or back.</summary>
+        [Handles("DeactivateService")]
+        static object DeactivateService(object[] args)
+        {
+            var id = Convert.ToInt32(args[0]);
+            foreach (var service in objects.OfType<Service>().Where(s => s.ServiceID == id))
+            {
+                service.NotUse = (bool)args[1];
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// ModifyKioskButton(button, oldButtonId, isNew, serviceIdarr): stores the button (a new one,
+        /// id 0, gets an id); the services of the id list sit on it, the others leave it. Returns the id.
+        /// </summary>
+        [Handles("ModifyKioskButton")]
+        static object ModifyKioskButton(object[] args)
+        {
+            var button = (KioskButton)args[0];
+            Put(button);
+            var serviceIds = Ids(args[3]);
+            foreach (var service in objects.OfType<Service>())
+            {
+                if (serviceIds.Contains(service.ServiceID))
+                    service.ParentButtonId = button.ButtonId;
+                else if (service.ParentButtonId == button.ButtonId)
+                    service.ParentButtonId = null;
+            }
+            return (int?)button.ButtonId;
+        }
+
+        /// <summary>GetServicesByButton(buttonId): the services that sit on the button.</summary>
+        [Handles("GetServicesByButton")]
+        static object GetServicesByButton(object[] args)
+        {
+            var id = args[0] as int?;
+            return objects.OfType<Service>().Where(s => s.ParentButtonId == id).ToList();
+        }
+
+        /// <summary>GetKioskButton(buttonId): all buttons; with an id, the parent button of that button.</summary>
+        [Handles("GetKioskButton")]
+        static object GetKioskButton(object[] args)
+        {
+            var id = args[0] as int?;
+            var buttons = objects.OfType<KioskButton>().ToList();
+            if (id == null)
+                return buttons;
+            var parentId = buttons.Where(b => b.ButtonId == id).Select(b => b.ParentButtonId).FirstOrDefault();
+            return buttons.Where(b => b.ButtonId == parentId).ToList();
+        }
+
+        /// <summary>GetServiceBlackWhiteListByServId(servId, showActive): the lists whose services include the service.</summary>
+        [Handles("GetServiceBlackWhiteListByServId")]
+        static object GetServiceBlackWhiteListByServId(object[] args)
+        {
+            var id = Convert.ToDecimal(args[0]);
+            var showActive = args[1] as bool?;
+            return objects.OfType<ServiceBlackWhiteList>()
+                .Where(l => Ids((object)l.ServiceIds).Contains(id) && (showActive != true || l.Active))
+                .ToList();
+        }
+
+        /// <summary>ModifyServicePageDefParams(langParam): stores the dictionary texts (a new record, id -1, gets an id); returns the id.</summary>
+        [Handles("ModifyServicePageDefParams")]
+        static object ModifyServicePageDefParams(object[] args)
+        {
+            var param = (ServicePageLangParam)args[0];
+            if (param.LangDictId <= 0)
+            {
+                param.LangDictId = objects.OfType<ServicePageLangParam>().Select(p => p.LangDictId).DefaultIfEmpty(0).Max() + 1;
+            }
+            objects.RemoveAll(o => o is ServicePageLangParam && ((ServicePageLangParam)o).LangDictId == param.LangDictId);
+            objects.Add(param);
+            return (decimal?)param.LangDictId;
+        }
+
+        /// <summary>DeactivateOverrideService(id): the override leaves the active ones.</summary>
+        [Handles("DeactivateOverrideService")]
+        static object DeactivateOverrideService(object[] args)
+        {
+            var id = Convert.ToInt32(args[0]);
+            objects.RemoveAll(o => o is ActiveOverridesService && ((ActiveOverridesService)o).Id == id);
+            return null;
+        }
+    }
+}

@@ -1,0 +1,141 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using ControlsAutomatization;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using Garvifen.AppServer.AdminService;
+using Garvifen.Common.BusinessObjects;
+using NUnit.Framework;
+
+namespace Program.Tests
+{
+    /// <summary>
+    /// The rules that the report and search forms rest on in the shared controls of
+    /// ControlsAutomatization: the period control and the place chooser, used as those forms use them.
+    /// </summary>
+    [Apartment(ApartmentState.STA)]
+    public class SharedControlsTests
+    {
+        [SetUp]
+        public void SignIn()
+        {
+            Server.Reset();
+            AdminServiceClient.Initialize(Server.Uri, new UserContext(new UserCridentials("admin", "admin")));
+        }
+
+        [TearDown]
+        public void CloseForms()
+        {
+            foreach (var form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                form.Dispose();
+            }
+        }
+
+        [Test]
+        public void APeriodEndingBeforeItStartsIsRefusedWithItsMessage()
+        {
+            var period = Host(new DateFromToControl { ShortDateFromFormat = true, ShortDateToFormat = true });
+            period.DateEditFrom.EditValue = new DateTime(2024, 3, 10);
+            period.DateEditTo.EditValue = new DateTime(2024, 3, 9);
+
+            Assert.That(period.ValidateData(true), Is.False);
+            Assert.That(ShownHints(), Does.Contain("\"Начало периода\" не может быть позже \"Конец периода\""));
+        }
+
+        [Test]
+        public void AValidPeriodGivesItsDates()
+        {
+            var period = Host(new DateFromToControl { ShortDateFromFormat = true, ShortDateToFormat = true });
+            period.DateEditFrom.EditValue = new DateTime(2024, 3, 1);
+            period.DateEditTo.EditValue = new DateTime(2024, 3, 31);
+
+            Assert.That(period.ValidateData(true), Is.True);
+            Assert.That(period.DateFrom_Report, Is.EqualTo(new DateTime(2024, 3, 1)));
+            Assert.That(period.DateTo_Report, Is.EqualTo(new DateTime(2024, 3, 31)));
+            // The server gets the whole days of the period in UTC.
+            Assert.That(period.DateFrom, Is.EqualTo(new DateTime(2024, 3, 1).ToUniversalTime()));
+            Assert.That(period.DateTo, Is.EqualTo(new DateTime(2024, 3, 31, 23, 59, 59).ToUniversalTime()));
+        }
+
+        [Test]
+        public void ThePlaceChooserListsTheServersPlacesAndGivesTheChosenOnes()
+        {
+            var client = new AdminServiceClient();
+            client.ModifyPlace(new Place("Московская область", 1, 10, null, null));
+            client.ModifyPlace(new Place("Одинцовский район", 2, 20, 10, null));
+            client.ModifyPlace(new Place("Одинцово", 3, 30, 20, null));
+            client.ModifyPlace(new Place("Подольск", 3, 31, 10, null));
+            client.ModifyPlace(new Place("Ленинградская область", 1, 11, null, null));
+            client.ModifyPlace(new Place("Выборг", 3, 40, 11, null));
+
+            // As the kiosk forms fill it: the sorted tree from the server.
+            var chooser = Host(new PlaceChooseControl());
+            var places = client.GetPlacesTree();
+            places.Sort();
+            chooser.Places = places;
+
+            var areas = Find<ImageComboBoxEdit>(chooser, "comboArea");
+            var districts = Find<ImageComboBoxEdit>(chooser, "comboDistrict");
+            var cities = Find<ImageComboBoxEdit>(chooser, "comboCity");
+            Assert.That(Names(areas), Does.Contain("Ленинградская область").And.Contain("Московская область"));
+
+            Choose(areas, "Московская область");
+            Assert.That(Names(districts), Is.EqualTo(new[] { "Одинцовский район" }));
+            Assert.That(Names(cities), Is.EqualTo(new[] { "Одинцово", "Подольск" }));
+
+            Choose(cities, "Подольск");
+            Assert.That(chooser.AreaID, Is.EqualTo(10m));
+            Assert.That(chooser.DistrictID, Is.Null);
+            Assert.That(chooser.CityID, Is.EqualTo(31m));
+        }
+
+        static T Host<T>(T control) where T : Control
+        {
+            var form = new Form();
+            control.Dock = DockStyle.Fill;
+            form.Controls.Add(control);
+            form.Show();
+            Application.DoEvents();
+            return control;
+        }
+
+        static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        static string[] Names(ImageComboBoxEdit combo)
+        {
+            return combo.Properties.Items.Cast<ImageComboBoxItem>().Select(i => i.Description).ToArray();
+        }
+
+        /// <summary>Picks the item with the given text, as the user does from the drop-down.</summary>
+        static void Choose(ImageComboBoxEdit combo, string name)
+        {
+            combo.SelectedIndex = Array.IndexOf(Names(combo), name);
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// The texts of the balloon hints on screen (Helpers.ShowMessage shows a field's message in
+        /// one). Under Mono such a hint is a ToolTipWindow among the windows Mono keeps.
+        /// </summary>
+        static List<string> ShownHints()
+        {
+            Application.DoEvents();
+            var hwnd = typeof(Control).Assembly.GetType("System.Windows.Forms.Hwnd");
+            var windows = (Hashtable)hwnd.GetField("windows", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            return windows.Keys.Cast<IntPtr>().ToList()
+                .Select(Control.FromHandle)
+                .Where(c => c != null && c.Visible && c.GetType().Name == "ToolTipWindow")
+                .Select(c => c.Text)
+                .ToList();
+        }
+    }
+}
