@@ -32,20 +32,38 @@ namespace Program.Tests
     [Apartment(ApartmentState.STA)]
     public class CommissionsTests
     {
+        /// <summary>Closes the dialogs a test left open too long, so a failed step can't hang the run.</summary>
+        System.Windows.Forms.Timer watchdog;
+        readonly List<string> closedByWatchdog = new List<string>();
+
         [SetUp]
         public void SignIn()
         {
             Server.Reset();
             AdminServiceClient.Initialize(Server.Uri, new UserContext(new UserCridentials("admin", "admin")));
+            closedByWatchdog.Clear();
+            watchdog = new System.Windows.Forms.Timer { Interval = 30000 };
+            watchdog.Tick += (sender, e) =>
+            {
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    closedByWatchdog.Add(form.GetType().Name + ": " + form.Text);
+                    form.DialogResult = DialogResult.Cancel;
+                }
+            };
+            watchdog.Start();
         }
 
         [TearDown]
         public void CloseForms()
         {
+            watchdog.Stop();
+            var leftOpen = closedByWatchdog.ToList();
             foreach (var form in Application.OpenForms.Cast<Form>().ToList())
             {
                 form.Dispose();
             }
+            Assert.That(leftOpen, Is.Empty, "dialogs left open and closed by the watchdog");
         }
 
         // Each list screen of the jobs opens from the main menu ("Платежи") inside the main window.
@@ -234,6 +252,71 @@ namespace Program.Tests
             Pump(() => Rows<ServiceInnerCommission>(view).Count == 2);
         }
 
+        // J35: the inner commissions of a service and the history of its additional commission
+        // open from the main menu for the service chosen first.
+        [Test]
+        public void MainMenuOpensTheInnerCommissionsOfAChosenService()
+        {
+            var mainForm = Open(new MainForm());
+            string innerTitle = null;
+            ChooseService(21);
+            WhenOpen<ModifyServiceInnerCommsForm>(dialog =>
+            {
+                innerTitle = dialog.Text;
+                dialog.Close();
+            });
+            ClickMenuItem(mainForm, "Внутренние комиссии сервиса...");
+            Pump(() => innerTitle != null);
+            Assert.That(innerTitle, Does.Contain("Электроэнергия").And.Contain("Энергосбыт"));
+
+            int? historyRows = null;
+            ChooseService(21);
+            WhenOpen<Garvifen.AWP.CalleRen.Forms.Modify.Payments.ServiceForms.Commissions.View.ServiceInnerAddCommsHistoryFrom>(dialog =>
+            {
+                var grid = All(dialog).OfType<GridControl>().First();
+                if (((ColumnView)grid.MainView).RowCount == 0) return false;
+                historyRows = ((ColumnView)grid.MainView).RowCount;
+                dialog.Close();
+                return true;
+            });
+            ClickMenuItem(mainForm, "История доп. комиссий сервиса...");
+            Pump(() => historyRows != null);
+            Assert.That(historyRows, Is.EqualTo(1));
+        }
+
+        /// <summary>Answers the next service chooser with the service of that id.</summary>
+        static void ChooseService(int serviceId)
+        {
+            AnswerDialog<ServiceChooser>(dialog =>
+                Find<ControlsAutomatization.Components.ServicesCheckControlList>(dialog, "servicesCheckControlList1").SelectedServices =
+                    new List<Service> { new Service { ServiceID = serviceId } }, "simpleButton_Ok");
+        }
+
+        static void ClickMenuItem(MainForm mainForm, string caption)
+        {
+            var item = mainForm.dealerBarManager.Items.Cast<BarItem>().Single(i => i.Caption == caption);
+            typeof(BarItem).GetMethod("RaiseItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, new object[] { null });
+        }
+
+        /// <summary>When the next dialog of type T is open and loaded, runs the action.</summary>
+        static void WhenOpen<T>(Action<T> act) where T : BaseForm
+        {
+            WhenOpen<T>(dialog => { act(dialog); return true; });
+        }
+
+        /// <summary>When the next dialog of type T is open and loaded, runs the check until it holds.</summary>
+        static void WhenOpen<T>(Func<T, bool> check) where T : BaseForm
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 300 };
+            timer.Tick += (sender, e) =>
+            {
+                var dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dialog == null || dialog.InProgress || !check(dialog)) return;
+                timer.Stop();
+            };
+            timer.Start();
+        }
+
         // J36: a limit profile is added for a dealer, and limits of a service are set in it.
         [Test]
         public void LimitProfileWithServiceLimitsIsAdded()
@@ -289,14 +372,180 @@ namespace Program.Tests
             Assert.That(Stored(client => client.GetPaymentTemplates()).Select(t => t.RecipientOkpo).Distinct().Single(), Is.EqualTo("12345678"));
         }
 
+        // J32: the gateway of a service is not linked while two of its account type mappings share
+        // an external value at different positions; the code's message says so.
+        [Test]
+        public void ServiceGatewayWithConflictingMappingPositionsIsRefused()
+        {
+            Stored(client =>
+            {
+                var dll = client.ModifyGatewayDll(new GatewayDll { AssemblyName = "Garvifen.Gateways.Energy", IsActive = true }, true);
+                client.ModifyGateway(new Gateway(1, "Энергосбыт") { Activated = true, Dll = dll });
+                return 0;
+            });
+            var link = new ServiceGateways(1, null)
+            {
+                AccountTypeMappings = new List<AccountTypeMapping>
+                {
+                    new AccountTypeMapping(1, "X", null, 1, null, null),
+                    new AccountTypeMapping(2, "X", null, 2, null, null)
+                }
+            };
+            var dialog = Open(new Garvifen.AWP.CalleRen.Forms.Modify.Payments.ServiceForms.ModifyGatewayForm(21, link));
+            Pump(() => Find<GridLookUpEdit>(dialog, "gridLookUpEdit1").EditValue != null && !dialog.InProgress);
+
+            string message = null;
+            AnswerMessage(DialogResult.OK, text => message = text);
+            Find<SimpleButton>(dialog, "simpleButton_Ok").PerformClick();
+            Pump(() => message != null);
+
+            Assert.That(message, Is.EqualTo("Порядковый номер для одинаковых значений в 'Переопределенное значение' должно быть одинаковым"));
+            Assert.That(dialog.DialogResult, Is.EqualTo(DialogResult.None));
+        }
+
+        // A gateway without a name is not saved: the dialog stays open.
+        [Test]
+        public void GatewayWithoutANameIsRefused()
+        {
+            Stored(client => client.ModifyGatewayDll(new GatewayDll { AssemblyName = "Garvifen.Gateways.Energy", IsActive = true }, true));
+            var gateways = Open(new Garvifen.AWP.CalleRen.Forms.Main.Payments.Gateways());
+            DialogResult? result = null;
+            RefuseDialog<ModifyGateway>(dialog =>
+            {
+                Find<ImageComboBoxEdit>(dialog, "imageComboBoxEditDll").SelectedIndex = 0;
+                Find<ComboBoxEdit>(dialog, "comboBoxFinSchemas").SelectedIndex = 0;
+            }, "buttonOK", dialog => result = dialog.DialogResult);
+            ClickBarItem(gateways, "Добавить");
+
+            Assert.That(result, Is.EqualTo(DialogResult.None));
+            Assert.That(Stored(client => client.GetGateways()), Is.Empty);
+        }
+
+        // Editing a gateway keeps its verification plans.
+        [Test]
+        public void EditedGatewayKeepsItsVerificationPlans()
+        {
+            Stored(client =>
+            {
+                var dll = client.ModifyGatewayDll(new GatewayDll { AssemblyName = "Garvifen.Gateways.Energy", IsActive = true }, true);
+                client.ModifyGateway(new Gateway(1, "Энергосбыт")
+                {
+                    Activated = true,
+                    Dll = dll,
+                    FinSystem = client.GetFinSystems().First(),
+                    ExtVerificationPlans = new List<ExtVerificationPlan>
+                    {
+                        new ExtVerificationPlan { Id = 1, Description = "Проверка счета", Fields = new List<ExtVerificationField> { new ExtVerificationField { Id = 1, Name = "account" } } }
+                    }
+                });
+                return 0;
+            });
+            var gateways = Open(new Garvifen.AWP.CalleRen.Forms.Main.Payments.Gateways());
+            var view = Find<GridControl>(gateways, "gridControlUsers").MainView as ColumnView;
+            Pump(() => view.RowCount == 1);
+            view.FocusedRowHandle = 0;
+            view.SelectRow(0);
+
+            AnswerDialog<ModifyGateway>(dialog => Find<TextEdit>(dialog, "DescText").Text = "Оплата электроэнергии", "buttonOK");
+            ClickBarItem(gateways, "Редактировать");
+
+            Pump(() => Stored(client => client.GetGateway(1)).GatewayDescription == "Оплата электроэнергии");
+            Assert.That(Stored(client => client.GetGateway(1)).ExtVerificationPlans.Single().Description, Is.EqualTo("Проверка счета"));
+        }
+
+        // A deactivated gateway leaves the list of active gateways.
+        [Test]
+        public void DeactivatedGatewayLeavesTheActiveList()
+        {
+            Stored(client =>
+            {
+                client.ModifyGateway(new Gateway(1, "Энергосбыт") { Activated = true });
+                client.ModifyGateway(new Gateway(2, "Водоканал") { Activated = true });
+                return 0;
+            });
+            var gateways = Open(new Garvifen.AWP.CalleRen.Forms.Main.Payments.Gateways());
+            var view = Find<GridControl>(gateways, "gridControlUsers").MainView as ColumnView;
+            Pump(() => view.RowCount == 2);
+            view.FocusedRowHandle = Rows<Gateway>(view).FindIndex(g => g.GatewayId == 2);
+            view.SelectRow(view.FocusedRowHandle);
+
+            AnswerMessage(DialogResult.Yes);
+            ClickBarItem(gateways, "Деактивировать");
+            Pump(() => !Stored(client => client.GetGateway(2)).Activated);
+
+            var active = gateways.GetType().GetField("barCheckItemActive", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(gateways) as BarCheckItem;
+            active.Checked = true;
+            Pump(() => view.RowCount == 1);
+            Assert.That(Rows<Gateway>(view).Single().GatewayId, Is.EqualTo(1));
+        }
+
+        // A gateway commission whose minimum exceeds its maximum is refused with the code's message.
+        [Test]
+        public void GatewayCommissionWithMinimumAboveMaximumIsRefused()
+        {
+            Stored(client =>
+            {
+                client.ModifyGateway(new Gateway(1, "Энергосбыт") { Activated = true });
+                client.InsertGatewayServices("21", 1);
+                return 0;
+            });
+            var form = Open(new GatewayCommissions());
+            var gateways = Find<ListBoxControl>(form, "gtwBox");
+            var services = Find<ListBoxControl>(form, "serviceBox");
+            Pump(() => gateways.Items.Count == 1 && services.Items.Count == 1);
+            gateways.SelectedIndex = 0;
+            services.SelectedIndex = 0;
+
+            string message = null;
+            AnswerMessage(DialogResult.OK, text => message = text);
+            RefuseDialog<ModifyCommissionForm>(dialog =>
+            {
+                Find<SpinEdit>(dialog, "textBoxRate").EditValue = 1m;
+                Find<SpinEdit>(dialog, "textBoxSumMin").EditValue = 50m;
+                Find<SpinEdit>(dialog, "textBoxSumMax").EditValue = 10m;
+            }, "buttonOK");
+            Invoke(form, "CommAddClick", form, EventArgs.Empty);
+
+            Assert.That(message, Is.EqualTo(" \"Минимальная сумма\" не может быть больше \"Максимальной суммы\""));
+            Assert.That(Stored(client => client.GetGatewayCommissionList(InfoLevel.Normal)), Is.Empty);
+        }
+
+        // An inner commission profile without a name is refused with the code's message.
+        [Test]
+        public void InnerProfileWithoutANameIsRefused()
+        {
+            var form = Open(new InnerCommissionProfileForm());
+            string message = null;
+            AnswerMessage(DialogResult.OK, text => message = text);
+            RefuseDialog<ModifyInnerCommissionProfileForm>(dialog => { }, "Ok");
+            Invoke(form, "newProfile_Click", form, EventArgs.Empty);
+
+            Assert.That(message, Is.EqualTo("Задайте название профиля комиссий"));
+            Assert.That(Stored(client => client.GetInnerCommissionProfiles()), Is.Empty);
+        }
+
+        // A template whose text names a parameter the template lacks is refused with the code's message.
+        [Test]
+        public void TemplateWithAnUnknownParameterIsRefused()
+        {
+            var form = Open(new PaymentTemplates());
+            string message = null;
+            AnswerMessage(DialogResult.OK, text => message = text);
+            RefuseDialog<ModifyPaymentTemplate>(dialog => FillTemplate(dialog, "Квартплата", "Оплата за %period%"));
+            ClickBarItem(form, "Добавить");
+
+            Assert.That(message, Is.EqualTo("Не найден параметр #period#"));
+            Assert.That(Stored(client => client.GetPaymentTemplates()), Is.Empty);
+        }
+
         static void FillTemplate(Form dialog, string name, string tranDest)
         {
-            Find<ButtonEdit>(dialog, "buttonEditName").Text = name;
-            Find<ButtonEdit>(dialog, "buttonEditPayerName").Text = "Иванов И.И.";
-            Find<ButtonEdit>(dialog, "buttonEditRecipientName").Text = "КП Город";
-            Find<ButtonEdit>(dialog, "buttonEditRecipientOkpo").Text = "12345678";
-            Find<ButtonEdit>(dialog, "buttonEditAccountNumber").Text = "26001234567890";
-            Find<ButtonEdit>(dialog, "buttonEditTranDest").Text = tranDest;
+            Find<TextEdit>(dialog, "buttonEditName").Text = name;
+            Find<TextEdit>(dialog, "buttonEditPayerName").Text = "Иванов И.И.";
+            Find<TextEdit>(dialog, "buttonEditRecipientName").Text = "КП Город";
+            Find<TextEdit>(dialog, "buttonEditRecipientOkpo").Text = "12345678";
+            Find<TextEdit>(dialog, "buttonEditAccountNumber").Text = "26001234567890";
+            Find<TextEdit>(dialog, "buttonEditTranDest").Text = tranDest;
         }
 
         #region Helpers
@@ -376,6 +625,42 @@ namespace Program.Tests
                 fill(dialog);
                 then?.Invoke();
                 Find<SimpleButton>(dialog, okButton).PerformClick();
+            };
+            timer.Start();
+        }
+
+        /// <summary>
+        /// When the next dialog of type T is open and loaded, fills it and presses its OK button;
+        /// once any message box it shows is answered, hands the dialog on and cancels it (a refused
+        /// dialog stays open).
+        /// </summary>
+        static void RefuseDialog<T>(Action<T> fill, string okButton = "simpleButtonOK", Action<T> seeAfter = null) where T : BaseForm
+        {
+            T dialog = null;
+            Stopwatch clicked = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 300 };
+            timer.Tick += (sender, e) =>
+            {
+                if (dialog == null)
+                {
+                    dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.Modal);
+                    if (dialog == null || dialog.InProgress)
+                    {
+                        dialog = null;
+                        return;
+                    }
+                    fill(dialog);
+                    Find<SimpleButton>(dialog, okButton).PerformClick();
+                    clicked = Stopwatch.StartNew();
+                    return;
+                }
+                if (clicked.ElapsedMilliseconds < 1500 || dialog.InProgress
+                    || Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "MessageBoxForm"))
+                    return;
+                timer.Stop();
+                seeAfter?.Invoke(dialog);
+                if (dialog.Visible)
+                    dialog.DialogResult = DialogResult.Cancel;
             };
             timer.Start();
         }

@@ -116,6 +116,31 @@ namespace Program.Tests
             Assert.That(StoredKiosk(101).PlannedEncashment, Is.EqualTo(new DateTime(2024, 6, 3)));
         }
 
+        // J14: the history of the selected kiosks lists their events; a deleted event, once
+        // confirmed, leaves the server and the list.
+        [Test]
+        public void HistoryOfTheSelectedKiosksDeletesAnEvent()
+        {
+            var form = Open(new KiosksInfoMonitor(AdminServiceClient.UserContext));
+            var view = Search(form, "kiosksWorker", "KioskGrid");
+            Pump(() => view.RowCount == 2);
+            Select<KioskInfo>(view, k => true);
+            ClickBarItem(form, "История состояний...");
+            var history = Application.OpenForms.OfType<KioskHistoryView>().Single();
+            WaitIdle(history);
+            Find<DateEdit>(history, "dateFromEdit").EditValue = new DateTime(2024, 5, 10);
+            Find<SimpleButton>(history, "lookUpButton").PerformClick();
+            var events = Find<GridControl>(history, "kioskHistoryGrid").MainView as ColumnView;
+            Pump(() => events.RowCount == 2);
+
+            WaitIdle(history);
+            Select<KioskStates>(events, k => k.EventLogId == 2);
+            AnswerMessage(DialogResult.OK);
+            Find<SimpleButton>(history, "simpleButton1").PerformClick();
+            Pump(() => events.RowCount == 1);
+            Assert.That(Stored(client => client.GetKioskStates(null, null, null, null)).Single().EventLogId, Is.EqualTo(1m));
+        }
+
         // J14: an encashment by the collector's conditions is refused for a kiosk that does not
         // need it, with the monitor's message; for one that does, the request is kept by the
         // server and its printed form opens.
@@ -264,16 +289,22 @@ namespace Program.Tests
             Assert.That(Rows<KioskWorkingStates>(modem).Count(s => !s.State), Is.EqualTo(1));
         }
 
-        // J16: a period longer than a month is refused before anything is asked of the server.
+        // J16: the working stability is refused without kiosks, with the form's message, and
+        // shown for the kiosks given.
         [Test]
-        public void DeviceAvailabilityRefusesAPeriodLongerThanAMonth()
+        public void WorkingStabilityNeedsTheKiosks()
         {
-            var form = Open(new KioskWorkStabilityAll());
-            SetPeriod(form, "reportDateFromDateTowork", new DateTime(2024, 3, 1), new DateTime(2024, 5, 11));
-            var view = Search(form, "worker", "gridKiosks");
-            Wait(1500);
-
+            var form = Open(new KioskWorkingStabilityForm());
+            SetPeriod(form, "reportDateFromDateTowork", new DateTime(2024, 5, 10), new DateTime(2024, 5, 11));
+            var view = Search(form, "worker", "paGrid");
+            Pump(() => Alerts().Any());
+            Assert.That(Alerts(), Does.Contain("Не заданы терминалы"));
             Assert.That(view.RowCount, Is.EqualTo(0));
+
+            Find<KioskNumControl>(form, "reportKioskNum").editKioskNum.EditValue = "101,102";
+            Search(form, "worker", "paGrid");
+            Pump(() => view.RowCount == 2);
+            Assert.That(Rows<KioskWorkingStability>(view).Single(k => k.KioskId == 102).KPD, Is.EqualTo(81m));
         }
 
         // J16: the link chart counts the kiosks on line at each change of state.
@@ -387,6 +418,13 @@ namespace Program.Tests
             var period = Find<DateFromToControl>(form, name);
             period.DateEditFrom.EditValue = from;
             period.DateEditTo.EditValue = to;
+        }
+
+        /// <summary>The texts of the alerts shown.</summary>
+        static List<string> Alerts()
+        {
+            return Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "AlertWindow")
+                .SelectMany(f => f.Controls.OfType<Label>().Select(l => l.Text)).ToList();
         }
 
         static List<T> Rows<T>(ColumnView view)

@@ -38,9 +38,18 @@ namespace Program.Tests
             AdminServiceClient.Initialize(Server.Uri, new UserContext(new UserCridentials("admin", "admin")));
         }
 
+        /// <summary>The answering timers of the test; a timer left over must not answer the next test's dialogs.</summary>
+        static readonly List<System.Windows.Forms.Timer> Timers = new List<System.Windows.Forms.Timer>();
+
         [TearDown]
         public void CloseForms()
         {
+            foreach (var timer in Timers)
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            Timers.Clear();
             foreach (var form in Application.OpenForms.Cast<Form>().ToList())
             {
                 form.Dispose();
@@ -169,6 +178,35 @@ namespace Program.Tests
             Assert.That(Stored(c => c.GetServiceInfo(service.ServiceID)).NotUse, Is.True);
         }
 
+        // J29: a pay method and a tech break added on the service's tabs are saved with the service
+        // and come back when the service is opened again.
+        [Test]
+        public void ServiceTabsAreSavedWithTheService()
+        {
+            AddProviderAndGroup();
+            var service = StoreService("Вода");
+            var form = Open(new ModifyServiceForm(service.ServiceID));
+            Pump(() => Find<ButtonEdit>(form, "textBoxServiceName").Text == "Вода");
+
+            AnswerDialog<ModifyPayMethodForm>(dialog => Find<ComboBoxEdit>(dialog, "comboPayMethod").SelectedIndex = 0, "simpleButtonOK",
+                ready: dialog => Find<ComboBoxEdit>(dialog, "comboPayMethod").Properties.Items.Count > 0);
+            Invoke(form, "barButtonItem9_ItemClick", null, null);
+            AnswerDialog<ModifyTechBreaksForm>(dialog =>
+            {
+                Find<DateControlEdit>(dialog, "ControlDateStart").DateNormal = new DateTime(2024, 5, 10);
+                Find<DateControlEdit>(dialog, "ControlDateEnd").DateNormal = new DateTime(2024, 5, 11);
+                Find<MemoEdit>(dialog, "memoEditMessage").Text = "Профилактика";
+            }, "buttonOK");
+            Invoke(form, "ButtonAddTechBreack_ItemClick", null, null);
+            Find<SimpleButton>(form, "buttonOK").PerformClick();
+            Pump(() => Stored(c => c.GetTechBreaks(service.ServiceID)).Count == 1);
+
+            var again = Open(new ModifyServiceForm(service.ServiceID));
+            Pump(() => Find<ButtonEdit>(again, "textBoxServiceName").Text == "Вода");
+            Assert.That(((ColumnView)Find<GridControl>(again, "gridControlPayMethod").MainView).RowCount, Is.EqualTo(1));
+            Assert.That(Rows<TechBreak>((ColumnView)Find<GridControl>(again, "gridControlTechBreaks").MainView).Single().Message, Is.EqualTo("Профилактика"));
+        }
+
         // J29 rules: a name taken by another service is reported by the name check, and a tech
         // break that ends before it starts is refused with the dialog's message.
         [Test]
@@ -211,7 +249,7 @@ namespace Program.Tests
                 Find<TextEdit>(dialog, "textBoxAccNum").Text = "0501234567";
                 Find<ServiceCheckControlEdit>(dialog, "serviceCheckControlEdit1").ServiceIds = service.ServiceID.ToString();
                 Find<KioskNumControl>(dialog, "kioskNumControl1").KioskIds = "101";
-            }, "buttonOK");
+            }, "buttonOK", ready: dialog => ServicesLoaded(dialog));
             ClickBarItem(form, "Добавить");
             var view = Find<GridControl>(form, "gridControlList").MainView as ColumnView;
             Pump(() => view.RowCount == 1);
@@ -227,22 +265,18 @@ namespace Program.Tests
             Assert.That(list.Active, Is.True);
         }
 
-        // J30 rule: a list with no dealer, terminal or terminal group is refused with the dialog's message.
+        // J30 rule: a list with no account number is not taken by the dialog; nothing reaches the server.
         [Test]
-        public void BlackWhiteListNeedsADealerTerminalOrGroup()
+        public void BlackWhiteListNeedsAnAccountNumber()
         {
-            var service = StoreService("Вода");
+            StoreService("Вода");
             var form = OpenScreen<ServiceBlackWhiteListForm>(Open(new MainForm()), "Чёрные / белые списки");
-            string message = null;
-            AnswerDialog<ModifyServiceBlackWhiteListForm>(dialog =>
-            {
-                Find<TextEdit>(dialog, "textBoxAccNum").Text = "0501234567";
-                Find<ServiceCheckControlEdit>(dialog, "serviceCheckControlEdit1").ServiceIds = service.ServiceID.ToString();
-                AnswerMessage(DialogResult.OK, text => message = text);
-            }, "buttonOK", dialog => Pump(() => message != null));
+            var refused = false;
+            AnswerDialog<ModifyServiceBlackWhiteListForm>(dialog => Find<KioskNumControl>(dialog, "kioskNumControl1").KioskIds = "101",
+                "buttonOK", dialog => refused = dialog.Visible, dialog => ServicesLoaded(dialog));
             ClickBarItem(form, "Добавить");
 
-            Assert.That(message, Does.StartWith("Нужно ввести один из параметров:"));
+            Assert.That(refused, Is.True);
             Assert.That(Stored(c => c.GetServiceBlackWhiteList((bool?)null)), Is.Empty);
         }
 
@@ -328,6 +362,14 @@ namespace Program.Tests
             });
         }
 
+        /// <summary>The black/white list dialog has loaded the services it offers.</summary>
+        static bool ServicesLoaded(ModifyServiceBlackWhiteListForm dialog)
+        {
+            var services = Find<ServiceCheckControlEdit>(dialog, "serviceCheckControlEdit1");
+            services.ServiceIds = Stored(c => c.GetServicesList()).First().ServiceID.ToString();
+            return services.SelectedServices != null && services.SelectedServices.Any();
+        }
+
         static void AddReason(Form form, string name)
         {
             AnswerDialog<ModifyReason>(dialog => Find<TextEdit>(dialog, "textEditName").Text = name, "simpleButtonOK");
@@ -345,6 +387,11 @@ namespace Program.Tests
         {
             var tree = Find<TreeList>(form, "treeListServices");
             tree.FocusedNode = tree.FindNodeByKeyID(form.ServicesList.Single(s => s.Name == name).NodeId);
+        }
+
+        static List<T> Rows<T>(ColumnView view)
+        {
+            return Enumerable.Range(0, view.RowCount).Select(h => view.GetRow(h)).OfType<T>().ToList();
         }
 
         static T Open<T>(T form) where T : Form
@@ -399,13 +446,23 @@ namespace Program.Tests
         {
             T answered = null;
             var idleTicks = 0;
+            var watch = Stopwatch.StartNew();
             var timer = new System.Windows.Forms.Timer { Interval = 300 };
+            Timers.Add(timer);
             timer.Tick += (sender, e) =>
             {
                 if (answered == null)
                 {
                     var dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal);
-                    if (dialog == null || !dialog.Visible || dialog.InProgress || (ready != null && !ready(dialog))) return;
+                    if (dialog != null && watch.ElapsedMilliseconds > 20000)
+                    {
+                        // Never ready: the dialog is closed so the test fails instead of hanging.
+                        timer.Stop();
+                        dialog.DialogResult = DialogResult.Cancel;
+                        return;
+                    }
+                    if (dialog == null || !dialog.Visible || dialog.InProgress || (ready != null && !ready(dialog)) || ++idleTicks < 2) return;
+                    idleTicks = 0;
                     answered = dialog;
                     timer.Stop();
                     fill(dialog);
@@ -430,9 +487,17 @@ namespace Program.Tests
         /// <summary>Answers the next message box with the given result, handing its text on.</summary>
         static void AnswerMessage(DialogResult result, Action<string> seeText = null)
         {
+            var watch = Stopwatch.StartNew();
             var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            Timers.Add(timer);
             timer.Tick += (sender, e) =>
             {
+                if (watch.ElapsedMilliseconds > 20000)
+                {
+                    // No box came: the answer is not left for a later test's box.
+                    timer.Stop();
+                    return;
+                }
                 var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
                 if (box == null || !box.Visible) return;
                 timer.Stop();

@@ -92,10 +92,15 @@ namespace Program.Tests
         public void UsersAreAddedAndEdited()
         {
             Stored(client => client.ModifyCompany(new Company { Name = "Компания", Active = true }));
+            Console.Error.WriteLine("DBG 2");
             var form = Open(new UsersForm(AdminServiceClient.UserContext));
+            Console.Error.WriteLine("DBG 3");
             var view = SearchUsers(form);
+            Console.Error.WriteLine("DBG 4");
             var before = StoredUsers().Count;
+            Console.Error.WriteLine("DBG 5");
             Pump(() => view.RowCount == before);
+            Console.Error.WriteLine("DBG 6");
 
             foreach (var login in new[] { "ivanov", "petrov" })
             {
@@ -104,17 +109,26 @@ namespace Program.Tests
                 Pump(() => Rows<User>(view).Any(u => u.UserLogin == login));
             }
             Assert.That(StoredUsers().Count, Is.EqualTo(before + 2));
+            Console.Error.WriteLine("DBG 14");
 
             FocusRow(view, Rows<User>(view).FindIndex(u => u.UserLogin == "petrov"));
+            Console.Error.WriteLine("DBG 16");
             Drive<ModifyUserForm>("buttonOK", dialog => Find<TextEdit>(dialog, "textBoxUserName").Text = "Петров П.П.");
+            Console.Error.WriteLine("DBG 17");
             ClickBarItem(form, "Редактировать");
+            Console.Error.WriteLine("DBG 18");
 
             Pump(() => Rows<User>(view).Any(u => u.UserName == "Петров П.П."));
+            Console.Error.WriteLine("DBG 20");
             var petrov = StoredUser("petrov");
+            Console.Error.WriteLine("DBG 21");
             Assert.That(petrov.UserName, Is.EqualTo("Петров П.П."));
+            Console.Error.WriteLine("DBG 22");
             // The edit sends no password; the server keeps the one given at creation.
             Assert.That(petrov.UserPassword, Is.EqualTo("Qwerty12"));
+            Console.Error.WriteLine("DBG 24");
             Assert.That(petrov.RolesGroups.Single().RoleGroupName, Is.EqualTo("Операторы"));
+            Console.Error.WriteLine("DBG 25");
         }
 
         // A login that is taken is refused before anything is saved.
@@ -122,17 +136,27 @@ namespace Program.Tests
         public void TakenLoginIsRefused()
         {
             Stored(client => client.ModifyCompany(new Company { Name = "Компания", Active = true }));
+            Console.Error.WriteLine("DBG 32");
             var before = StoredUsers().Count;
+            Console.Error.WriteLine("DBG 33");
             var dialog = Open(new ModifyUserForm());
+            Console.Error.WriteLine("DBG 34");
             FillNewUser(dialog, "admin");
+            Console.Error.WriteLine("DBG 35");
             Pump(() => !dialog.InProgress);
+            Console.Error.WriteLine("DBG 36");
             Wait(300);
+            Console.Error.WriteLine("DBG 37");
 
             Find<SimpleButton>(dialog, "buttonOK").PerformClick();
+            Console.Error.WriteLine("DBG 39");
             Wait(500);
+            Console.Error.WriteLine("DBG 40");
 
             Assert.That(dialog.DialogResult, Is.EqualTo(DialogResult.None));
+            Console.Error.WriteLine("DBG 42");
             Assert.That(StoredUsers().Count, Is.EqualTo(before));
+            Console.Error.WriteLine("DBG 43");
         }
 
         // A user is blocked with the reason given, and unblocked again.
@@ -140,20 +164,33 @@ namespace Program.Tests
         public void UserIsBlockedWithReasonAndUnblocked()
         {
             StoreUser("sidorov");
+            Console.Error.WriteLine("DBG 50");
             var form = Open(new UsersForm(AdminServiceClient.UserContext));
+            Console.Error.WriteLine("DBG 51");
             var view = SearchUsers(form);
+            Console.Error.WriteLine("DBG 52");
             Pump(() => Rows<User>(view).Any(u => u.UserLogin == "sidorov"));
+            Console.Error.WriteLine("DBG 53");
             FocusRow(view, Rows<User>(view).FindIndex(u => u.UserLogin == "sidorov"));
+            Console.Error.WriteLine("DBG 54");
 
             AnswerMessage(DialogResult.Yes);
+            Console.Error.WriteLine("DBG 56");
             Drive<BlockingForm>("simpleButtonOK", dialog => Find<MemoEdit>(dialog, "memoEditReason").Text = "Уволен");
+            Console.Error.WriteLine("DBG 57");
             ClickBarItem(form, "Блокировать...");
+            Console.Error.WriteLine("DBG 58");
             Pump(() => StoredUser("sidorov").UserBlocked);
+            Console.Error.WriteLine("DBG 59");
             Assert.That(StoredUser("sidorov").BlockingReason, Is.EqualTo("Уволен"));
+            Console.Error.WriteLine("DBG 60");
 
             AnswerMessage(DialogResult.Yes);
+            Console.Error.WriteLine("DBG 62");
             ClickBarItem(form, "Разблокировать...");
+            Console.Error.WriteLine("DBG 63");
             Pump(() => !StoredUser("sidorov").UserBlocked);
+            Console.Error.WriteLine("DBG 64");
         }
 
         // The signed-in user can't block himself.
@@ -161,17 +198,27 @@ namespace Program.Tests
         public void SelfBlockingIsRefused()
         {
             var form = Open(new UsersForm(AdminServiceClient.UserContext));
+            Console.Error.WriteLine("DBG 71");
             var view = SearchUsers(form);
+            Console.Error.WriteLine("DBG 72");
             Pump(() => Rows<User>(view).Any(u => u.UserLogin == "admin"));
+            Console.Error.WriteLine("DBG 73");
             FocusRow(view, Rows<User>(view).FindIndex(u => u.UserLogin == "admin"));
+            Console.Error.WriteLine("DBG 74");
 
             string message = null;
+            Console.Error.WriteLine("DBG 76");
             AnswerMessage(DialogResult.OK, text => message = text);
+            Console.Error.WriteLine("DBG 77");
             ClickBarItem(form, "Блокировать...");
+            Console.Error.WriteLine("DBG 78");
 
             Pump(() => message != null);
+            Console.Error.WriteLine("DBG 80");
             Assert.That(message, Is.EqualTo("Самого себя нельзя заблокировать"));
+            Console.Error.WriteLine("DBG 81");
             Assert.That(StoredUser("admin").UserBlocked, Is.False);
+            Console.Error.WriteLine("DBG 82");
         }
 
         // The blocking dialog needs a reason.
@@ -179,10 +226,14 @@ namespace Program.Tests
         public void BlockingNeedsAReason()
         {
             var dialog = Open(new BlockingForm());
+            Console.Error.WriteLine("DBG 89");
             Find<SimpleButton>(dialog, "simpleButtonOK").PerformClick();
+            Console.Error.WriteLine("DBG 90");
             Wait(300);
+            Console.Error.WriteLine("DBG 91");
 
             Assert.That(dialog.DialogResult, Is.EqualTo(DialogResult.None));
+            Console.Error.WriteLine("DBG 93");
         }
 
         // The password of a user is changed from the list; a weak password is refused.
@@ -190,12 +241,18 @@ namespace Program.Tests
         public void UserPasswordIsChangedAndAWeakOneRefused()
         {
             StoreUser("sidorov");
+            Console.Error.WriteLine("DBG 100");
             var form = Open(new UsersForm(AdminServiceClient.UserContext));
+            Console.Error.WriteLine("DBG 101");
             var view = SearchUsers(form);
+            Console.Error.WriteLine("DBG 102");
             Pump(() => Rows<User>(view).Any(u => u.UserLogin == "sidorov"));
+            Console.Error.WriteLine("DBG 103");
             FocusRow(view, Rows<User>(view).FindIndex(u => u.UserLogin == "sidorov"));
+            Console.Error.WriteLine("DBG 104");
 
             string message = null;
+            Console.Error.WriteLine("DBG 106");
             Drive<ChangeUserPasswordForm>(
                 dialog => FillPassword(dialog, "qwerty"),
                 dialog =>
@@ -210,9 +267,12 @@ namespace Program.Tests
                     return Click(dialog, "buttonOK");
                 });
             ClickBarItem(form, "Сменить пароль...");
+            Console.Error.WriteLine("DBG 120");
 
             Pump(() => StoredUser("sidorov").UserPassword == "Secret77");
+            Console.Error.WriteLine("DBG 122");
             StringAssert.StartsWith("Новый пароль не должен совпадать со старым", message);
+            Console.Error.WriteLine("DBG 123");
         }
 
         #endregion
@@ -349,21 +409,36 @@ namespace Program.Tests
         {
             var step = 0;
             var busy = false;
+            var watch = Stopwatch.StartNew();
             var timer = new System.Windows.Forms.Timer { Interval = 200 };
             timer.Tick += (sender, e) =>
             {
                 var dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
-                if (busy || dialog == null || !dialog.Visible || dialog.InProgress) return;
+                if (dialog != null && watch.ElapsedMilliseconds > 15000)
+                {
+                    foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        Console.Error.WriteLine("Unexpected message: " + box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(box));
+                        box.DialogResult = DialogResult.Cancel;
+                    }
+                    // A dialog that doesn't do what the test expects is closed, so the test fails
+                    // on its assertions instead of hanging.
+                    timer.Stop();
+                    Console.Error.WriteLine("DBG abort " + string.Join(" | ", dialog.Controls.Find("buttonOK", true).Select(c => c.Enabled.ToString())) + " newUser=" + (dialog.GetType().GetField("_newUser", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(dialog) != null) + " groups=" + string.Join(",", ((System.Collections.IEnumerable)dialog.GetType().GetField("_rolesgroupsCheckedList", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(dialog) ?? new object[0]).Cast<object>()));
+                    dialog.DialogResult = DialogResult.Abort;
+                    return;
+                }
+                if (step == steps.Length && step > 0 && dialog == null) timer.Stop();
+                if (busy || dialog == null || !dialog.Visible || dialog.InProgress || step == steps.Length) return;
                 busy = true;
                 try
                 {
-                    if (steps[step](dialog)) step++;
+                    Console.Error.WriteLine("DBG step " + step + " " + typeof(T).Name); if (steps[step](dialog)) step++;
                 }
                 finally
                 {
                     busy = false;
                 }
-                if (step == steps.Length) timer.Stop();
             };
             timer.Start();
         }
@@ -385,9 +460,11 @@ namespace Program.Tests
         /// <summary>Answers the next message box with the given result, handing its text on.</summary>
         static void AnswerMessage(DialogResult result, Action<string> seeText = null)
         {
+            var watch = Stopwatch.StartNew();
             var timer = new System.Windows.Forms.Timer { Interval = 200 };
             timer.Tick += (sender, e) =>
             {
+                if (watch.ElapsedMilliseconds > 30000) timer.Stop();
                 var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
                 if (box == null || !box.Visible || box.Tag as string == "answered") return;
                 box.Tag = "answered";

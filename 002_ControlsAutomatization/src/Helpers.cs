@@ -741,7 +741,7 @@ namespace ControlsAutomatization
         {
             ShowBallon(control, messege, caption, 2);
         }
-        public static void ShowBallon(Control control, string messege)
+        public static void ShowBallon(this Control control, string messege)
         {
             ShowBallon(control, messege, null, 2);
         }

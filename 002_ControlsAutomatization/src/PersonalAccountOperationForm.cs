@@ -93,8 +93,9 @@ namespace ControlsAutomatization
         private void buttonOK_Click(object sender, EventArgs e)
         {
 
-            // buttonOK carries DialogResult.OK, which would close the form on click. None keeps
-            // the form open until the operation is posted.
+            // The click itself doesn't close the form (buttonOK carries no DialogResult, as under
+            // Mono a DialogResult set by the button closes the form at once); it closes with OK
+            // once the operation is posted.
             DialogResult = DialogResult.None;
 
             // With no account selected, the click does nothing.
@@ -143,7 +144,6 @@ namespace ControlsAutomatization
             // 
             // buttonOK
             // 
-            this.buttonOK.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.buttonOK.Enabled = false;
             this.buttonOK.Location = new System.Drawing.Point(176, 100);
             this.buttonOK.Name = "buttonOK";

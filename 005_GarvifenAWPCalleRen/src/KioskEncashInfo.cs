@@ -775,7 +775,7 @@ namespace Garvifen.AWP.CalleRen
                                encBillsRealGV.GetRowCellValue(i, colBillsId) as decimal?,
                            BillCount = (int) encBillsRealGV.GetRowCellValue(i, colBillCountReal),
                            Denomination =
-                               (decimal) (int) encBillsRealGV.GetRowCellValue(i, colDenominatoinReal),
+                               (decimal) encBillsRealGV.GetRowCellValue(i, colDenominatoinReal),
                            CurrencyId =
                                (int) encBillsRealGV.GetRowCellValue(i, colCurrencyId)
                        };

@@ -45,21 +45,28 @@ namespace Garvifen.AWP.CalleRen
         /// <summary>Inner commissions of a chosen service through its first gateway.</summary>
         private void ShowServiceInnerCommissions()
         {
-            var service = ChooseService();
-            if (service == null)
+            var chosen = ChooseService();
+            if (chosen == null)
             {
                 return;
             }
-            var gateway = service.ServiceGateway != null ? service.ServiceGateway.FirstOrDefault() : null;
-            if (gateway == null)
+            LoadData(client =>
             {
-                XtraMessageBox.Show(this, "У сервиса не задан шлюз", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
-            }
-            using (var form = new ModifyServiceInnerCommsForm(service.ServiceID, service.ServiceName, gateway.GatewayId, gateway.GatewayName))
-            {
-                form.ShowDialog(this);
-            }
+                var service = client.GetServiceInfo(chosen.ServiceID) ?? chosen;
+                var gateway = service.ServiceGateway != null ? service.ServiceGateway.FirstOrDefault() : null;
+                BeginInvoke(new Action(() =>
+                {
+                    if (gateway == null)
+                    {
+                        XtraMessageBox.Show(this, "У сервиса не задан шлюз", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    using (var form = new ModifyServiceInnerCommsForm(service.ServiceID, service.ServiceName, gateway.GatewayId, gateway.GatewayName))
+                    {
+                        form.ShowDialog(this);
+                    }
+                }));
+            });
         }
 
         /// <summary>History of the first additional inner commission of a chosen service.</summary>

@@ -2,9 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using System.Text.RegularExpressions;
 using ControlsAutomatization;
+using ControlsAutomatization.ImportExport;
+using AdminService.Entities.Enums;
 using DevExpress.XtraEditors;
 using Garvifen.AppServer.AdminService;
 using Garvifen.Common.BusinessObjects;
@@ -254,7 +257,7 @@ namespace Garvifen.AWP.CalleRen
 			if (textBoxKioskAddress.Tag is List<Place>)
 			{
 				// At least one of the chosen places must be of the City type.
-				if (!(textBoxKioskAddress.Tag as List<Place>).Exists(o => o.PlaceType == (int)TypePlace.City))
+				if (!(textBoxKioskAddress.Tag as List<Place>).Exists(o => o.PlaceType == (int)PlaceType.City))
 				{
 					textBoxKioskPlace.ShowBallon("выберите населённый пункт!");
 					return;
@@ -488,10 +491,10 @@ namespace Garvifen.AWP.CalleRen
 		        }
 		    }
 			// OK is visible in three cases. The request is New and the current user is its author.
-			// Or the request is saved, Rejected or InProcess, and the current user is its RegUser.
+			// Or the request is saved, Rejected or returned for clarification (Clearing), and the current user is its RegUser.
 			// Or the request is unsaved. && binds tighter than ||, so each clause stands alone.
 			buttonOK.Visible = Request.Status.Key == (int)RequestStatus.New && Equals(Request.User, AdminServiceClient.UserContext.User) ||
-				(Request.Id != null && (Request.Status.Key == (int)RequestStatus.Rejected || Request.Status.Key == (int)RequestStatus.InProcess)) && Equals(Request.RegUser, AdminServiceClient.UserContext.User) || Request.Id == null;
+				(Request.Id != null && (Request.Status.Key == (int)RequestStatus.Rejected || Request.Status.Key == (int)RequestStatus.Clearing)) && Equals(Request.RegUser, AdminServiceClient.UserContext.User) || Request.Id == null;
 		}
 		private void AddrChanged()
 		{
@@ -506,7 +509,7 @@ namespace Garvifen.AWP.CalleRen
         {
             if (places != null)
             {
-                var city = places.FirstOrDefault(o => o.PlaceType == (int) TypePlace.City);
+                var city = places.FirstOrDefault(o => o.PlaceType == (int) PlaceType.City);
                 if (city != null)
                 {
                     LoadData(client =>

@@ -157,12 +157,12 @@ namespace Garvifen.AWP.CalleRen
                     {
                         foreach (var type in types)
                         {
-                            imageComboBoxEditType.Properties.Items.Add(new ImageComboBoxItem(type.Value, type.Key));
+                            imageComboBoxEditType.Properties.Items.Add(new ImageComboBoxItem(type.Value, type.Key, -1));
                         }
 
                         foreach (var status in statuses)
                         {
-                            imageComboBoxEditStatus.Properties.Items.Add(new ImageComboBoxItem(status.Value, status.Key));
+                            imageComboBoxEditStatus.Properties.Items.Add(new ImageComboBoxItem(status.Value, status.Key, -1));
                         }
                     }));
                 

@@ -193,21 +193,21 @@ namespace Garvifen.AWP.CalleRen
                 // groups, 2 saves a comment, 3 fetches codes, and 4 deletes. Each caller must box
                 // its extra arguments with exactly the type the matching case unboxes, because
                 // unboxing to a different numeric type throws.
-                var id = (int)((BWParams)e.Argument).Argument[0];
+                var id = (int)((object[])((BWParams)e.Argument).Argument)[0];
                 switch (id)
                 {
                     case 0: // Выполнение запроса 
                         _voucherData = client.GetVouchers(
-                            (string)(((BWParams)e.Argument).Argument[1]), // Id Сервисов
-                            (string)(((BWParams)e.Argument).Argument[2]), // Id транзакций
-                            (bool)(((BWParams)e.Argument).Argument[3]), // Выводить заблокированные
-                            (bool)(((BWParams)e.Argument).Argument[4]), // Выводить оплаченные
-                            (bool)(((BWParams)e.Argument).Argument[5]), // Выводить неоплаченные
-                            (DateTime?)(((BWParams)e.Argument).Argument[6]), // Начала даты регистрации ваучера
-                            (DateTime?)(((BWParams)e.Argument).Argument[7]), // Конец даты регистрации ваучера 
-                            (DateTime?)(((BWParams)e.Argument).Argument[8]), // Начала даты реализации ваучера
-                            (DateTime?)(((BWParams)e.Argument).Argument[9]), // Конец даты реализации ваучера
-                            (string)(((BWParams)e.Argument).Argument[10])); // Id Групп Сервисов
+                            (string)(((object[])((BWParams)e.Argument).Argument)[1]), // Id Сервисов
+                            (string)(((object[])((BWParams)e.Argument).Argument)[2]), // Id транзакций
+                            (bool)(((object[])((BWParams)e.Argument).Argument)[3]), // Выводить заблокированные
+                            (bool)(((object[])((BWParams)e.Argument).Argument)[4]), // Выводить оплаченные
+                            (bool)(((object[])((BWParams)e.Argument).Argument)[5]), // Выводить неоплаченные
+                            (DateTime?)(((object[])((BWParams)e.Argument).Argument)[6]), // Начала даты регистрации ваучера
+                            (DateTime?)(((object[])((BWParams)e.Argument).Argument)[7]), // Конец даты регистрации ваучера 
+                            (DateTime?)(((object[])((BWParams)e.Argument).Argument)[8]), // Начала даты реализации ваучера
+                            (DateTime?)(((object[])((BWParams)e.Argument).Argument)[9]), // Конец даты реализации ваучера
+                            (string)(((object[])((BWParams)e.Argument).Argument)[10])); // Id Групп Сервисов
 
                         // DoWork runs off the UI thread, so grid updates are posted back with
                         // BeginInvoke.
@@ -230,7 +230,7 @@ namespace Garvifen.AWP.CalleRen
                                                        }));
                         break;
                     case 2:
-                        client.ModifyVoucherComment((decimal)(((BWParams)e.Argument).Argument[1]), (string)(((BWParams)e.Argument).Argument[2]));
+                        client.ModifyVoucherComment((decimal)(((object[])((BWParams)e.Argument).Argument)[1]), (string)(((object[])((BWParams)e.Argument).Argument)[2]));
 
                         // After the comment is saved, the list is reloaded through the timer path
                         // so the focused voucher is restored.
@@ -241,7 +241,7 @@ namespace Garvifen.AWP.CalleRen
                         // The transaction id arrives boxed as long, matching the cast in
                         // barButtonItem1_ItemClick. The voucher id in cases 2 and 4 is boxed as
                         // decimal instead.
-                        _voucherCodes = client.GetVoucherCodes((long)(((BWParams)e.Argument).Argument[1]));
+                        _voucherCodes = client.GetVoucherCodes((long)(((object[])((BWParams)e.Argument).Argument)[1]));
 
                         if (InvokeRequired)
                             BeginInvoke(new Action(() =>
@@ -268,11 +268,11 @@ namespace Garvifen.AWP.CalleRen
                         break;
 
                     case 4:
-                        client.DeleteVoucher((decimal)(((BWParams)e.Argument).Argument[1]));
+                        client.DeleteVoucher((decimal)(((object[])((BWParams)e.Argument).Argument)[1]));
 
                         // The deleted voucher is dropped from the local list so the grid updates
                         // without querying the server again.
-                        _voucherData.RemoveAll(o => o.VoucherId == (decimal)(((BWParams)e.Argument).Argument[1]));
+                        _voucherData.RemoveAll(o => o.VoucherId == (decimal)(((object[])((BWParams)e.Argument).Argument)[1]));
 
                         if (InvokeRequired)
                             BeginInvoke(new Action(RefreshData));

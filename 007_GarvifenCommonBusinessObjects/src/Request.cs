@@ -110,6 +110,14 @@ namespace Garvifen.Common.BusinessObjects
             KioskGroups = new List<KioskGroup>();
         }
 
+        /// <summary>
+        /// Новая заявка на терминал от пользователя.
+        /// </summary>
+        public Request(User regUser)
+            : this(regUser, (int)AdminService.Entities.Enums.RequestTypes.RequestForTerminals)
+        {
+        }
+
         public Request(User regUser, int type)
             : this()
         {

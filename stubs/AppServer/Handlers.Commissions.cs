@@ -339,6 +339,23 @@ namespace AppServer
                 .ToList();
         }
 
+        /// <summary>ModifyServiceInnerCommission(commissions): stored (new ones get ids) and sent back.</summary>
+        [Handles("ModifyServiceInnerCommission")]
+        static object ModifyServiceInnerCommission(object[] args)
+        {
+            var commissions = (List<ServiceInnerCommission>)args[0] ?? new List<ServiceInnerCommission>();
+            foreach (var commission in commissions)
+            {
+                if (commission.CommissionID == null || commission.CommissionID <= 0)
+                {
+                    commission.CommissionID = NextId(c => c.CommissionID ?? 0, objects.OfType<ServiceInnerCommission>());
+                }
+                objects.RemoveAll(o => o is ServiceInnerCommission && ((ServiceInnerCommission)o).CommissionID == commission.CommissionID);
+                objects.Add(commission);
+            }
+            return commissions;
+        }
+
         [Handles("DeleteServiceInnerCommission")]
         static object DeleteServiceInnerCommission(object[] args)
         {

@@ -3,8 +3,10 @@
 // the generic store can't answer: the tree is built from the stored buttons and services, a service
 // is saved without the old copy sent beside it, a kiosk button takes the services of its id list
 // and its parent button is read back by the button's id, a service's black/white lists are found in
-// their service id lists, a service is switched in and out of use, a dictionary text gets a new id,
-// and a service override is switched off by its id.
+// their service id lists, a service is switched in and out of use, the lists saved inside a service
+// (extra groups, tech breaks, pay methods, BIN rules, multiservices, MNP rules, verification types)
+// are read back by the service's id, a dictionary text gets a new id, and a service override is
+// switched off by its id.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -52,6 +54,70 @@ namespace AppServer
         {
             Put(args[0]);
             return null;
+        }
+
+        /// <summary>The stored service of the id argument; null when there is none.</summary>
+        static Service StoredService(object servId)
+        {
+            var id = servId as int?;
+            return objects.OfType<Service>().FirstOrDefault(s => s.ServiceID == id);
+        }
+
+        /// <summary>GetServicesServiceGroupsId(serviceId): the ids of the service's extra groups.</summary>
+        [Handles("GetServicesServiceGroupsId")]
+        static object GetServicesServiceGroupsId(object[] args)
+        {
+            var service = StoredService(args[0]);
+            return service == null || service.AddServicesGroups == null ? new List<int>() : service.AddServicesGroups.Select(g => g.GroupID).ToList();
+        }
+
+        /// <summary>GetTechBreaks(servId): the service's tech breaks.</summary>
+        [Handles("GetTechBreaks")]
+        static object GetTechBreaks(object[] args)
+        {
+            var service = StoredService(args[0]);
+            return service == null || service.TechBreaks == null ? new List<TechBreak>() : service.TechBreaks;
+        }
+
+        /// <summary>GetServicePayMethods(servId): the service's pay methods.</summary>
+        [Handles("GetServicePayMethods")]
+        static object GetServicePayMethods(object[] args)
+        {
+            var service = StoredService(args[0]);
+            return service == null || service.ServicePayMethods == null ? new List<ServicePayMethod>() : service.ServicePayMethods;
+        }
+
+        /// <summary>GetServiceBinRules(servId): the service's BIN rules.</summary>
+        [Handles("GetServiceBinRules")]
+        static object GetServiceBinRules(object[] args)
+        {
+            var service = StoredService(args[0]);
+            return service == null || service.ServiceBinRules == null ? new List<ServiceBinRule>() : service.ServiceBinRules;
+        }
+
+        /// <summary>GetMultiServices(servId): the children of the multiservice.</summary>
+        [Handles("GetMultiServices")]
+        static object GetMultiServices(object[] args)
+        {
+            var service = StoredService(args[0]);
+            return service == null || service.MultiServices == null ? new List<MultiService>() : service.MultiServices;
+        }
+
+        /// <summary>GetMnpRules(servId): the service's MNP rules.</summary>
+        [Handles("GetMnpRules")]
+        static object GetMnpRules(object[] args)
+        {
+            var service = StoredService(args[0]);
+            return service == null || service.MnpRules == null ? new List<MnpRule>() : service.MnpRules;
+        }
+
+        /// <summary>GetServicesVerificationTypes(servId): the service's verification types.</summary>
+        [Handles("GetServicesVerificationTypes")]
+        static object GetServicesVerificationTypes(object[] args)
+        {
+            var service = StoredService(args[0]);
+            return service == null || service.VerificationType == null ? new List<ServiceVerificationType>()
+                : service.VerificationType.Select(v => new ServiceVerificationType { ServId = service.ServiceID, ServName = service.ServiceName, VerificationTypeId = v.VerificationTypeId, VerificationName = v.VerificationName }).ToList();
         }
 
         /// <summary>DeactivateService(servId, notUse): the service is taken out of use or back.</summary>

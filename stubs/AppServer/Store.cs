@@ -149,9 +149,9 @@ namespace AppServer
                 {
                     // Delete by id: the types whose name the operation names, filtered by the id
                     // arguments.
-                    var noun = name.Substring(name.StartsWith("Delete") ? 6 : 6);
+                    var noun = name.Substring(6);
                     var types = objects.Select(o => o.GetType()).Distinct()
-                        .Where(t => noun.StartsWith(t.Name, StringComparison.OrdinalIgnoreCase)).ToList();
+                        .Where(t => new[] { t.Name, t.Name + "s", t.Name + "es" }.Any(n => string.Equals(n, noun, StringComparison.OrdinalIgnoreCase))).ToList();
                     foreach (var type in types)
                     {
                         var id = IdProperty(type);

@@ -277,7 +277,7 @@ namespace DevExpress.XtraEditors.Controls
 
         public string Description { get; set; }
         public object Value { get; set; }
-        internal int ImageIndex { get; set; }
+        public int ImageIndex { get; set; }
 
         public override string ToString()
         {

@@ -147,7 +147,7 @@ namespace Garvifen.AWP.CalleRen.Charts
                             (string) ((object[]) ((BWParams) e.Argument).Argument)[9],
                             (string) ((object[]) ((BWParams) e.Argument).Argument)[10],
                             (string) ((object[]) ((BWParams) e.Argument).Argument)[11]
-                            , out timeStart, out timeEnd);
+                            , ref timeStart, ref timeEnd);
                         else
                         {
                             // The storage path reads the local dates straight from the date
@@ -166,7 +166,7 @@ namespace Garvifen.AWP.CalleRen.Charts
                                 (string) ((object[]) ((BWParams) e.Argument).Argument)[10],
                                 (string) ((object[]) ((BWParams) e.Argument).Argument)[11],
                                 smoothingDays,
-                                out timeStart, out timeEnd, out callId);
+                                ref timeStart, ref timeEnd, ref callId);
                         }
 
                         // Results are written to controls through BeginInvoke, because this code

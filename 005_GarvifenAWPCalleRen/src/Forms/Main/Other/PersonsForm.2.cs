@@ -3,7 +3,6 @@ using System.IO;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
-using AdminServiceClient;
 
 using DevExpress.XtraBars;
 
@@ -11,9 +10,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 
 using Garvifen.AWP.CalleRen.Forms.Merge;
-using Garvifen.AWP.Service.ServiceClient.AdminWCFClient;
 using Garvifen.Common.BusinessObjects;
-using Garvifen.Common.BusinessObjects.XtraGrid;
 
 using ControlsAutomatization;
 using DevExpress.XtraGrid.Views.Base;

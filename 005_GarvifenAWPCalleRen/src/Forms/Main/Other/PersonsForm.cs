@@ -397,7 +397,7 @@ namespace Garvifen.AWP.CalleRen.Forms.Main.Other
         /// Runs one service operation, chosen by e, through LoadData. The grids, buttons and split
         /// container listed at the end are handed to LoadData along with the operation.
         /// </summary>
-        private void RunWorkerAsync(object[] e)
+        private void RunWorkerAsync(params object[] e)
         {
             LoadData(client =>
             {

@@ -10,7 +10,6 @@ using Garvifen.Common.BusinessObjects.Filters;
 using ControlsAutomatization;
 using DevExpress.XtraBars;
 using Garvifen.AWP.CalleRen.Properties;
-using Garvifen.AWP.CalleRen.Utils;
 
 #endregion
 

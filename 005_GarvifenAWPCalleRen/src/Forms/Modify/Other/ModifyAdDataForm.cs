@@ -1,5 +1,5 @@
 using ControlsAutomatization;
-using ControlsAutomatization.Helpers;
+using static ControlsAutomatization.Helpers;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using Newtonsoft.Json;
@@ -301,11 +301,12 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Other
         }
 
         /// <summary>
-        /// Covers closing by the window button, where buttonCancel_Click does not run.
+        /// Covers closing by the window button, where buttonCancel_Click does not run. Mono also
+        /// reports an accepted dialog (DialogResult OK) as UserClosing, so that one keeps its picture.
         /// </summary>
         private void ModifyAdDataForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (e.CloseReason == CloseReason.UserClosing)
+            if (e.CloseReason == CloseReason.UserClosing && DialogResult != DialogResult.OK)
             {
                 Result.MultimediaInfo = oldMultiMediaInfos;
             }

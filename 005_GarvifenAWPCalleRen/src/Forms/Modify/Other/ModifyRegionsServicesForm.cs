@@ -110,7 +110,7 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Other
                                 comboBoxExternalButton.SelectedIndex = k;
                             // Only the service ID is carried over; the control is told which
                             // service to select by that ID alone.
-                            serviceCheckControlEdit1.SetService(new Service(){ServiceID = RegionServices.ServId});
+                            serviceCheckControlEdit1.SetService(new Garvifen.Common.BusinessObjects.Service(){ServiceID = RegionServices.ServId});
 
                         }
                     }));

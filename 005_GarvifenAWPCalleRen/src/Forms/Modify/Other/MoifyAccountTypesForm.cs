@@ -1,5 +1,5 @@
 using ControlsAutomatization;
-using ControlsAutomatization.Helpers;
+using static ControlsAutomatization.Helpers;
 using Garvifen.AppServer.AdminService;
 using Garvifen.AWP.CalleRen.Forms.Modify.Payments.ServiceForms;
 using Garvifen.AWP.CalleRen.Properties;

@@ -120,15 +120,15 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Payments
         /// </summary>
         private void buttonOK_Click(object sender, EventArgs e)
         {
-            if (ControlIsEmpty(NameText, NameLabel))
+            if (Helpers.ControlIsEmpty(NameText, NameLabel))
             {
                 return;
             }
-            if(ControlIsEmpty(searchLookUpEditUserProfile, labelControlUserProfile))
+            if(Helpers.ControlIsEmpty(searchLookUpEditUserProfile, labelControlUserProfile))
             {
                 return;
             }
-            if (ControlIsEmpty(searchLookUpEditKioskProfile, labelControlKioskProfile))
+            if (Helpers.ControlIsEmpty(searchLookUpEditKioskProfile, labelControlKioskProfile))
             {
                 return;
             }
