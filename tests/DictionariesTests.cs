@@ -320,8 +320,6 @@ namespace Program.Tests
             }, "buttonOK", dialog => Find<ComboBoxEdit>(dialog, "Place").Properties.Items.Count > 0);
             ClickMenuItem(mainForm, "Добавить рекламу");
             Pump(() => Stored(client => client.GetAdsData()).Any());
-            var ad = Stored(client => client.GetAdsData()).Single();
-            Console.WriteLine("DEBUG ad place={0} action={1} mm={2} id={3}", ad.AdPlace?.AdPlaceId, ad.ActionType?.AdActionTypeId, ad.MultimediaInfo, ad.AdDataId);
             Assert.That(Stored(client => client.GetAdsData()).Single().MultimediaInfo?.MultimediaId, Is.EqualTo(2m));
         }
 

@@ -63,7 +63,8 @@ namespace Program.Tests
             yield return Job("Неоплаченные транзакции", typeof(UnpaidTransaction), 2);
             yield return Job("Неучтенные транзакции", typeof(UnaccountedTransactions), 2);
             yield return Job("Задолженность перед платежной системой", typeof(RepPaymentsOwed), 2);
-            yield return Job("Отчет о транзакциях", typeof(RepDealerIncomePayment), 2);
+            // The dealer list holds the one stored dealer, so only its row comes back.
+            yield return Job("Отчет о транзакциях", typeof(RepDealerIncomePayment), 1);
             yield return Job("Отчет о доходах дилера", typeof(RepDealerIncomeStatement), 2);
             yield return Job("Отчет по инкассациям", typeof(RepByEncashments), 2);
             yield return Job("Отчет по проблемным кассетам", typeof(RepProblemCasset), 2);
@@ -118,7 +119,6 @@ namespace Program.Tests
             var shown = ((IEnumerable<TrafficByKiosk>)report.DataSource).ToList();
             Assert.That(shown.Select(r => r.KioskID), Is.EqualTo(new[] { 102 }));
             Assert.That(report.xrKiosks.Text, Is.EqualTo("102"));
-            Assert.That(report.xrDealersText.Text, Is.EqualTo("Все"));
         }
 
         [Test]

@@ -5,6 +5,9 @@ using System.ServiceModel;
 using Garvifen.AppServer.AdminService;
 using NUnit.Framework;
 
+// The forms under test share one STA thread, as in the program.
+[assembly: Apartment(System.Threading.ApartmentState.STA)]
+
 namespace Program.Tests
 {
     /// <summary>

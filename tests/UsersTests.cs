@@ -92,15 +92,10 @@ namespace Program.Tests
         public void UsersAreAddedAndEdited()
         {
             Stored(client => client.ModifyCompany(new Company { Name = "Компания", Active = true }));
-            Console.Error.WriteLine("DBG 2");
             var form = Open(new UsersForm(AdminServiceClient.UserContext));
-            Console.Error.WriteLine("DBG 3");
             var view = SearchUsers(form);
-            Console.Error.WriteLine("DBG 4");
             var before = StoredUsers().Count;
-            Console.Error.WriteLine("DBG 5");
             Pump(() => view.RowCount == before);
-            Console.Error.WriteLine("DBG 6");
 
             foreach (var login in new[] { "ivanov", "petrov" })
             {
@@ -109,26 +104,20 @@ namespace Program.Tests
                 Pump(() => Rows<User>(view).Any(u => u.UserLogin == login));
             }
             Assert.That(StoredUsers().Count, Is.EqualTo(before + 2));
-            Console.Error.WriteLine("DBG 14");
 
             FocusRow(view, Rows<User>(view).FindIndex(u => u.UserLogin == "petrov"));
-            Console.Error.WriteLine("DBG 16");
-            Drive<ModifyUserForm>("buttonOK", dialog => Find<TextEdit>(dialog, "textBoxUserName").Text = "Петров П.П.");
-            Console.Error.WriteLine("DBG 17");
+            Drive<ModifyUserForm>(
+                dialog => Find<TextEdit>(dialog, "textBoxUserName").Text == "petrov",
+                dialog => { Find<TextEdit>(dialog, "textBoxUserName").Text = "Петров П.П."; return true; },
+                dialog => Click(dialog, "buttonOK"));
             ClickBarItem(form, "Редактировать");
-            Console.Error.WriteLine("DBG 18");
 
-            Pump(() => Rows<User>(view).Any(u => u.UserName == "Петров П.П."));
-            Console.Error.WriteLine("DBG 20");
+                        Pump(() => Rows<User>(view).Any(u => u.UserName == "Петров П.П."));
             var petrov = StoredUser("petrov");
-            Console.Error.WriteLine("DBG 21");
             Assert.That(petrov.UserName, Is.EqualTo("Петров П.П."));
-            Console.Error.WriteLine("DBG 22");
             // The edit sends no password; the server keeps the one given at creation.
             Assert.That(petrov.UserPassword, Is.EqualTo("Qwerty12"));
-            Console.Error.WriteLine("DBG 24");
             Assert.That(petrov.RolesGroups.Single().RoleGroupName, Is.EqualTo("Операторы"));
-            Console.Error.WriteLine("DBG 25");
         }
 
         // A login that is taken is refused before anything is saved.
@@ -136,27 +125,17 @@ namespace Program.Tests
         public void TakenLoginIsRefused()
         {
             Stored(client => client.ModifyCompany(new Company { Name = "Компания", Active = true }));
-            Console.Error.WriteLine("DBG 32");
             var before = StoredUsers().Count;
-            Console.Error.WriteLine("DBG 33");
             var dialog = Open(new ModifyUserForm());
-            Console.Error.WriteLine("DBG 34");
             FillNewUser(dialog, "admin");
-            Console.Error.WriteLine("DBG 35");
             Pump(() => !dialog.InProgress);
-            Console.Error.WriteLine("DBG 36");
             Wait(300);
-            Console.Error.WriteLine("DBG 37");
 
             Find<SimpleButton>(dialog, "buttonOK").PerformClick();
-            Console.Error.WriteLine("DBG 39");
             Wait(500);
-            Console.Error.WriteLine("DBG 40");
 
             Assert.That(dialog.DialogResult, Is.EqualTo(DialogResult.None));
-            Console.Error.WriteLine("DBG 42");
             Assert.That(StoredUsers().Count, Is.EqualTo(before));
-            Console.Error.WriteLine("DBG 43");
         }
 
         // A user is blocked with the reason given, and unblocked again.
@@ -164,33 +143,21 @@ namespace Program.Tests
         public void UserIsBlockedWithReasonAndUnblocked()
         {
             StoreUser("sidorov");
-            Console.Error.WriteLine("DBG 50");
             var form = Open(new UsersForm(AdminServiceClient.UserContext));
-            Console.Error.WriteLine("DBG 51");
             var view = SearchUsers(form);
-            Console.Error.WriteLine("DBG 52");
             Pump(() => Rows<User>(view).Any(u => u.UserLogin == "sidorov"));
-            Console.Error.WriteLine("DBG 53");
             FocusRow(view, Rows<User>(view).FindIndex(u => u.UserLogin == "sidorov"));
-            Console.Error.WriteLine("DBG 54");
 
             AnswerMessage(DialogResult.Yes);
-            Console.Error.WriteLine("DBG 56");
             Drive<BlockingForm>("simpleButtonOK", dialog => Find<MemoEdit>(dialog, "memoEditReason").Text = "Уволен");
-            Console.Error.WriteLine("DBG 57");
             ClickBarItem(form, "Блокировать...");
-            Console.Error.WriteLine("DBG 58");
             Pump(() => StoredUser("sidorov").UserBlocked);
-            Console.Error.WriteLine("DBG 59");
             Assert.That(StoredUser("sidorov").BlockingReason, Is.EqualTo("Уволен"));
-            Console.Error.WriteLine("DBG 60");
+            Pump(() => Rows<User>(view).Single(u => u.UserLogin == "sidorov").UserBlocked);
 
             AnswerMessage(DialogResult.Yes);
-            Console.Error.WriteLine("DBG 62");
             ClickBarItem(form, "Разблокировать...");
-            Console.Error.WriteLine("DBG 63");
             Pump(() => !StoredUser("sidorov").UserBlocked);
-            Console.Error.WriteLine("DBG 64");
         }
 
         // The signed-in user can't block himself.
@@ -198,27 +165,17 @@ namespace Program.Tests
         public void SelfBlockingIsRefused()
         {
             var form = Open(new UsersForm(AdminServiceClient.UserContext));
-            Console.Error.WriteLine("DBG 71");
             var view = SearchUsers(form);
-            Console.Error.WriteLine("DBG 72");
             Pump(() => Rows<User>(view).Any(u => u.UserLogin == "admin"));
-            Console.Error.WriteLine("DBG 73");
             FocusRow(view, Rows<User>(view).FindIndex(u => u.UserLogin == "admin"));
-            Console.Error.WriteLine("DBG 74");
 
             string message = null;
-            Console.Error.WriteLine("DBG 76");
             AnswerMessage(DialogResult.OK, text => message = text);
-            Console.Error.WriteLine("DBG 77");
             ClickBarItem(form, "Блокировать...");
-            Console.Error.WriteLine("DBG 78");
 
             Pump(() => message != null);
-            Console.Error.WriteLine("DBG 80");
             Assert.That(message, Is.EqualTo("Самого себя нельзя заблокировать"));
-            Console.Error.WriteLine("DBG 81");
             Assert.That(StoredUser("admin").UserBlocked, Is.False);
-            Console.Error.WriteLine("DBG 82");
         }
 
         // The blocking dialog needs a reason.
@@ -226,14 +183,10 @@ namespace Program.Tests
         public void BlockingNeedsAReason()
         {
             var dialog = Open(new BlockingForm());
-            Console.Error.WriteLine("DBG 89");
             Find<SimpleButton>(dialog, "simpleButtonOK").PerformClick();
-            Console.Error.WriteLine("DBG 90");
             Wait(300);
-            Console.Error.WriteLine("DBG 91");
 
             Assert.That(dialog.DialogResult, Is.EqualTo(DialogResult.None));
-            Console.Error.WriteLine("DBG 93");
         }
 
         // The password of a user is changed from the list; a weak password is refused.
@@ -241,43 +194,421 @@ namespace Program.Tests
         public void UserPasswordIsChangedAndAWeakOneRefused()
         {
             StoreUser("sidorov");
-            Console.Error.WriteLine("DBG 100");
             var form = Open(new UsersForm(AdminServiceClient.UserContext));
-            Console.Error.WriteLine("DBG 101");
             var view = SearchUsers(form);
-            Console.Error.WriteLine("DBG 102");
             Pump(() => Rows<User>(view).Any(u => u.UserLogin == "sidorov"));
-            Console.Error.WriteLine("DBG 103");
             FocusRow(view, Rows<User>(view).FindIndex(u => u.UserLogin == "sidorov"));
-            Console.Error.WriteLine("DBG 104");
 
-            string message = null;
-            Console.Error.WriteLine("DBG 106");
+            var messages = new List<string>();
             Drive<ChangeUserPasswordForm>(
                 dialog => FillPassword(dialog, "qwerty"),
                 dialog =>
                 {
-                    AnswerMessage(DialogResult.OK, text => message = text);
+                    AnswerMessage(DialogResult.OK, messages.Add);
                     return Click(dialog, "buttonOK");
                 },
                 dialog => FillPassword(dialog, "Secret77"),
                 dialog =>
                 {
-                    AnswerMessage(DialogResult.OK);
+                    AnswerMessage(DialogResult.OK, messages.Add);
                     return Click(dialog, "buttonOK");
                 });
             ClickBarItem(form, "Сменить пароль...");
-            Console.Error.WriteLine("DBG 120");
 
             Pump(() => StoredUser("sidorov").UserPassword == "Secret77");
-            Console.Error.WriteLine("DBG 122");
-            StringAssert.StartsWith("Новый пароль не должен совпадать со старым", message);
-            Console.Error.WriteLine("DBG 123");
+            Pump(() => messages.Count == 2);
+            Assert.That(messages, Is.EqualTo(new[]
+            {
+                "Новый пароль не должен совпадать со старым, должен быть не менее 7 символов и включать:\r\n- цифры\r\n- заглавные буквы\r\n- строчные буквы",
+                "Пароль пользователя успешно изменен"
+            }));
+        }
+
+        // The service-menu password can be changed only for a user who has one.
+        [Test]
+        public void ServiceMenuPasswordIsChangedOnlyWhereOneIsSet()
+        {
+            StoreUser("sidorov");
+            Stored(client => client.ModifyUser(new User { UserName = "kuzmin", UserLogin = "kuzmin", UserPassword = "Qwerty12", UserServiceMenuPassword = "Menu1234" }));
+            var form = Open(new UsersForm(AdminServiceClient.UserContext));
+            var view = SearchUsers(form);
+            Pump(() => Rows<User>(view).Any(u => u.UserLogin == "kuzmin"));
+            var button = (BarItem)Get(form, "buttonChangeUserServMenuPass");
+
+            FocusRow(view, Rows<User>(view).FindIndex(u => u.UserLogin == "sidorov"));
+            Assert.That(button.Enabled, Is.False);
+
+            FocusRow(view, Rows<User>(view).FindIndex(u => u.UserLogin == "kuzmin"));
+            Assert.That(button.Enabled, Is.True);
+            Drive<ChangeServMenuPasswordForm>("buttonOK", dialog =>
+            {
+                Find<TextEdit>(dialog, "textBoxNewPassword").Text = "Menu5678";
+                Find<TextEdit>(dialog, "textBoxNewPasswordRetype").Text = "Menu5678";
+                AnswerMessage(DialogResult.OK);
+            });
+            RaiseItemClick(button);
+
+            Pump(() => StoredUser("kuzmin").UserServiceMenuPassword == "Menu5678");
+        }
+
+        // Users join a kiosk group chosen in the kiosk group chooser.
+        [Test]
+        public void UserJoinsAChosenKioskGroup()
+        {
+            StoreUser("sidorov");
+            var form = Open(new UsersForm(AdminServiceClient.UserContext));
+            var view = SearchUsers(form);
+            Pump(() => Rows<User>(view).Any(u => u.UserLogin == "sidorov"));
+            FocusRow(view, Rows<User>(view).FindIndex(u => u.UserLogin == "sidorov"));
+
+            Drive<KioskGroupsChooser>("simpleButton_Ok", dialog =>
+                Find<KioskGroupsControlList>(dialog, "kioskGroupsControlList").SelectedKioskGroups = new List<KioskGroup> { new KioskGroup { KioskGroupId = 2 } });
+            ClickBarItem(form, "Назначить группу ");
+
+            Pump(() => StoredUser("sidorov").KioskGroups.Any(g => g.KioskGroupName == "Киев"));
+        }
+
+        #endregion
+
+        #region J4 Security
+
+        // J4: a role with an operation, a role group and an operation are added from the main
+        // menu; the user-role matrix shows the roles of the users' groups.
+        [Test]
+        public void RolesGroupsAndOperationsAreAddedFromTheMenu()
+        {
+            var mainForm = Open(new MainForm());
+
+            Drive<ModifyRoleForm>("buttonOK", dialog =>
+            {
+                Find<ButtonEdit>(dialog, "textBoxRoleName").Text = "Кассир";
+                var operations = (List<Operation>)Get(dialog, "_opersList");
+                ((List<bool>)Get(dialog, "_opersCheckedList"))[operations.FindIndex(o => o.OperationName == "ViewPayments")] = true;
+            });
+            ClickMenu(mainForm, "Добавить роль");
+            var role = Stored(client => client.GetRoleRightsList(InfoLevel.All)).Single(r => r.RoleName == "Кассир");
+            Assert.That(role.Operations.Single().OperationName, Is.EqualTo("ViewPayments"));
+
+            Drive<ModifyRolesGroups>("Ok", dialog => Find<ButtonEdit>(dialog, "textBoxPLName").Text = "Кассиры");
+            ClickMenu(mainForm, "Добавить группу ролей");
+            Assert.That(Stored(client => client.GetRolesGroups(InfoLevel.Stat)).Select(g => g.RoleGroupName), Does.Contain("Кассиры"));
+
+            // The OK button of this dialog also carries DialogResult.OK, which its handler takes back
+            // until the save is done; Mono closes the dialog on the button's result anyway, so the
+            // test runs the handler the button runs.
+            Drive<ModifyOperationForm>(
+                dialog => { Find<ButtonEdit>(dialog, "textBoxOperationName").Text = "PrintReceipt"; return true; },
+                dialog => { Invoke(dialog, "ButtonOkClick", dialog, EventArgs.Empty); return true; });
+            ClickMenu(mainForm, "Добавить операцию");
+            Assert.That(Stored(client => client.GetOperationsList(InfoLevel.All)).Select(o => o.OperationName), Does.Contain("PrintReceipt"));
+
+            ClickMenu(mainForm, "Роли пользователей");
+            Pump(() => mainForm.MdiChildren.OfType<UserRolesForm>().Any());
+            var pivot = Find<PivotGridControl>(mainForm.MdiChildren.OfType<UserRolesForm>().Single(), "GridControl");
+            Pump(() => pivot.DataSource is List<UserRoles>);
+            Assert.That(((List<UserRoles>)pivot.DataSource).Any(r => r.UserLogin == "admin" && r.RoleName == "Администратор"));
+        }
+
+        // A role name that is taken is reported when it is checked.
+        [Test]
+        public void TakenRoleNameIsReported()
+        {
+            var dialog = Open(new ModifyRoleForm());
+            var name = Find<ButtonEdit>(dialog, "textBoxRoleName");
+            name.Text = "Администратор";
+
+            string message = null;
+            AnswerMessage(DialogResult.OK, text => message = text);
+            Invoke(dialog, "TextBoxRoleNameButtonPressed", name, null);
+
+            Pump(() => message != null);
+            Assert.That(message, Is.EqualTo("Название роли Администратор уже существует в системе.\nПопробуйте указать другое название."));
+        }
+
+        // A role group needs a name.
+        [Test]
+        public void RoleGroupWithoutNameIsRefused()
+        {
+            var before = Stored(client => client.GetRolesGroups(InfoLevel.Stat)).Count;
+            var dialog = Open(new ModifyRolesGroups());
+
+            string message = null;
+            AnswerMessage(DialogResult.OK, text => message = text);
+            Find<SimpleButton>(dialog, "Ok").PerformClick();
+
+            Pump(() => message != null);
+            Assert.That(message, Is.EqualTo("Задайте название списка воспроизведения"));
+            Assert.That(Stored(client => client.GetRolesGroups(InfoLevel.Stat)).Count, Is.EqualTo(before));
+        }
+
+        #endregion
+
+        #region J5 Main menu
+
+        // J5: a menu item added under "Склад" shows in the main menu once it is rebuilt.
+        [Test]
+        public void AddedMenuItemShowsInTheRebuiltMainMenu()
+        {
+            var mainForm = Open(new MainForm());
+            ClickMenu(mainForm, "Настройка пунктов меню");
+            Pump(() => mainForm.MdiChildren.OfType<MenuItemsForm>().Any());
+            var form = mainForm.MdiChildren.OfType<MenuItemsForm>().Single();
+            var tree = Find<TreeList>(form, "treeListMenuItems");
+            Pump(() => tree.DataSource is List<MenuItem> && !form.InProgress);
+            FocusMenuItem(tree, "Склад");
+
+            Drive<ModifyMenuItemsForm>("buttonOK", dialog =>
+            {
+                Find<TextEdit>(dialog, "editMenuItemCaption").Text = "Остатки склада";
+                Find<TextEdit>(dialog, "editModuleName").Text = "Garvifen.AWP.WMSStudio.dll";
+                Find<TextEdit>(dialog, "editCallProcedure").Text = "Garvifen.AWP.WMSStudio.WarehouseForm.InitWarehouseForm";
+                Find<TextEdit>(dialog, "editSortOrder").Text = "9";
+            });
+            Find<SimpleButton>(form, "buttonAddRoot").PerformClick();
+            var stored = Stored(client => client.GetMenuItems()).Single(i => i.MenuItemCaption == "Остатки склада");
+            Assert.That(stored.MenuItemParentId, Is.EqualTo(100));
+
+            Find<SimpleButton>(form, "simpleButton1").PerformClick();
+            Pump(() => mainForm.dealerBarManager.Items.Cast<BarItem>().Any(i => i.Caption == "Остатки склада"));
+            Assert.That(mainForm.dealerBarManager.Items.Cast<BarItem>().Count(i => i.Caption == "Склад"), Is.EqualTo(1));
+            Assert.That(mainForm.dealerMainMenu.ItemLinks[mainForm.dealerMainMenu.ItemLinks.Count - 1].Item.Caption, Is.EqualTo("Администрирование"));
+        }
+
+        // Only a menu item without children can be deleted; a deleted item leaves the server.
+        [Test]
+        public void OnlyALeafMenuItemIsDeleted()
+        {
+            var form = Open(new MenuItemsForm(AdminServiceClient.UserContext));
+            var tree = Find<TreeList>(form, "treeListMenuItems");
+            Pump(() => tree.DataSource is List<MenuItem> && !form.InProgress);
+            var delete = Find<SimpleButton>(form, "buttonDelete");
+
+            FocusMenuItem(tree, "Склад");
+            Assert.That(delete.Enabled, Is.False);
+
+            FocusMenuItem(tree, "Журнал операций");
+            Assert.That(delete.Enabled, Is.True);
+            AnswerMessage(DialogResult.Yes);
+            delete.PerformClick();
+            Pump(() => Stored(client => client.GetMenuItems()).All(i => i.MenuItemCaption != "Журнал операций"));
+        }
+
+        #endregion
+
+        #region J6 Dealers
+
+        // J6: two dealers are added through the dealer dialog, one is renamed and then blocked.
+        [Test]
+        public void DealersAreAddedEditedAndBlocked()
+        {
+            var form = Open(new DealersForm(AdminServiceClient.UserContext));
+            var view = Find<GridControl>(form, "gridControlDealers").MainView as ColumnView;
+            var before = Stored(client => client.GetDealersList()).Count;
+            Pump(() => view.RowCount == before);
+
+            foreach (var name in new[] { "Дилер Восток", "Дилер Запад" })
+            {
+                Drive<ModifyDealerForm>("simpleButtonOK", dialog =>
+                {
+                    Find<TextEdit>(dialog, "textEditName").Text = name;
+                    Find<ComboBoxEdit>(dialog, "comboBoxEditType").SelectedIndex = 0;
+                    Find<TextEdit>(dialog, "textEditTaxId").Text = "12345678";
+                });
+                ClickBarItem(form, "Добавить");
+                Pump(() => Rows<Dealer>(view).Any(d => d.DealerName == name));
+            }
+
+            FocusRow(view, Rows<Dealer>(view).FindIndex(d => d.DealerName == "Дилер Запад"));
+            Drive<ModifyDealerForm>(
+                dialog => Find<TextEdit>(dialog, "textEditName").Text == "Дилер Запад",
+                dialog => { Find<TextEdit>(dialog, "textEditName").Text = "Дилер Запад-2"; return true; },
+                dialog => Click(dialog, "simpleButtonOK"));
+            ClickBarItem(form, "Редактировать");
+            Pump(() => Rows<Dealer>(view).Any(d => d.DealerName == "Дилер Запад-2"));
+
+            FocusRow(view, Rows<Dealer>(view).FindIndex(d => d.DealerName == "Дилер Запад-2"));
+            AnswerMessage(DialogResult.OK);
+            ClickBarItem(form, "Заблокировать");
+            Pump(() => !Stored(client => client.GetDealersList()).Single(d => d.DealerName == "Дилер Запад-2").Active);
+            var stored = Stored(client => client.GetDealersList());
+            Assert.That(stored.Count, Is.EqualTo(before + 2));
+            Assert.That(stored.Single(d => d.DealerName == "Дилер Восток").DealerType.DealerTypeDescription, Is.EqualTo("Агент"));
+        }
+
+        // A dealer needs a name.
+        [Test]
+        public void DealerWithoutNameIsRefused()
+        {
+            var before = Stored(client => client.GetDealersList()).Count;
+            var dialog = Open(new ModifyDealerForm(AdminServiceClient.UserContext));
+            Find<ComboBoxEdit>(dialog, "comboBoxEditType").SelectedIndex = 0;
+            Find<SimpleButton>(dialog, "simpleButtonOK").PerformClick();
+            Wait(500);
+
+            Assert.That(dialog.DialogResult, Is.EqualTo(DialogResult.None));
+            Assert.That(Stored(client => client.GetDealersList()).Count, Is.EqualTo(before));
+        }
+
+        #endregion
+
+        #region J7 Dealer contacts
+
+        // J7: contacts of a dealer in two regions are added and one is edited.
+        [Test]
+        public void DealerContactsAreAddedAndEdited()
+        {
+            var before = Stored(client => client.GetDealerContacts()).Count;
+            var form = Open(new DealerContactsForm());
+            var view = Find<GridControl>(form, "gridControlDealerContacts").MainView as ColumnView;
+
+            foreach (var region in new[] { "Киевская область", "Киев" })
+            {
+                Drive<ModifyDealerContactsForm>("simpleButtonOK", dialog =>
+                {
+                    Find<ComboBoxEdit>(dialog, "comboBoxEditDealer").SelectedIndex = 0;
+                    var regions = Find<ComboBoxEdit>(dialog, "comboBoxEditRegion");
+                    regions.SelectedItem = regions.Properties.Items.Cast<Place>().Single(p => p.PlaceName == region);
+                    Find<TextEdit>(dialog, "textEditPost").Text = "Менеджер";
+                    Find<TextEdit>(dialog, "textEditPhone").Text = "+380440000000";
+                    Find<TextEdit>(dialog, "textEditEmail").Text = "dealer@example.com";
+                });
+                ClickBarItem(form, "Добавить");
+                Pump(() => Rows<DealerContacts>(view).Any(c => c.Region.PlaceName == region));
+            }
+
+            FocusRow(view, Rows<DealerContacts>(view).FindIndex(c => c.Region.PlaceName == "Киев"));
+            Drive<ModifyDealerContactsForm>(
+                dialog => Find<ComboBoxEdit>(dialog, "comboBoxEditRegion").SelectedIndex != -1,
+                dialog => { Find<TextEdit>(dialog, "textEditPost").Text = "Директор"; return true; },
+                dialog => Click(dialog, "simpleButtonOK"));
+            ClickBarItem(form, "Редактировать");
+
+            Pump(() => Rows<DealerContacts>(view).Any(c => c.Post == "Директор"));
+            var stored = Stored(client => client.GetDealerContacts());
+            Assert.That(stored.Count, Is.EqualTo(before + 2));
+            Assert.That(stored.Single(c => c.Region.PlaceName == "Киев").Post, Is.EqualTo("Директор"));
+        }
+
+        // A contact with a malformed e-mail is not saved.
+        [Test]
+        public void DealerContactWithBadEmailIsRefused()
+        {
+            var before = Stored(client => client.GetDealerContacts()).Count;
+            var dialog = Open(new ModifyDealerContactsForm());
+            Find<ComboBoxEdit>(dialog, "comboBoxEditDealer").SelectedIndex = 0;
+            Find<ComboBoxEdit>(dialog, "comboBoxEditRegion").SelectedIndex = 0;
+            Find<TextEdit>(dialog, "textEditEmail").Text = "dealer.example.com";
+            Find<SimpleButton>(dialog, "simpleButtonOK").PerformClick();
+            Wait(500);
+
+            Assert.That(dialog.DialogResult, Is.EqualTo(DialogResult.None));
+            Assert.That(Stored(client => client.GetDealerContacts()).Count, Is.EqualTo(before));
+        }
+
+        #endregion
+
+        #region J8 Companies
+
+        // J8: a company and a company under it are added, and the first is renamed.
+        [Test]
+        public void CompaniesAreAddedAndEdited()
+        {
+            var before = Stored(client => client.GetCompanies()).Count;
+            var form = Open(new CompaniesForm());
+            var tree = Find<TreeList>(form, "treeListCompanies");
+
+            Drive<ModifyCompanyForm>("simpleButtonOK", dialog => Find<TextEdit>(dialog, "textEditName").Text = "Холдинг");
+            ClickBarItem(form, "Добавить");
+            Pump(() => Companies(tree).Any(c => c.Name == "Холдинг"));
+
+            FocusCompany(tree, "Холдинг");
+            Drive<ModifyCompanyForm>("simpleButtonOK", dialog => Find<TextEdit>(dialog, "textEditName").Text = "Филиал");
+            ClickBarItem(form, "Добавить подчиненную организацию");
+            Pump(() => Companies(tree).Any(c => c.Name == "Филиал"));
+
+            FocusCompany(tree, "Холдинг");
+            Drive<ModifyCompanyForm>("simpleButtonOK", dialog => Find<TextEdit>(dialog, "textEditName").Text = "Холдинг Центр");
+            ClickBarItem(form, "Редактировать");
+            Pump(() => Companies(tree).Any(c => c.Name == "Холдинг Центр"));
+
+            var stored = Stored(client => client.GetCompanies());
+            Assert.That(stored.Count, Is.EqualTo(before + 2));
+            Assert.That(stored.Single(c => c.Name == "Филиал").ParentId, Is.EqualTo(stored.Single(c => c.Name == "Холдинг Центр").Id));
+        }
+
+        #endregion
+
+        #region J9 Agreements
+
+        // J9: two agreements are added and one of them is edited; a fin system gets a pay system.
+        [Test]
+        public void AgreementsAreAddedAndEditedAndAPaySystemLinked()
+        {
+            var before = Stored(client => client.GetAgreementList()).Count;
+            var form = Open(new AgreementForm());
+            var view = Find<GridControl>(form, "gridControlAgreements").MainView as ColumnView;
+
+            foreach (var title in new[] { "Договор 1", "Договор 2" })
+            {
+                Drive<ModifyAgreementForm>("simpleButtonOK", dialog =>
+                {
+                    Find<TextEdit>(dialog, "textEditTitle").Text = title;
+                    Find<ComboBoxEdit>(dialog, "comboBoxEditFinSystem").SelectedIndex = 0;
+                    Find<CheckEdit>(dialog, "checkEditNeedSendToBank").Checked = true;
+                });
+                ClickBarItem(form, "Добавить");
+                Pump(() => Rows<Agreement>(view).Any(a => a.AgreementTitle == title));
+            }
+
+            FocusRow(view, Rows<Agreement>(view).FindIndex(a => a.AgreementTitle == "Договор 2"));
+            Drive<ModifyAgreementForm>("simpleButtonOK", dialog => Find<TextEdit>(dialog, "textEditFinSystemLogin").Text = "agent2");
+            ClickBarItem(form, "Редактировать");
+            Pump(() => Rows<Agreement>(view).Any(a => a.FinSystemLogin == "agent2"));
+
+            var stored = Stored(client => client.GetAgreementList());
+            Assert.That(stored.Count, Is.EqualTo(before + 2));
+            Assert.That(stored.Single(a => a.AgreementTitle == "Договор 2").FinSystem.FinSystemName, Is.EqualTo("Банк Центр"));
+            Assert.That(stored.Where(a => a.AgreementTitle.StartsWith("Договор ")).All(a => a.NeedSendToBank));
+
+            Drive<FinSystemsPaySystemsForm>(dialog =>
+            {
+                var paySystems = Find<GridControl>(dialog, "gridControlPaySystems").MainView as ColumnView;
+                if (paySystems.RowCount == 0) return false;
+                paySystems.FocusedColumn = paySystems.Columns["IsChecked"];
+                paySystems.FocusedRowHandle = 0;
+                Invoke(dialog, "gridViewPaySystems_ValidatingEditor", paySystems, new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs(true));
+                return true;
+            }, dialog =>
+            {
+                if (!Stored(client => client.GetFinSystemsPaySystems()).Any(l => l.FinSystemId == 1)) return false;
+                dialog.Close();
+                return true;
+            });
+            ClickBarItem(form, "Настройка ПС ");
+
+            var link = Stored(client => client.GetFinSystemsPaySystems()).Single(l => l.FinSystemId == 1);
+            Assert.That(link.FinSystemId, Is.EqualTo(1));
+            Assert.That(link.PaySystemId, Is.EqualTo(1));
         }
 
         #endregion
 
         #region Helpers
+
+        static void FocusMenuItem(TreeList tree, string caption)
+        {
+            tree.FocusedNode = tree.GetNodeList().Single(n => ((MenuItem)tree.GetDataRecordByNode(n)).MenuItemCaption == caption);
+        }
+
+        static List<Company> Companies(TreeList tree)
+        {
+            return tree.GetNodeList().Select(n => tree.GetDataRecordByNode(n)).OfType<Company>().ToList();
+        }
+
+        static void FocusCompany(TreeList tree, string name)
+        {
+            tree.FocusedNode = tree.GetNodeList().Single(n => ((Company)tree.GetDataRecordByNode(n)).Name == name);
+        }
 
         static void FillNewUser(ModifyUserForm dialog, string login)
         {
@@ -409,6 +740,7 @@ namespace Program.Tests
         {
             var step = 0;
             var busy = false;
+            Stopwatch seen = null;
             var watch = Stopwatch.StartNew();
             var timer = new System.Windows.Forms.Timer { Interval = 200 };
             timer.Tick += (sender, e) =>
@@ -424,16 +756,17 @@ namespace Program.Tests
                     // A dialog that doesn't do what the test expects is closed, so the test fails
                     // on its assertions instead of hanging.
                     timer.Stop();
-                    Console.Error.WriteLine("DBG abort " + string.Join(" | ", dialog.Controls.Find("buttonOK", true).Select(c => c.Enabled.ToString())) + " newUser=" + (dialog.GetType().GetField("_newUser", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(dialog) != null) + " groups=" + string.Join(",", ((System.Collections.IEnumerable)dialog.GetType().GetField("_rolesgroupsCheckedList", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(dialog) ?? new object[0]).Cast<object>()));
                     dialog.DialogResult = DialogResult.Abort;
                     return;
                 }
                 if (step == steps.Length && step > 0 && dialog == null) timer.Stop();
-                if (busy || dialog == null || !dialog.Visible || dialog.InProgress || step == steps.Length) return;
+                if (dialog != null && seen == null) seen = Stopwatch.StartNew();
+                // The dialog starts loading once shown; a step runs when that load is done.
+                if (busy || dialog == null || !dialog.Visible || dialog.InProgress || step == steps.Length || seen.ElapsedMilliseconds < 500) return;
                 busy = true;
                 try
                 {
-                    Console.Error.WriteLine("DBG step " + step + " " + typeof(T).Name); if (steps[step](dialog)) step++;
+                    if (steps[step](dialog)) step++;
                 }
                 finally
                 {

@@ -32,23 +32,49 @@ namespace Program.Tests
     public class WarehouseTests
     {
         MainForm mainWindow;
+        AdminServiceClient client;
+        System.Windows.Forms.Timer watchdog;
+        readonly List<string> stuck = new List<string>();
 
         [SetUp]
         public void SignIn()
         {
             Server.Reset();
             AdminServiceClient.Initialize(Server.Uri, new UserContext(new UserCridentials("admin", "admin")));
+            client = new AdminServiceClient();
             mainWindow = new MainForm();
             mainWindow.Show();
+            // A modal window nobody answers would hold the test for ever: it is closed after 20 s
+            // and the test fails with its title.
+            stuck.Clear();
+            var firstSeen = new Dictionary<Form, DateTime>();
+            watchdog = new System.Windows.Forms.Timer { Interval = 1000 };
+            watchdog.Tick += (sender, e) =>
+            {
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                {
+                    if (!firstSeen.ContainsKey(form)) firstSeen[form] = DateTime.Now;
+                    if (DateTime.Now - firstSeen[form] < TimeSpan.FromSeconds(20)) continue;
+                    stuck.Add(form.Text);
+                    form.DialogResult = DialogResult.Cancel;
+                }
+            };
+            watchdog.Start();
         }
 
         [TearDown]
         public void CloseForms()
         {
+            watchdog.Stop();
+            // Work still running posts back to its forms: it is let finish before they go.
+            Pump(() => Application.OpenForms.OfType<BaseForm>().All(f => !f.InProgress), 5000);
+            Pump(() => false, 300);
             foreach (var form in Application.OpenForms.Cast<Form>().ToList())
             {
                 form.Dispose();
             }
+            try { client.Close(); } catch { client.Abort(); }
+            Assert.That(stuck, Is.Empty, "Windows left unanswered");
         }
 
         [Test]
@@ -59,13 +85,14 @@ namespace Program.Tests
             AnswerDialog<ReceiptForm>("simpleButton_Ok", dialog =>
             {
                 ChooseItem(Field<ImageComboBoxEdit>(dialog, "comboObjectType"), "CashCode SM");
+                CheckUser(Field<UsersControlList>(dialog, "usersControl"), "admin");
                 Field<SpinEdit>(dialog, "spinEditQty").EditValue = 2m;
             });
             ClickBarItem(form, "barButtonItem_receipt");
             var tree = Field<TreeList>(form, "treeListObjects");
             Pump(() => Devices(tree).Count == 2);
 
-            var stored = Client().GetWMSObjects();
+            var stored = client.GetWMSObjects();
             Assert.That(stored.Select(o => o.ObjectModel.ObjecModelName), Is.EqualTo(new[] { "CashCode SM", "CashCode SM" }));
             Assert.That(stored.Select(o => o.Location.LocationName).Distinct(), Is.EqualTo(new[] { "Центральный склад" }));
             Assert.That(Devices(tree).Select(o => o.ObjectId), Is.EquivalentTo(stored.Select(o => o.ObjectId)));
@@ -81,9 +108,9 @@ namespace Program.Tests
             Focus(tree, devices[0].ObjectId);
             AnswerDialog<ModifyObjectLocation>("simpleButtonOK", dialog => Field<LocationControl>(dialog, "LocationControl").SetLocation = 2);
             ClickBarItem(form, "barButtonItemRelocate");
-            Pump(() => Client().GetWMSObject(devices[0].ObjectId).Single().Location.LocationId == 2);
+            Pump(() => client.GetWMSObject(devices[0].ObjectId).Single().Location.LocationId == 2);
 
-            Assert.That(Client().GetWMSObject(devices[1].ObjectId).Single().Location.LocationId, Is.EqualTo(1m));
+            Assert.That(client.GetWMSObject(devices[1].ObjectId).Single().Location.LocationId, Is.EqualTo(1m));
             Assert.That(Devices(tree).Single(o => o.ObjectId == devices[0].ObjectId).Location.LocationName, Is.EqualTo("Сервисный центр"));
         }
 
@@ -116,7 +143,7 @@ namespace Program.Tests
         public void TheJournalShowsTheOperationsAndCancelsOne()
         {
             var devices = Receive(2);
-            Client().RelocateWMSObject(new List<WMSObject> { Moved(devices[0], 2) }, DateTime.Now);
+            client.RelocateWMSObject(new List<WMSObject> { Moved(devices[0], 2) }, DateTime.Now);
             var form = Open<OperationsHistoryForm>("Журнал операций");
             var dates = Field<DateFromToControl>(form, "dateFromToControl1");
             dates.DateEditFrom.EditValue = DateTime.Today.AddDays(-1);
@@ -132,8 +159,8 @@ namespace Program.Tests
             ClickBarItem(form, "barButtonItemCancel");
             Pump(() => view.RowCount == 2);
 
-            Assert.That(Client().GetWMSOperations((decimal?)null, null).Select(o => o.Operation_type_id), Is.EqualTo(new[] { 1m, 1m }));
-            Assert.That(Client().GetWMSObject(devices[0].ObjectId).Single().Location.LocationId, Is.EqualTo(1m));
+            Assert.That(client.GetWMSOperations((decimal?)null, null).Select(o => o.Operation_type_id), Is.EqualTo(new[] { 1m, 1m }));
+            Assert.That(client.GetWMSObject(devices[0].ObjectId).Single().Location.LocationId, Is.EqualTo(1m));
         }
 
         [Test]
@@ -151,7 +178,7 @@ namespace Program.Tests
             Field<SimpleButton>(form, "simpleButton_add").PerformClick();
             Pump(() => tree.AllNodesCount == 6);
 
-            var model = Client().GetWMSObjectModelsList(null, null).Single(m => m.ObjecModelName == "Citizen PPU-700");
+            var model = client.GetWMSObjectModelsList(null, null).Single(m => m.ObjecModelName == "Citizen PPU-700");
             Assert.That(model.ObjectTypeId, Is.EqualTo(2m));
             Assert.That(tree.FindNodeByKeyID(model.ObjectModelId).ParentNode, Is.SameAs(tree.FindNodeByKeyID(-2m)));
         }
@@ -174,7 +201,7 @@ namespace Program.Tests
 
             Assert.That(balloon, Is.EqualTo("Отсутствует выбор в поле \"Устройство\""));
             Assert.That(refused, Is.True);
-            Assert.That(Client().GetWMSObjects(), Is.Empty);
+            Assert.That(client.GetWMSObjects(), Is.Empty);
         }
 
         [Test]
@@ -195,7 +222,7 @@ namespace Program.Tests
             Pump(() => balloon != null);
 
             Assert.That(balloon, Is.EqualTo("Отсутствует выбор в поле \"Новое размещение\""));
-            Assert.That(Client().GetWMSOperations((decimal?)null, null).Select(o => o.Operation_type_id), Is.EqualTo(new[] { 1m }));
+            Assert.That(client.GetWMSOperations((decimal?)null, null).Select(o => o.Operation_type_id), Is.EqualTo(new[] { 1m }));
         }
 
         [Test]
@@ -213,7 +240,7 @@ namespace Program.Tests
             Pump(() => false, 1000);
 
             Assert.That(Devices(tree).Count, Is.EqualTo(1));
-            Assert.That(Client().GetWMSObject(devices[0].ObjectId).Single().Discart_date, Is.Null);
+            Assert.That(client.GetWMSObject(devices[0].ObjectId).Single().Discart_date, Is.Null);
         }
 
         [Test]
@@ -228,10 +255,10 @@ namespace Program.Tests
             AnswerDialog<EnterStringForm>("simpleButtonOK", dialog => commentAsked = true);
             AnswerMessageBox(DialogResult.OK);
             ClickBarItem(form, "barSubItemDel");
-            Pump(() => Client().GetWMSObject(terminal.ObjectId).Single().Discart_date != null);
+            Pump(() => client.GetWMSObject(terminal.ObjectId).Single().Discart_date != null);
 
             Assert.That(commentAsked, Is.False);
-            Assert.That(Client().GetWMSObject(terminal.ObjectId).Single().Comment, Is.Null);
+            Assert.That(client.GetWMSObject(terminal.ObjectId).Single().Comment, Is.Null);
         }
 
         [Test]
@@ -253,13 +280,13 @@ namespace Program.Tests
             Pump(() => balloon != null);
 
             Assert.That(balloon, Is.EqualTo("Поле \"Модель\" не может быть пустым"));
-            Assert.That(Client().GetWMSObjectModelsList(null, null).Count, Is.EqualTo(3));
+            Assert.That(client.GetWMSObjectModelsList(null, null).Count, Is.EqualTo(3));
         }
 
         [Test]
         public void EveryItemOfTheWarehouseMenuOpensItsScreen()
         {
-            var items = Client().GetMenuItemsByUserId().Where(i => i.ModuleName == "Garvifen.AWP.WMSStudio.dll").ToList();
+            var items = client.GetMenuItemsByUserId().Where(i => i.ModuleName == "Garvifen.AWP.WMSStudio.dll").ToList();
             var shown = new List<string>();
             // The dialogs among them (a new location, engineer, request, mileage row) open modally
             // and are closed again as soon as they are up.
@@ -284,16 +311,11 @@ namespace Program.Tests
             Assert.That(shown.Distinct(), Is.EquivalentTo(named.Distinct()));
         }
 
-        static AdminServiceClient Client()
-        {
-            return new AdminServiceClient();
-        }
-
         /// <summary>Devices received into the central warehouse beforehand, as a receipt stores them.</summary>
-        static List<WMSObject> Receive(int count, decimal modelId = 1, int? kioskId = null)
+        List<WMSObject> Receive(int count, decimal modelId = 1, int? kioskId = null)
         {
-            var model = Client().GetWMSObjectModelsList(null, null).Single(m => m.ObjectModelId == modelId);
-            var location = Client().GetWMSLocationsList().Single(l => l.LocationId == 1);
+            var model = client.GetWMSObjectModelsList(null, null).Single(m => m.ObjectModelId == modelId);
+            var location = client.GetWMSLocationsList().Single(l => l.LocationId == 1);
             var received = Enumerable.Range(0, count).Select(i => new WMSObject
             {
                 ObjectModel = model,
@@ -303,19 +325,19 @@ namespace Program.Tests
                 SerialNumber = "SN-" + (i + 1),
                 Kiosk_id = kioskId
             }).ToList();
-            Client().InsertWMSObject(ref received, DateTime.Now, location);
+            client.InsertWMSObject(ref received, DateTime.Now, location);
             return received;
         }
 
-        static WMSObject Moved(WMSObject device, decimal locationId)
+        WMSObject Moved(WMSObject device, decimal locationId)
         {
-            return new WMSObject(device) { Location = Client().GetWMSLocationsList().Single(l => l.LocationId == locationId) };
+            return new WMSObject(device) { Location = client.GetWMSLocationsList().Single(l => l.LocationId == locationId) };
         }
 
         /// <summary>Clicks the warehouse menu item, as the main window's menu does.</summary>
         T Open<T>(string caption) where T : BaseForm
         {
-            var items = Client().GetMenuItemsByUserId();
+            var items = client.GetMenuItemsByUserId();
             var item = items.Single(i => i.ModuleName == "Garvifen.AWP.WMSStudio.dll" && i.MenuItemCaption == caption);
             new DynamicMenuBuilder(mainWindow, null) { MenuItemList = items }.MenuItemClick(item.MenuItemId);
             var form = mainWindow.MdiChildren.OfType<T>().Single();
@@ -360,6 +382,13 @@ namespace Program.Tests
         {
             var items = combo.Properties.Items.Cast<DevExpress.XtraEditors.Controls.ImageComboBoxItem>().ToList();
             combo.SelectedIndex = items.FindIndex(i => i.Value.ToString() == text);
+        }
+
+        /// <summary>Checks the user with the given login in the list of users.</summary>
+        static void CheckUser(UsersControlList users, string login)
+        {
+            var list = Field<CheckedListBoxControl>(users, "checkboxDealers");
+            list.SetItemChecked(((List<User>)list.DataSource).FindIndex(u => u.UserLogin == login), true);
         }
 
         static T Field<T>(object owner, string name)

@@ -563,8 +563,8 @@ namespace Garvifen.AWP.CalleRen
             }
 
             // The service-menu password can be changed only for a user who already has at least
-            // one service-menu password entry.
-            buttonChangeUserServMenuPass.Enabled = user.UserServiceMenuPassword.Any();
+            // one service-menu password entry; it is optional, so a user without one has none.
+            buttonChangeUserServMenuPass.Enabled = (user.UserServiceMenuPassword ?? string.Empty).Any();
         }
 
         private void btnExcel_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -70,7 +70,7 @@ namespace AppServer
                 if (string.IsNullOrEmpty(user.UserServiceMenuPassword)) user.UserServiceMenuPassword = stored.UserServiceMenuPassword;
                 if (string.IsNullOrEmpty(user.UserWebPassword)) user.UserWebPassword = stored.UserWebPassword;
                 user.IsSendNews = stored.IsSendNews;
-                objects.Remove(stored);
+                objects.RemoveAll(o => ReferenceEquals(o, stored));
             }
             var contactId = objects.OfType<User>().SelectMany(u => u.UserContacts ?? new List<UserContact>())
                 .Select(c => c.ContactId).DefaultIfEmpty(0).Max();
@@ -188,7 +188,7 @@ namespace AppServer
             {
                 group.Roles = stored.Roles;
             }
-            objects.Remove(stored);
+            objects.RemoveAll(o => ReferenceEquals(o, stored));
             objects.Add(group);
             return null;
         }

@@ -227,7 +227,7 @@ namespace AppServer
                 switch ((int)operation.Operation_type_id)
                 {
                     case 1:
-                        objects.Remove(stored);
+                        objects.RemoveAll(o => ReferenceEquals(o, stored));
                         break;
                     case 5:
                         stored.Location = Located(new WMSLocation
@@ -244,7 +244,8 @@ namespace AppServer
                         break;
                 }
             }
-            objects.Remove(operation);
+            // By reference: some stored types compare themselves only with their own kind.
+            objects.RemoveAll(o => ReferenceEquals(o, operation));
             return null;
         }
 

@@ -50,7 +50,11 @@ namespace AppServer
                 MaxBufferPoolSize = int.MaxValue,
                 ReaderQuotas = XmlDictionaryReaderQuotas.Max,
                 ReceiveTimeout = TimeSpan.FromHours(1),
-                SendTimeout = TimeSpan.FromMinutes(5)
+                SendTimeout = TimeSpan.FromMinutes(5),
+                // Every screen opens its own client; sessions that a screen leaves open must not
+                // make later clients wait.
+                MaxConnections = 1000,
+                ListenBacklog = 1000
             };
             var endpoint = host.AddServiceEndpoint(typeof(IAdminService), binding, Address(port));
             foreach (var operation in endpoint.Contract.Operations)
@@ -62,6 +66,12 @@ namespace AppServer
                 }
             }
             host.Description.Behaviors.Find<ServiceDebugBehavior>().IncludeExceptionDetailInFaults = true;
+            host.Description.Behaviors.Add(new ServiceThrottlingBehavior
+            {
+                MaxConcurrentCalls = 1000,
+                MaxConcurrentSessions = 1000,
+                MaxConcurrentInstances = 1000
+            });
             host.Open();
             return host;
         }

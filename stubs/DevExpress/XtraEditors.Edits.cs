@@ -263,10 +263,11 @@ namespace DevExpress.XtraEditors
                 if (e.Button == MouseButtons.Left && !Properties.ReadOnly)
                     Properties.RaiseButtonPressed(this, new ButtonPressedEventArgs(editorButton));
             };
+            // A read-only editor's buttons still click (its text can't be typed, but a button may
+            // fill it); a popup editor's ShowPopup refuses to open when read-only.
             button.Click += delegate
             {
-                if (!Properties.ReadOnly || !IsDefaultButton(editorButton))
-                    PerformButtonClick(editorButton);
+                PerformButtonClick(editorButton);
             };
             return button;
         }

@@ -36,12 +36,12 @@ namespace Garvifen.AWP.CalleRen.Forms.Main.Other
         {
             InitializeComponent();
             _paymentDetailsBlacklist = paymentDetailsBlacklist;
+            Text = "Редактировать";
         }
 
         public override void OnShownData(object sender, EventArgs eventArgs)
         {
             textEditKey.Text = _paymentDetailsBlacklist.Key;
-            Text = "Редактировать";
         }
 
         private void Ok_Click(object sender, EventArgs e)
