@@ -16,9 +16,42 @@ namespace ControlsAutomatization.Components
         private bool _loading;
         private bool _isReport;
 
+        private object _pendingSender;
+        private object[] _pendingArgs;
+
         public SearchControl()
         {
             InitializeComponent();
+            worker.RunWorkerCompleted += WorkerRunWorkerCompleted;
+        }
+
+        /// <summary>
+        /// Запуск, запрошенный во время работы (например, обновление после сохранения), начинается,
+        /// когда текущий закончится.
+        /// </summary>
+        private void WorkerRunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (_pendingArgs == null) return;
+            var pendingSender = _pendingSender;
+            var pendingArgs = _pendingArgs;
+            _pendingSender = null;
+            _pendingArgs = null;
+            Action run = () => StartWorker(pendingSender, pendingArgs);
+            if (IsHandleCreated)
+                BeginInvoke(run);
+            else
+                run();
+        }
+
+        private void StartWorker(object sender, object[] args)
+        {
+            if (worker.IsBusy)
+            {
+                _pendingSender = sender;
+                _pendingArgs = args;
+                return;
+            }
+            worker.RunWorkerAsync(sender as Control, args);
         }
 
         #region События
@@ -119,7 +152,7 @@ namespace ControlsAutomatization.Components
             else if (args.Length == 1 && args[0] is object[])
                 args = (object[])args[0];
 
-            worker.RunWorkerAsync(sender as Control, args);
+            StartWorker(sender, args);
         }
 
         /// <summary>
