@@ -617,10 +617,14 @@ namespace Program.Tests
         static void AnswerDialog<T>(Action<T> fill, string okButton = "simpleButtonOK", Action then = null, Func<T, bool> ready = null) where T : BaseForm
         {
             var timer = new System.Windows.Forms.Timer { Interval = 300 };
+            Stopwatch seen = null;
             timer.Tick += (sender, e) =>
             {
                 var dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.Modal);
                 if (dialog == null || dialog.InProgress || (ready != null && !ready(dialog))) return;
+                // The dialog starts loading when it has been shown: give it that moment first.
+                seen = seen ?? Stopwatch.StartNew();
+                if (seen.ElapsedMilliseconds < 600) return;
                 timer.Stop();
                 fill(dialog);
                 then?.Invoke();
