@@ -375,6 +375,26 @@ namespace Program.Tests
             Assert.That(Rows<Kiosk>(view).Single().KioskAddress, Is.EqualTo("ул. Садовая, 1"));
         }
 
+        // J18: the device manager opened from the menu has its title, toolbar, filter panel beside
+        // the grid, and the grid's captioned columns.
+        [Test]
+        public void DeviceManagerOpensWithItsLayout()
+        {
+            var mainForm = Open(new MainForm());
+            var item = mainForm.dealerBarManager.Items.Cast<BarItem>().Single(i => i.Caption == "Менеджер устройств");
+            typeof(BarItem).GetMethod("RaiseItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, new object[] { null });
+            Pump(() => mainForm.MdiChildren.OfType<KioskDevManager>().Any(f => f.Visible));
+            var form = mainForm.MdiChildren.OfType<KioskDevManager>().Single();
+            WaitIdle(form);
+            var grid = Find<GridControl>(form, "kioskGrid");
+            var filters = Find<Control>(form, "dockPanelOptions");
+
+            Assert.That(form.Text, Is.EqualTo("Менеджер устройств"));
+            Assert.That(form.Controls.OfType<BarDockControl>().Single(d => d.Dock == DockStyle.Top).Height, Is.GreaterThan(0));
+            Assert.That(Find<SearchControl>(form, "worker").Visible && filters.Width > 0 && grid.Left >= filters.Right && grid.Width > 0, Is.True);
+            Assert.That(((ColumnView)grid.MainView).Columns.Where(c => c.Visible).Select(c => c.Caption), Is.SupersetOf(new[] { "№ Терминала", "Серийный номер", "Дилер", "Купюроприемник" }));
+        }
+
         #region Helpers
 
         static KioskInfo StoredKiosk(int kioskId)
