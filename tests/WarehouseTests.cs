@@ -283,6 +283,22 @@ namespace Program.Tests
             Assert.That(client.GetWMSObjectModelsList(null, null).Count, Is.EqualTo(3));
         }
 
+        // The older screen of the terminals in the warehouse («ПТКС на складе») lists only the
+        // kiosks kept in the warehouse.
+        [Test]
+        public void OldWarehouseTerminalsScreenListsTheKiosksInTheWarehouse()
+        {
+            foreach (var kioskId in new[] { 101, 102, 103 })
+            {
+                client.ModifyKiosk(new Kiosk { KioskID = kioskId, KioskAddress = "ул. Садовая, " + kioskId, InWarehouse = kioskId == 103 ? 0 : 1 }, true);
+            }
+            var form = Open<KioskInWarehouseFormOld>("ПТКС на складе");
+            var view = Field<GridView>(form, "gridViewKiosks");
+            Pump(() => view.RowCount == 2);
+
+            Assert.That(Enumerable.Range(0, view.RowCount).Select(h => ((Kiosk)view.GetRow(h)).KioskID), Is.EquivalentTo(new int?[] { 101, 102 }));
+        }
+
         [Test]
         public void EveryItemOfTheWarehouseMenuOpensItsScreen()
         {

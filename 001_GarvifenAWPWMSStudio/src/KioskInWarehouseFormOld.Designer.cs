@@ -886,7 +886,7 @@ namespace Garvifen.AWP.WMSStudio
             this.Controls.Add(this.barDockControlRight);
             this.Controls.Add(this.barDockControlBottom);
             this.Controls.Add(this.barDockControlTop);
-            this.Name = "KioskInWarehouseForm";
+            this.Name = "KioskInWarehouseFormOld";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "ПТКС на складе";
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();

@@ -166,6 +166,13 @@ namespace Garvifen.AWP.WMSStudio.Properties {
             }
         }
 
+        internal static System.Drawing.Bitmap refresh {
+            get {
+                object obj = ResourceManager.GetObject("refresh", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
         internal static System.Drawing.Bitmap replace2 {
             get {
                 object obj = ResourceManager.GetObject("replace2", resourceCulture);
