@@ -125,6 +125,83 @@ namespace Program.Tests
             Assert.That(Rows(view).Single().TranID, Is.EqualTo(5003));
         }
 
+        // The journal prints the receipt that the server keeps for the selected payment, and the
+        // program goes on.
+        [Test]
+        public void JournalPrintsTheReceiptOfThePayment()
+        {
+            var form = Open(new KioskTranInfo(AdminServiceClient.UserContext));
+            var view = SearchPeriod(form, "reportDateFromDateToTI");
+            Pump(() => view.RowCount == 3);
+            Focus(view, 5003);
+
+            string receipt = null;
+            AnswerDialog<CheckPrint>(dialog =>
+            {
+                receipt = Find<MemoEdit>(dialog, "memoCheck").Text;
+                dialog.Close();
+            }, pressOk: false);
+            ClickBarItem(form, "Печать чека");
+
+            Pump(() => receipt != null);
+            Assert.That(receipt, Does.Contain("Чек № 5003"));
+            Assert.That(form.IsDisposed, Is.False);
+        }
+
+        // A payment that can be cancelled is cancelled with the operator's reason, and the
+        // reloaded journal shows it cancelled.
+        [Test]
+        public void CancelledPaymentShowsTheCancelledStatus()
+        {
+            var form = Open(new KioskTranInfo(AdminServiceClient.UserContext));
+            var view = SearchPeriod(form, "reportDateFromDateToTI");
+            Pump(() => view.RowCount == 3);
+            Focus(view, 5001);
+
+            AnswerDialog<CancelPaymentForm>(dialog => Find<MemoEdit>(dialog, "memoComment").Text = "Просьба клиента");
+            ClickBarItem(form, "Отмена транзакции");
+
+            Pump(() => Rows(view).Single(t => t.TranID == 5001).TranStatusDescr == "Обработка провайдера отменена");
+            Assert.That(Rows(view).Single(t => t.TranID == 5001).ReasonDescr, Is.EqualTo("Просьба клиента"));
+        }
+
+        // The counters of a payment are edited and kept for that payment.
+        [Test]
+        public void EditedCounterIsKeptForThePayment()
+        {
+            var form = Open(new KioskTranInfo(AdminServiceClient.UserContext));
+            var view = SearchPeriod(form, "reportDateFromDateToTI");
+            Pump(() => view.RowCount == 3);
+            Focus(view, 5002);
+
+            AnswerDialog<EditCountersForm>(dialog => dialog.MessageText = "<counters><counter current=\"131\"/></counters>",
+                dialog => dialog.MessageText.StartsWith("<counters>") && Find<SimpleButton>(dialog, "simpleButtonOK").Enabled);
+            ClickBarItem(form, "Редактировать счетчики");
+
+            Pump(() => Stored(client => client.GetPaymentCounters(5002)).Single().VarcharValue.Contains("131"));
+            Assert.That(Stored(client => client.GetPaymentCounters(5001)), Is.Empty);
+        }
+
+        // A payment rewritten with edited attributes keeps them on the server.
+        [Test]
+        public void RewrittenPaymentKeepsTheEditedAttributes()
+        {
+            var form = Open(new KioskTranInfo(AdminServiceClient.UserContext));
+            var view = SearchPeriod(form, "reportDateFromDateToTI");
+            Pump(() => view.RowCount == 3);
+            Focus(view, 5002);
+
+            AnswerDialog<Rewiring>(dialog =>
+            {
+                Find<TextEdit>(dialog, "textTranAttr").Text = "acc_number=654321;";
+                Find<MemoEdit>(dialog, "memoComment").Text = "Исправлен счет";
+            }, dialog => Find<ComboBoxEdit>(dialog, "comboService").SelectedItem != null);
+            ClickBarItem(form, "Редактировать и перепровести");
+
+            Pump(() => Stored(client => client.GetKioskTransactionInfo(null, null, null, null, "5002", null, null, null, null, null, null, null, null, null, null))
+                .Single().TranAttr == "acc_number=654321;");
+        }
+
         // A transaction number that is not a number is reported with the code's message.
         [Test]
         public void ABadTransactionNumberIsReported()
@@ -281,6 +358,43 @@ namespace Program.Tests
             Assert.That(shown, Is.EqualTo(5003));
         }
 
+        // J27: a new RRN given to a non-cash payment is shown by the reloaded list.
+        [Test]
+        public void ChangedRrnIsShownAfterTheSearch()
+        {
+            var view = OpenNonCashPayments(out var form);
+
+            AnswerDialog<EnterStringForm>(dialog => dialog.MessageText = "RRN999222");
+            ClickBarItem(form, "Сменить RRN");
+
+            Pump(() => Rows<NonCashPayments>(view).Single().ExtNcpId == "RRN999222");
+        }
+
+        // J27: the status of a non-cash payment is changed to success.
+        [Test]
+        public void NonCashPaymentStatusChangesToSuccess()
+        {
+            var view = OpenNonCashPayments(out var form);
+
+            AnswerMessage(DialogResult.OK);
+            ClickBarItem(form, "Сменить статус");
+
+            Pump(() => Rows<NonCashPayments>(view).Single().NcpStatusId == (int)NcpStatuses.SuccessfullyChecked);
+        }
+
+        // J27: a payment cancelled by the system is refunded to the client's card.
+        [Test]
+        public void RefundedNonCashPaymentShowsTheRefund()
+        {
+            var view = OpenNonCashPayments(out var form);
+
+            AnswerMessage(DialogResult.OK);
+            ClickBarItem(form, "Возврат средств");
+
+            Pump(() => Rows<NonCashPayments>(view).Single().NcpStatusId == (int)NcpStatuses.Refund);
+            Assert.That(Rows<NonCashPayments>(view).Single().StatusShortDescr, Is.EqualTo("Возврат клиенту"));
+        }
+
         #region Helpers
 
         static T Open<T>(T form) where T : Form
@@ -290,6 +404,17 @@ namespace Program.Tests
             var baseForm = form as BaseForm;
             Pump(() => baseForm == null || !baseForm.InProgress);
             return form;
+        }
+
+        /// <summary>Opens the non-cash payments, finds those of the period and focuses the first.</summary>
+        static ColumnView OpenNonCashPayments(out NonCashPaymentForm form)
+        {
+            form = Open(new NonCashPaymentForm(AdminServiceClient.UserContext));
+            var view = SearchPeriod(form, "reportDateFromDateToTI", "gcNonCashPayments");
+            Pump(() => view.RowCount == 1);
+            view.FocusedRowHandle = 0;
+            view.SelectRow(0);
+            return view;
         }
 
         static void SetPeriod(Control form, string name, DateTime? to = null)
@@ -379,17 +504,21 @@ namespace Program.Tests
             }
         }
 
-        /// <summary>When the next dialog of type T is open and loaded, fills it and presses its OK button.</summary>
-        static void AnswerDialog<T>(Action<T> fill) where T : BaseForm
+        /// <summary>
+        /// When the next dialog of type T is open and loaded (and ready, when that is given), fills
+        /// it and presses its OK button.
+        /// </summary>
+        static void AnswerDialog<T>(Action<T> fill, Func<T, bool> ready = null, bool pressOk = true) where T : BaseForm
         {
             var timer = new System.Windows.Forms.Timer { Interval = 300 };
             timer.Tick += (sender, e) =>
             {
                 var dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
-                if (dialog == null || !dialog.Visible || dialog.InProgress) return;
+                if (dialog == null || !dialog.Visible || dialog.InProgress || (ready != null && !ready(dialog))) return;
                 timer.Stop();
                 fill(dialog);
-                Find<SimpleButton>(dialog, "simpleButtonOK").PerformClick();
+                if (pressOk)
+                    Find<SimpleButton>(dialog, "simpleButtonOK").PerformClick();
             };
             timer.Start();
         }

@@ -3,7 +3,9 @@
 // statistics) that the generic store can't answer: the journal is filtered by its period and
 // transaction numbers, a comment or a status change is applied to the stored transaction, a
 // registered transaction leaves the not-registered list, and the kiosk service statistics are
-// summed from the stored transactions.
+// summed from the stored transactions; a payment's receipt and counters are kept for that payment,
+// a payment is cancelled or rewritten with edited attributes, and a non-cash payment takes a new
+// RRN, status or refund.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -12,8 +14,46 @@ using Garvifen.Common.BusinessObjects;
 
 namespace AppServer
 {
+    /// <summary>A receipt that the server keeps for a payment (seed: "AppServer.PaymentReceipt").</summary>
+    public class PaymentReceipt
+    {
+        public long PayId;
+        public PaymentReceipts Receipt;
+    }
+
+    /// <summary>A counter of a payment: its system parameter's name and its values (seed: "AppServer.PaymentCounter").</summary>
+    public class PaymentCounter
+    {
+        public long PayId;
+        public string ParamName;
+        public PaymentCounters Counter;
+    }
+
     public static partial class Store
     {
+        /// <summary>The status a cancelled payment takes: "обработка провайдера отменена".</summary>
+        const int CancelledStatusId = 12;
+        /// <summary>The status of a payment whose money went back to the client.</summary>
+        const int RefundedStatusId = 16;
+
+        static readonly Dictionary<NcpStatuses, string> NcpStatusNames = new Dictionary<NcpStatuses, string>
+        {
+            { NcpStatuses.NotFound, "Не найден" },
+            { NcpStatuses.Start, "Начат" },
+            { NcpStatuses.CheckAccount, "Проверка счета" },
+            { NcpStatuses.WaitForConfirm, "Ожидает подтверждения" },
+            { NcpStatuses.CheckAccountError, "Ошибка проверки счета" },
+            { NcpStatuses.CheckSmsCode, "Проверка SMS-кода" },
+            { NcpStatuses.CheckSmsCodeError, "Ошибка проверки SMS-кода" },
+            { NcpStatuses.WaitForCheck, "Ожидает проверки" },
+            { NcpStatuses.StartChecking, "Проверяется" },
+            { NcpStatuses.CheckedWithError, "Проверен с ошибкой" },
+            { NcpStatuses.CheckedWithCriticalError, "Проверен с критической ошибкой" },
+            { NcpStatuses.SuccessfullyChecked, "Успешно проверен" },
+            { NcpStatuses.Error, "Ошибка" },
+            { NcpStatuses.Refund, "Возврат средств" }
+        };
+
         /// <summary>The numbers of an id list argument ("1 2", "1,2"); empty for null.</summary>
         static List<decimal> Ids(object value)
         {
@@ -97,6 +137,134 @@ namespace AppServer
         {
             var payId = Convert.ToInt64(args[0]);
             objects.RemoveAll(o => o is TranInfoNotRegistered && ((TranInfoNotRegistered)o).PayId == payId);
+            return null;
+        }
+
+        /// <summary>GetReceiptsByPayment(payId): the receipt kept for that payment, or none.</summary>
+        [Handles("GetReceiptsByPayment")]
+        static object GetReceiptsByPayment(object[] args)
+        {
+            var payId = Convert.ToInt64(args[0]);
+            return objects.OfType<PaymentReceipt>().Where(r => r.PayId == payId).Select(r => r.Receipt).FirstOrDefault();
+        }
+
+        /// <summary>GetPaymentCounters(payId): the counters of that payment.</summary>
+        [Handles("GetPaymentCounters")]
+        static object GetPaymentCounters(object[] args)
+        {
+            var payId = Convert.ToInt64(args[0]);
+            return objects.OfType<PaymentCounter>().Where(c => c.PayId == payId).Select(c => c.Counter).ToList();
+        }
+
+        /// <summary>ModifyPaymentCounters(payId, paramName, varcharValue): the value of that payment's counter.</summary>
+        [Handles("ModifyPaymentCounters")]
+        static object ModifyPaymentCounters(object[] args)
+        {
+            var payId = Convert.ToInt64(args[0]);
+            var name = args[1] as string;
+            var counter = objects.OfType<PaymentCounter>().FirstOrDefault(c => c.PayId == payId && c.ParamName == name);
+            if (counter == null)
+            {
+                counter = new PaymentCounter { PayId = payId, ParamName = name, Counter = new PaymentCounters() };
+                objects.Add(counter);
+            }
+            counter.Counter.VarcharValue = args[2] as string;
+            return null;
+        }
+
+        /// <summary>
+        /// CancelPayment(payId, cancel_reason): the transaction takes the cancelled status, and the
+        /// reason.
+        /// </summary>
+        [Handles("CancelPayment")]
+        static object CancelPayment(object[] args)
+        {
+            var payId = Convert.ToInt64(args[0]);
+            SetPaymentStatus(new object[] { new[] { payId }, CancelledStatusId });
+            foreach (var tran in objects.OfType<KioskTransactionInfo>().Where(t => t.TranID == payId))
+            {
+                tran.ReasonDescr = args[1] as string;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// ReWiringPaymentWithEdit / RewriteOldPaymentWithEdit(payIds, servId, payAttr, comment): the
+        /// transactions keep the edited attributes and the chosen service; the comment joins their
+        /// comments.
+        /// </summary>
+        [Handles("ReWiringPaymentWithEdit", "RewriteOldPaymentWithEdit")]
+        static object RewritePaymentWithEdit(object[] args)
+        {
+            var payIds = Ids(args[0]);
+            var servId = Convert.ToInt32(args[1]);
+            var service = objects.OfType<Service>().FirstOrDefault(s => s.ServiceID == servId);
+            foreach (var tran in objects.OfType<KioskTransactionInfo>().Where(t => payIds.Contains(t.TranID)).ToList())
+            {
+                tran.TranAttr = args[2] as string;
+                if (service != null && tran.Service?.ServiceID != servId)
+                {
+                    tran.Service = service;
+                    tran.ServName = tran.ServiceName = service.ServiceName;
+                    tran.ProviderName = service.Provider?.ProviderName ?? service.ProvName;
+                }
+                if (!string.IsNullOrEmpty(args[3] as string))
+                {
+                    ModifyPaymentComment(new object[] { tran.TranID, args[3] });
+                }
+            }
+            return null;
+        }
+
+        /// <summary>The stored non-cash payments of a payment.</summary>
+        static List<NonCashPayments> StoredNcps(object payId)
+        {
+            var id = Number(payId);
+            return objects.OfType<NonCashPayments>().Where(n => Number(n.PayId) == id).ToList();
+        }
+
+        /// <summary>ChangeExtNcpId(payId, extNcpId): the payment's RRN.</summary>
+        [Handles("ChangeExtNcpId")]
+        static object ChangeExtNcpId(object[] args)
+        {
+            foreach (var ncp in StoredNcps(args[0]))
+            {
+                ncp.ExtNcpId = args[1] as string;
+            }
+            return null;
+        }
+
+        /// <summary>ChangeNcpStatus(payId, status): the non-cash payment's status, its name and date.</summary>
+        [Handles("ChangeNcpStatus")]
+        static object ChangeNcpStatus(object[] args)
+        {
+            var status = Convert.ToInt32(args[1]);
+            string name;
+            NcpStatusNames.TryGetValue((NcpStatuses)status, out name);
+            foreach (var ncp in StoredNcps(args[0]))
+            {
+                ncp.NcpStatusId = status;
+                ncp.NcpStatusName = name;
+                ncp.NcpStatusDate = DateTime.Now;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// RefundNCP(payId): the non-cash payment is refunded, and the payment takes the status of a
+        /// refund to the client.
+        /// </summary>
+        [Handles("RefundNCP")]
+        static object RefundNCP(object[] args)
+        {
+            ChangeNcpStatus(new object[] { args[0], (int)NcpStatuses.Refund });
+            var status = objects.OfType<StatusCode>().FirstOrDefault(s => s.StatusCodeID == RefundedStatusId);
+            foreach (var ncp in StoredNcps(args[0]))
+            {
+                ncp.StatusCodeId = RefundedStatusId;
+                ncp.StatusShortDescr = status?.StatusShortDescr;
+            }
+            SetPaymentStatus(new object[] { new[] { Convert.ToInt64(args[0]) }, RefundedStatusId });
             return null;
         }
 

@@ -66,7 +66,7 @@ namespace AppServer
 
         static Type FindType(string name)
         {
-            var type = new[] { typeof(User).Assembly, typeof(IAdminService).Assembly }
+            var type = new[] { typeof(User).Assembly, typeof(IAdminService).Assembly, typeof(Store).Assembly }
                 .Select(a => a.GetType(name)).FirstOrDefault(t => t != null);
             if (type == null)
             {
