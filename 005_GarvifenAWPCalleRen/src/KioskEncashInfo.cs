@@ -1176,5 +1176,12 @@ namespace Garvifen.AWP.CalleRen
                 }
             }
         }
+
+        private void barButtonItemClose_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            // Closes the focused encashment on the worker (code 5) with its own collector and date.
+            if (CurrentEncashment == null || CurrentEncashment.EncashID == null) return;
+            encWorker.RunWorkerAsync(this, new object[] { 5, CurrentEncashment.EncashID.Value, (decimal?)CurrentEncashment.UserID, CurrentEncashment.EncashDate ?? DateTime.Now });
+        }
     }
 }
