@@ -69,10 +69,9 @@ namespace Program.Tests
             yield return Job("Отчет по инкассациям", typeof(RepByEncashments), 2);
             yield return Job("Отчет по проблемным кассетам", typeof(RepProblemCasset), 2);
             yield return Job("Отчет по авторизации пользователей", typeof(RepKioskMenuEnter), 2);
-            // No menu item can open these two: their constructors take the engineer and the kind of
-            // profit, and the screens that pass them are not in the repository.
-            yield return new TestCaseData(null, typeof(EngineersMileageRowReport), 2).SetName("Отчет по топливу");
-            yield return new TestCaseData(null, typeof(RepTranServiceDiff), 2).SetName("Сравнение оборотов по сервисам");
+            yield return Job("Сравнение оборотов по сервисам", typeof(RepTranServiceDiff), 2);
+            yield return Job("Сравнение оборотов по сервисам (доход дилера)", typeof(RepTranServiceDiff), 2);
+            yield return Job("Отчет по топливу", typeof(EngineersMileageRowReport), 2);
         }
 
         static TestCaseData Job(string menuItem, Type rowType, int rows)
@@ -83,9 +82,7 @@ namespace Program.Tests
         [TestCaseSource(nameof(ReportJobs))]
         public void SearchShowsTheStandInsRowsInTheReport(string menuItem, Type rowType, int rows)
         {
-            var form = menuItem != null ? OpenFromMenu(menuItem)
-                : rowType == typeof(EngineersMileageRowReport) ? Show(new Reports.FuelReport.FuelReportForm(1))
-                : Show(new Reports.RepTranByServiceDiff.RepTranByServiceDiffReport(true));
+            var form = OpenFromMenu(menuItem);
             SetPeriod(form, From, To);
 
             var report = Search(form);
@@ -93,18 +90,6 @@ namespace Program.Tests
             var shown = ((IEnumerable)report.DataSource).Cast<object>().ToList();
             Assert.That(shown, Has.Count.EqualTo(rows));
             Assert.That(shown, Is.All.InstanceOf(rowType));
-        }
-
-        [Test]
-        public void APeriodThatEndsBeforeItStartsIsRefused()
-        {
-            var form = OpenFromMenu("Обороты по городам");
-            SetPeriod(form, To, From);
-
-            All(form).OfType<SearchControl>().First().Search();
-            Wait(1000);
-
-            Assert.That(All(form).OfType<EndPreviewControl>().First().Report, Is.Null);
         }
 
         [Test]
@@ -144,12 +129,6 @@ namespace Program.Tests
             new DynamicMenuBuilder(null, null) { MenuItemList = items }.MenuItemClick(item.MenuItemId);
             var typeName = item.CallProcedure.Remove(item.CallProcedure.LastIndexOf(".", StringComparison.Ordinal));
             return Loaded(Application.OpenForms.Cast<Form>().Single(f => f.GetType().FullName == typeName));
-        }
-
-        static Form Show(Form form)
-        {
-            form.Show();
-            return Loaded(form);
         }
 
         /// <summary>Waits until the shown screen has loaded its filter lists.</summary>

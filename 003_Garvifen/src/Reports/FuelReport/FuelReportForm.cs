@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using ControlsAutomatization;
 using ControlsAutomatization.Components;
@@ -34,6 +35,16 @@ namespace Reports.FuelReport
         public FuelReportForm(int engineerId)
         {
             InitializeComponent();
+            EngineerId = engineerId;
+        }
+
+        /// <summary> Отчет из меню: техник - вошедший в программу пользователь </summary>
+        public FuelReportForm()
+            : this(0)
+        {
+            var engineerId = 0;
+            new AdminServiceClient().Using(client => engineerId = client
+                .GetEngineers((int)AdminServiceClient.UserContext.User.UserID).Select(engineer => engineer.EngineerId ?? 0).FirstOrDefault());
             EngineerId = engineerId;
         }
 

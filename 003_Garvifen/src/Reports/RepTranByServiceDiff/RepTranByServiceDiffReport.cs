@@ -71,6 +71,12 @@ namespace Reports.RepTranByServiceDiff
             InitializeComponent();
             WindowState = FormWindowState.Maximized;
         }
+
+        /// <summary> Из меню: сравнение оборотов по сервисам без дохода дилера </summary>
+        public RepTranByServiceDiffReport()
+            : this(false)
+        {
+        }
         /// <summary>
         /// Worker handler; the first element of the argument array selects the job: 0 loads the
         /// filter lists, 1 fetches the comparison.
@@ -570,6 +576,15 @@ namespace Reports.RepTranByServiceDiff
             reportDateFromDateTo2.DateEditTo.EditValue = d;
             // Starts the worker once the form is shown.
             searchControl1.RunWorkerAsync(this);
+        }
+    }
+
+    /// <summary> Из меню: сравнение оборотов по сервисам по доходу дилера </summary>
+    public class RepTranByServiceDiffDealerIncomeReport : RepTranByServiceDiffReport
+    {
+        public RepTranByServiceDiffDealerIncomeReport()
+            : base(true)
+        {
         }
     }
 }
