@@ -224,6 +224,19 @@ namespace Program.Tests
             }));
         }
 
+        // The signed-in user changes the own password from «Файл»; the server keeps it and it signs
+        // in.
+        [Test]
+        public void OwnPasswordIsChangedFromTheFileMenu()
+        {
+            var mainForm = Open(new MainForm());
+            Drive<ChangeUserPasswordForm>(dialog => FillPassword(dialog, "Secret77"), dialog => Click(dialog, "buttonOK"));
+            ClickMenu(mainForm, "Сменить пароль...");
+
+            Assert.That(StoredUser("admin").UserPassword, Is.EqualTo("Secret77"));
+            Assert.That(() => AdminServiceClient.Initialize(Server.Uri, new UserContext(new UserCridentials("admin", "Secret77"))), Throws.Nothing);
+        }
+
         // The service-menu password can be changed only for a user who has one.
         [Test]
         public void ServiceMenuPasswordIsChangedOnlyWhereOneIsSet()
@@ -293,12 +306,8 @@ namespace Program.Tests
             ClickMenu(mainForm, "Добавить группу ролей");
             Assert.That(Stored(client => client.GetRolesGroups(InfoLevel.Stat)).Select(g => g.RoleGroupName), Does.Contain("Кассиры"));
 
-            // The OK button of this dialog also carries DialogResult.OK, which its handler takes back
-            // until the save is done; Mono closes the dialog on the button's result anyway, so the
-            // test runs the handler the button runs.
-            Drive<ModifyOperationForm>(
-                dialog => { Find<ButtonEdit>(dialog, "textBoxOperationName").Text = "PrintReceipt"; return true; },
-                dialog => { Invoke(dialog, "ButtonOkClick", dialog, EventArgs.Empty); return true; });
+            // The dialog closes when the save is done, and the program keeps running.
+            Drive<ModifyOperationForm>("buttonOK", dialog => Find<ButtonEdit>(dialog, "textBoxOperationName").Text = "PrintReceipt");
             ClickMenu(mainForm, "Добавить операцию");
             Assert.That(Stored(client => client.GetOperationsList(InfoLevel.All)).Select(o => o.OperationName), Does.Contain("PrintReceipt"));
 

@@ -456,8 +456,8 @@ namespace ControlsAutomatization
             if (disableComponentsInWork == null) return;
             // On the UI thread this returns at once, so the listed controls change only when
             // called from the worker thread. There the change is posted to the UI thread without
-            // waiting for it.
-            if (!InvokeRequired) return;
+            // waiting for it, unless the form is already disposed or has no handle.
+            if (!InvokeRequired || IsDisposed || !IsHandleCreated) return;
             BeginInvoke(new Action(() =>
             {
                 foreach (var disableComponent in disableComponentsInWork)

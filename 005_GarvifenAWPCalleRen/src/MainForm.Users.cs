@@ -9,9 +9,17 @@ namespace Garvifen.AWP.CalleRen
         /// Screens of the users and their rights: the own profile, users, the user-role matrix, the
         /// main menu set-up, dealers with their contacts, companies and agreements. The role,
         /// role group and operation dialogs have no list of their own and open for a new record.
+        /// The signed-in user changes the own password from «Файл».
         /// </summary>
         partial void AddUsersScreens()
         {
+            AddScreenItem(barSubItemFile, "Сменить пароль...", () =>
+            {
+                using (var form = new ChangeUserPasswordForm(Garvifen.AppServer.AdminService.AdminServiceClient.UserContext, null))
+                {
+                    form.ShowDialog(this);
+                }
+            });
             AddScreenItem(barSubItemAdministration, "Мой кабинет", () => ShowScreen(uc => new MyAccountForm()));
             AddScreenItem(barSubItemAdministration, "Пользователи", () => ShowScreen(uc => new UsersForm(uc)));
             AddScreenItem(barSubItemAdministration, "Роли пользователей", () => ShowScreen(uc => new UserRolesForm()));

@@ -54,7 +54,6 @@ namespace Garvifen.AWP.CalleRen
             // 
             // buttonOK
             // 
-            this.buttonOK.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.buttonOK.Enabled = false;
             this.buttonOK.Location = new System.Drawing.Point(130, 134);
             this.buttonOK.Name = "buttonOK";
