@@ -363,6 +363,31 @@ namespace Program.Tests
             Assert.That(stored.All(v => v.TextHeader == 1001m && v.TextDescription == null), Is.True);
         }
 
+        // J41: a verification method takes its logo from the multimedia the server gives for it.
+        [Test]
+        public void VerificationMethodTakesItsLogoFromTheServersMultimedia()
+        {
+            var seed = Newtonsoft.Json.Linq.JObject.Parse(File.ReadAllText(Server.Seed));
+            seed["Garvifen.Common.BusinessObjects.Multimedia"] = Newtonsoft.Json.Linq.JArray.Parse("[{\"multimedia_id\": 5, \"multimedia_name\": \"logo.png\"}]");
+            var file = Path.GetTempFileName();
+            File.WriteAllText(file, seed.ToString());
+            AppServer.Store.Load(file);
+            File.Delete(file);
+            AdminServiceClient.Initialize(Server.Uri, new UserContext(new UserCridentials("admin", "admin")));
+
+            var form = Open(new VerificationsForm());
+            AnswerDialog<ModifyVerificationForm>(dialog =>
+            {
+                Find<TextEdit>(dialog, "textEditName").Text = "Паспорт";
+                Find<SpinEdit>(dialog, "spinEditTextHeader").EditValue = 1001m;
+                Find<ImageComboBoxEdit>(dialog, "imageComboBoxEditLogo").EditValue = 5m;
+            });
+            ClickBarItem(form, "Добавить");
+
+            Pump(() => Stored(client => client.GetVerifications()).Any());
+            Assert.That(Stored(client => client.GetVerifications()).Single().MultimediaId, Is.EqualTo(5m));
+        }
+
         // A verification method without a name is not saved: the dialog stays open.
         [Test]
         public void VerificationMethodWithoutANameIsRefused()

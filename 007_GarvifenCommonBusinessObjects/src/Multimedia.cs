@@ -12,9 +12,10 @@ namespace Garvifen.Common.BusinessObjects
     {
         /// <summary>
         /// This is the root of the system drive, such as C:\, under which LocalPath builds the
-        /// Dispatcher folder.
+        /// Dispatcher folder. Under Mono SystemDirectory is empty, and the separator alone gives
+        /// the file system's root, /.
         /// </summary>
-        private static readonly string SystemDirectory = System.IO.Path.GetPathRoot(System.Environment.SystemDirectory);
+        private static readonly string SystemDirectory = System.IO.Path.GetPathRoot(System.Environment.SystemDirectory + System.IO.Path.DirectorySeparatorChar);
 
         /// <summary>
         /// OptIn sends only [JsonProperty] members to JSON, so type name, url and localPath travel
