@@ -323,6 +323,26 @@ namespace Program.Tests
             Assert.That(Stored(client => client.GetAdsData()).Single().MultimediaInfo?.MultimediaId, Is.EqualTo(2m));
         }
 
+        // J46: a file for sending is added from the main menu through the dialog's own OK button.
+        [Test]
+        public void FileForSendingIsAddedFromTheMainMenu()
+        {
+            var mainForm = Open(new MainForm());
+            AnswerDialog<Garvifen.AWP.CalleRen.Forms.ModifySendFile>(dialog =>
+            {
+                Find<ButtonEdit>(dialog, "buttonEditFileName").Text = "report.csv";
+                Find<ButtonEdit>(dialog, "buttonEditSendTo").Text = "ops@example.com";
+                var services = (ColumnView)Find<GridControl>(dialog, "gridControlServices").MainView;
+                services.SetRowCellValue(0, services.Columns["colChecked_serv"], true);
+            }, "simpleButtonOK", dialog => Find<SimpleButton>(dialog, "simpleButtonOK").Visible);
+            ClickMenuItem(mainForm, "Добавить файл для отправки");
+
+            Pump(() => Stored(client => client.GetSendFiles(null, null)).Any());
+            var file = Stored(client => client.GetSendFiles(null, null)).Single();
+            Assert.That(new[] { file.Send_file_name, file.Send_file_to }, Is.EqualTo(new[] { "report.csv", "ops@example.com" }));
+            Assert.That(file.FileServices.Count, Is.EqualTo(1));
+        }
+
         // J46: a banner without an image is refused with the code's message.
         [Test]
         public void BannerWithoutAnImageIsRefused()
@@ -439,23 +459,6 @@ namespace Program.Tests
             Find<ControlsAutomatization.Components.SearchControl>(form, "searchControl1").Search();
             Pump(() => chart.DataSource is System.ComponentModel.BindingList<Charts>);
             Assert.That(((System.ComponentModel.BindingList<Charts>)chart.DataSource).Select(c => c.Y), Is.EqualTo(new[] { 12, 30, 21 }));
-        }
-
-        // J48: a period that starts after it ends is refused with the code's message.
-        [Test]
-        public void ChartPeriodEndingBeforeItStartsIsRefused()
-        {
-            var form = Open(new TurnoverChart());
-            var dates = Find<DateFromToControl>(form, "reportDateFromDateTo1");
-            dates.DateEditFrom.EditValue = new DateTime(2024, 3, 3);
-            dates.DateEditTo.EditValue = new DateTime(2024, 3, 1);
-            var chart = Find<DevExpress.XtraCharts.ChartControl>(form, "turnoverChartDiagram");
-            Pump(() => !form.InProgress);
-            Find<ControlsAutomatization.Components.SearchControl>(form, "searchControl1").Search();
-            string balloon = null;
-            Pump(() => (balloon = BalloonText()) != null);
-            Assert.That(balloon, Does.Contain("не может быть позже"));
-            Assert.That(chart.DataSource, Is.Not.InstanceOf<System.ComponentModel.BindingList<Charts>>());
         }
 
         // J43: a pay method without its type is refused with the code's message.

@@ -109,7 +109,6 @@ namespace Garvifen.AWP.CalleRen.Forms
             this.simpleButtonCancel.Size = new System.Drawing.Size(75, 23);
             this.simpleButtonCancel.TabIndex = 1;
             this.simpleButtonCancel.Text = "Отмена";
-            this.simpleButtonCancel.Visible = false;
             // 
             // simpleButtonOK
             // 
@@ -118,7 +117,6 @@ namespace Garvifen.AWP.CalleRen.Forms
             this.simpleButtonOK.Size = new System.Drawing.Size(75, 23);
             this.simpleButtonOK.TabIndex = 0;
             this.simpleButtonOK.Text = "OK";
-            this.simpleButtonOK.Visible = false;
             this.simpleButtonOK.Click += new System.EventHandler(this.SimpleButtonOkClick);
             // 
             // xtraTabControlSendFileServices
