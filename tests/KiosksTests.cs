@@ -105,6 +105,41 @@ namespace Program.Tests
             Assert.That(kiosk.Dealer.DealerID, Is.EqualTo(1m));
         }
 
+        // A kiosk imported from a file through the kiosk list's "Импорт" takes the dealer and the
+        // outer commission profile chosen for it, and its card opens with its number.
+        [Test]
+        public void ImportedKioskOpensInItsCard()
+        {
+            var file = Path.Combine(Path.GetTempPath(), "kiosks-" + Guid.NewGuid() + ".xlsx");
+            File.WriteAllText(file, "Номер\tСерийный\tИнвентарный\tАдрес\tОписание\n201\tSN201\tINV201\tул. Крещатик, 3\t\n");
+            try
+            {
+                var form = new KiosksForm(AdminServiceClient.UserContext);
+                form.Show();
+                AnswerDialog<ImportKiosksForm>(dialog =>
+                {
+                    AnswerFileDialog(file);
+                    Find<SimpleButton>(dialog, "simpleButtonOpen").PerformClick();
+                    AnswerDialog<KioskDealerChooser>(chooser => Find<ListBoxControl>(chooser, "dealerBox").SelectedIndex = 0, "simpleButton_Ok",
+                        chooser => Find<ListBoxControl>(chooser, "dealerBox").Items.Count > 0);
+                    AnswerDialog<SelectServiceOuterProfileForm>(chooser => Find<ListBoxControl>(chooser, "profileBox").SelectedIndex = 0, "simpleButton_Ok",
+                        chooser => Find<ListBoxControl>(chooser, "profileBox").Items.Count > 0);
+                    AnswerMessageBox();
+                }, "simpleButtonImport");
+                Call(form, "barButtonItemImport_ItemClick", null, null);
+
+                Assert.That(StoredKiosk(201).Dealer.DealerID, Is.EqualTo(1m));
+                var card = new ModifyKioskForm(201, false, null);
+                card.Show();
+                var number = Find<TextEdit>(card, "textEditID");
+                Pump(() => number.Text == "201" && !card.InProgress);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
         [Test]
         public void ModifyKioskFormCopiesAKioskUnderANewNumber()
         {
@@ -369,6 +404,35 @@ namespace Program.Tests
                 Application.DoEvents();
                 Thread.Sleep(20);
             }
+        }
+
+        /// <summary>Answers the next file dialog (Mono's own window) with the given file.</summary>
+        static void AnswerFileDialog(string file)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 300 };
+            timer.Tick += (sender, e) =>
+            {
+                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm" && f.Visible);
+                if (dialog == null) return;
+                timer.Stop();
+                All(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                All(dialog).OfType<Button>().First(b => b.Text == "Open").PerformClick();
+            };
+            timer.Start();
+        }
+
+        /// <summary>Presses OK in the next message box.</summary>
+        static void AnswerMessageBox()
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 300 };
+            timer.Tick += (sender, e) =>
+            {
+                var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
+                if (box == null) return;
+                timer.Stop();
+                box.DialogResult = DialogResult.OK;
+            };
+            timer.Start();
         }
 
         /// <summary>

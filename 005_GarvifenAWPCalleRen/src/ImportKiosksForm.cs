@@ -13,7 +13,8 @@ namespace Garvifen.AWP.CalleRen
     /// <summary>
     /// Импорт терминалов из файла Excel. Первая строка - заголовок; колонки: номер терминала,
     /// серийный номер, инвентарный номер, адрес, описание. Строки без номера пропускаются.
-    /// Каждый прочитанный терминал создаётся через ModifyKiosk.
+    /// Каждый прочитанный терминал создаётся через ModifyKiosk с выбранными дилером и профилем
+    /// внешних комиссий.
     /// </summary>
     public partial class ImportKiosksForm : BaseForm
     {
@@ -66,6 +67,20 @@ namespace Garvifen.AWP.CalleRen
 
         private void simpleButtonImport_Click(object sender, EventArgs e)
         {
+            // Every kiosk has a dealer and an outer commission profile (the kiosk's card reads
+            // both), so the imported kiosks take the ones chosen here.
+            using (var dealerChooser = new KioskDealerChooser())
+            using (var profileChooser = new SelectServiceOuterProfileForm())
+            {
+                if (dealerChooser.ShowDialog(this) != DialogResult.OK || dealerChooser.SelectedKioskDealer == null
+                    || profileChooser.ShowDialog(this) != DialogResult.OK || profileChooser.SelectedProfile == null)
+                    return;
+                foreach (var kiosk in _kiosks)
+                {
+                    kiosk.Dealer = dealerChooser.SelectedKioskDealer;
+                    kiosk.OuterProfile = profileChooser.SelectedProfile;
+                }
+            }
             var kiosks = _kiosks;
             LoadData(client =>
             {
