@@ -3,7 +3,8 @@
 // Links (services of a gateway or a profile, dealers of a limit profile) are kept in the stored
 // objects; inner (dealer) commission profiles and commissions are kept apart from the outer ones,
 // which share their classes; new objects sent with id -1 get a new id; deletes by a compound key
-// or by an id whose operation name starts with another type's name remove only their own objects.
+// or by an id whose operation name starts with another type's name remove only their own objects;
+// a dealer's inner and additional commissions are copied to another dealer.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -140,7 +141,7 @@ namespace AppServer
             if (stored != null)
             {
                 profile.Services = stored.Services;
-                objects.Remove(stored);
+                objects.RemoveAll(o => ReferenceEquals(o, stored));
             }
             objects.Add(profile);
             return null;
@@ -360,6 +361,48 @@ namespace AppServer
         static object DeleteServiceInnerCommission(object[] args)
         {
             objects.RemoveAll(o => o is ServiceInnerCommission && ((ServiceInnerCommission)o).CommissionID == (decimal?)args[0]);
+            return null;
+        }
+
+        /// <summary>
+        /// CopyDealerCommissions(dealerIdFrom, dealerIdTo): the target dealer's inner commissions
+        /// become copies (under new ids) of the source dealer's.
+        /// </summary>
+        [Handles("CopyDealerCommissions")]
+        static object CopyDealerCommissions(object[] args)
+        {
+            var from = (decimal)args[0];
+            var to = (decimal)args[1];
+            var copies = objects.OfType<ServiceInnerCommission>().Where(c => c.DealerId == from).Select(c => c.Copy()).ToList();
+            objects.RemoveAll(o => o is ServiceInnerCommission && ((ServiceInnerCommission)o).DealerId == to);
+            foreach (var copy in copies)
+            {
+                copy.CommissionID = NextId(c => c.CommissionID ?? 0, objects.OfType<ServiceInnerCommission>());
+                copy.DealerId = to;
+                objects.Add(copy);
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// CopyDealerAddCommissions(dealerIdFrom, dealerIdTo): the target dealer's additional
+        /// commissions become copies (under new ids) of the source dealer's.
+        /// </summary>
+        [Handles("CopyDealerAddCommissions")]
+        static object CopyDealerAddCommissions(object[] args)
+        {
+            var from = (decimal)args[0];
+            var to = objects.OfType<Dealer>().FirstOrDefault(d => d.DealerID == (decimal)args[1]) ?? new Dealer { DealerID = (decimal)args[1] };
+            var copy = typeof(object).GetMethod("MemberwiseClone", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            var copies = objects.OfType<ServiceInnerAddCommission>().Where(c => c.Dealer != null && c.Dealer.DealerID == from)
+                .Select(c => (ServiceInnerAddCommission)copy.Invoke(c, null)).ToList();
+            objects.RemoveAll(o => o is ServiceInnerAddCommission && ((ServiceInnerAddCommission)o).Dealer != null && ((ServiceInnerAddCommission)o).Dealer.DealerID == to.DealerID);
+            foreach (var commission in copies)
+            {
+                commission.CommissionID = NextId(c => c.CommissionID ?? 0, objects.OfType<ServiceInnerAddCommission>());
+                commission.Dealer = to;
+                objects.Add(commission);
+            }
             return null;
         }
 

@@ -1,8 +1,8 @@
 // Stand-in for the application server, written for this project: the operations of the kiosk
 // screens (kiosks, kiosk groups, kiosk models, lessors) that the generic store can't answer:
 // kiosks and users join and leave kiosk groups by id lists, the terminals and users of a group
-// are read from those links, a new kiosk model (id -1) gets a new id, and a lessor or a cassette
-// type of a group is deleted by its key.
+// are read from those links, a new kiosk model (id -1) gets a new id, a lessor or a cassette
+// type of a group is deleted by its key, and a dealer's new kiosk is numbered after its last.
 using System.Collections.Generic;
 using System.Linq;
 using Garvifen.Common.BusinessObjects;
@@ -113,6 +113,19 @@ namespace AppServer
             objects.RemoveAll(o => o is KioskModel && ((KioskModel)o).ModelID == model.ModelID);
             objects.Add(model);
             return null;
+        }
+
+        /// <summary>
+        /// GetMaxKioskIdByDealer(dealerId): the number for the dealer's new kiosk, one past the
+        /// dealer's last stored kiosk (past the last of all when the dealer has none).
+        /// </summary>
+        [Handles("GetMaxKioskIdByDealer")]
+        static object GetMaxKioskIdByDealer(object[] args)
+        {
+            var dealerId = (int)args[0];
+            var kiosks = objects.OfType<Kiosk>().Where(k => k.KioskID.HasValue).ToList();
+            var own = kiosks.Where(k => k.Dealer != null && k.Dealer.DealerID == dealerId).ToList();
+            return (int)(own.Count > 0 ? own : kiosks).Select(k => k.KioskID.Value).DefaultIfEmpty(0).Max() + 1;
         }
 
         /// <summary>DeleteKioskLessor(lessorId).</summary>

@@ -1,11 +1,11 @@
 // Stand-in for the application server, written for this project: the operations of the kiosk
 // monitoring screens (kiosk monitor, availability, command journal, kiosk tasks) that the generic
-// store can't answer: the monitor's changes (comment, problem, planned encashment, inspection
-// date, status, paper, limits, location) are applied to the stored kiosk info of the kiosks they
-// name, an encashment request is kept with its kiosks, commands are queued per kiosk and command
-// and deleted by their id list, kiosk tasks come back with the names of their status, work type,
-// author and executor, the link periods are read for the kiosks of an id list, and the link chart
-// counts the kiosks on line at each change of state.
+// store can't answer: the kiosks not on line are told from their last ping, the monitor's changes
+// (comment, problem, planned encashment, inspection date, status, paper, limits, location) are
+// applied to the stored kiosk info of the kiosks they name, an encashment request is kept with its
+// kiosks, commands are queued per kiosk and command and deleted by their id list, kiosk tasks come
+// back with the names of their status, work type, author and executor, the link periods are read
+// for the kiosks of an id list, and the link chart counts the kiosks on line at each change of state.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -26,6 +26,19 @@ namespace AppServer
         static KioskInfo KioskInfoOf(object kioskId)
         {
             return objects.OfType<KioskInfo>().FirstOrDefault(k => k.KioskID == Convert.ToInt32(kioskId));
+        }
+
+        /// <summary>
+        /// GetKioskInfo(timeDelta, kioskIdarr, …, notConnected, …): the stored kiosk infos of the id
+        /// list; with notConnected, only the kiosks not seen within three pings of their server time.
+        /// </summary>
+        [Handles("GetKioskInfo")]
+        static object GetKioskInfo(object[] args)
+        {
+            var operation = Operations.First(o => o.Name == "GetKioskInfo");
+            return Filter(typeof(KioskInfo), operation.GetParameters(), args).Cast<KioskInfo>()
+                .Where(k => !(bool)args[5] || k.LastOnline == null || k.LastOnline <= k.ServerTime.AddSeconds(-3 * k.PingFrequency))
+                .ToList();
         }
 
         /// <summary>ModifyKioskComment(kioskId, comment).</summary>

@@ -116,12 +116,11 @@ namespace AppServer
         }
 
         /// <summary>
-        /// The "Rows" of the report's record in the seed file (seed.json beside the stand-in, the file
-        /// it starts from); the store itself keeps only the report's data members.
+        /// The "Rows" of the report's record in the seed file the store was started from; the store
+        /// itself keeps only the report's data members.
         /// </summary>
         static List<JObject> SeedRows(int? reportId)
         {
-            var seedFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.json");
             if (reportId == null || !File.Exists(seedFile))
             {
                 return new List<JObject>();

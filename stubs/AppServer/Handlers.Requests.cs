@@ -143,7 +143,7 @@ namespace AppServer
             var stored = objects.OfType<RequestOnTemplate>().FirstOrDefault(t => t.RequestId == template.RequestId);
             if (stored != null)
             {
-                objects.Remove(stored);
+                objects.RemoveAll(o => ReferenceEquals(o, stored));
             }
             template.RequestTemplateId = stored?.RequestTemplateId
                 ?? objects.OfType<RequestOnTemplate>().Select(t => t.RequestTemplateId ?? 0).DefaultIfEmpty(0).Max() + 1;
@@ -291,7 +291,7 @@ namespace AppServer
         {
             var id = (long)args[0];
             var attr = objects.OfType<PersonAttr>().FirstOrDefault(a => a.PersonAttrValueId == id);
-            objects.Remove(attr);
+            objects.RemoveAll(o => ReferenceEquals(o, attr));
             LogPerson(id.ToString(CultureInfo.InvariantCulture), string.Format("Удаление атрибута \"{0}\"", attr?.Name));
             return null;
         }

@@ -6,7 +6,7 @@
 // their service id lists, a service is switched in and out of use, the lists saved inside a service
 // (extra groups, tech breaks, pay methods, BIN rules, multiservices, MNP rules, verification types)
 // are read back by the service's id, a dictionary text gets a new id, and a service override is
-// switched off by its id.
+// switched off by its id; a new service or provider is numbered after the largest stored.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -195,6 +195,20 @@ namespace AppServer
             objects.RemoveAll(o => o is ServicePageLangParam && ((ServicePageLangParam)o).LangDictId == param.LangDictId);
             objects.Add(param);
             return (decimal?)param.LangDictId;
+        }
+
+        /// <summary>GetMaxServiceId(): the number for a new service, one past the largest stored.</summary>
+        [Handles("GetMaxServiceId")]
+        static object GetMaxServiceId(object[] args)
+        {
+            return objects.OfType<Service>().Select(s => s.ServiceID).DefaultIfEmpty(0).Max() + 1;
+        }
+
+        /// <summary>GetMaxProviderId(): the number for a new provider, one past the largest stored.</summary>
+        [Handles("GetMaxProviderId")]
+        static object GetMaxProviderId(object[] args)
+        {
+            return (int)objects.OfType<Provider>().Select(p => p.ProviderID).DefaultIfEmpty(0).Max() + 1;
         }
 
         /// <summary>DeactivateOverrideService(id): the override leaves the active ones.</summary>

@@ -3,7 +3,9 @@
 // name uniqueness, a user saved without its passwords keeps them, blocking and password changes by
 // user id, the user-role pairs and the roles outside groups read from the users and groups, new
 // menu items and role groups (id -1) get new ids, menu-item roles and fin-system/pay-system links
-// by their two ids, dealer contacts by dealer and region, a user contact deleted by its id.
+// by their two ids, dealer contacts by dealer and region, a user contact deleted by its id, users
+// of a user type, a reset password and one-time passwords written to the console (as the server
+// would send them to the user).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -102,6 +104,80 @@ namespace AppServer
         {
             StoredUser(args[0]).UserPassword = (string)args[2];
             return null;
+        }
+
+        static readonly Random Passwords = new Random();
+
+        /// <summary>A new password of digits, of the given length.</summary>
+        static string NewPassword(int length)
+        {
+            return new string(Enumerable.Range(0, length).Select(i => (char)('0' + Passwords.Next(10))).ToArray());
+        }
+
+        /// <summary>
+        /// ResetUserPassword(userId): the user gets a new password, written to the stand-in's
+        /// console (the server sends it to the user); the old one no longer signs in.
+        /// </summary>
+        [Handles("ResetUserPassword")]
+        static object ResetUserPassword(object[] args)
+        {
+            var user = StoredUser(args[0]);
+            user.UserPassword = NewPassword(8);
+            Console.WriteLine("Новый пароль пользователя {0}: {1}", user.UserLogin, user.UserPassword);
+            return null;
+        }
+
+        /// <summary>The one-time password issued to a user who signs in with one.</summary>
+        class OtpToken
+        {
+            public string Login;
+            public string Password;
+        }
+
+        /// <summary>
+        /// A new one-time password for the login, in place of the one issued before; written to the
+        /// stand-in's console (the server sends it to the user).
+        /// </summary>
+        static void IssueOtpPassword(string login)
+        {
+            objects.RemoveAll(o => o is OtpToken && string.Equals(((OtpToken)o).Login, login, StringComparison.OrdinalIgnoreCase));
+            var token = new OtpToken { Login = login, Password = NewPassword(6) };
+            objects.Add(token);
+            Console.WriteLine("Одноразовый пароль пользователя {0}: {1}", login, token.Password);
+        }
+
+        /// <summary>UpdateOtpToken(userLogin): a new one-time password for the user.</summary>
+        [Handles("UpdateOtpToken")]
+        static object UpdateOtpToken(object[] args)
+        {
+            IssueOtpPassword((string)args[0]);
+            return null;
+        }
+
+        /// <summary>CheckOtpPassword(userLogin, password): whether it is the one-time password issued to the user; it is used up.</summary>
+        [Handles("CheckOtpPassword")]
+        static object CheckOtpPassword(object[] args)
+        {
+            var login = (string)args[0];
+            var token = objects.OfType<OtpToken>().FirstOrDefault(t => string.Equals(t.Login, login, StringComparison.OrdinalIgnoreCase));
+            if (token == null || token.Password != (string)args[1])
+            {
+                return false;
+            }
+            objects.RemoveAll(o => ReferenceEquals(o, token));
+            return true;
+        }
+
+        /// <summary>GetUsers(userBlocked, userTypeId, dealerId): the stored users, of that blocking and user type when given.</summary>
+        [Handles("GetUsers")]
+        static object GetUsers(object[] args)
+        {
+            var blocked = (bool?)args[0];
+            var typeId = (int?)args[1];
+            return objects.OfType<User>()
+                .Where(u => blocked == null || u.UserBlocked == blocked)
+                .Where(u => typeId == null || (u.UserType != null && u.UserType.UserTypeId == typeId))
+                .ToList();
         }
 
         /// <summary>ChangeMyPassword(oldPassword, newPassword): refused when the old password is wrong.</summary>

@@ -1,8 +1,9 @@
 // Stand-in for the application server, written for this project: one in-memory store that answers
 // every operation of IAdminService by its name. A list-returning Get* gives the stored objects of
-// the list's type (filtered by id arguments), a Modify/Add/Insert/Update/Save/Set* stores its object
-// arguments (a new id when they have none), a Delete/Remove* removes, anything else returns the
-// type's default. Sign-in has its own handlers. The store starts from a JSON seed file:
+// the list's type (filtered by id arguments, and rows that carry a date by the period asked), a
+// Modify/Add/Insert/Update/Save/Set* stores its object arguments (a new id when they have none or
+// one of 0 or below), a Delete/Remove* removes, anything else returns the type's default. Sign-in
+// has its own handlers. The store starts from a JSON seed file:
 // { "Full.Type.Name": [ { data members… }, … ], … }.
 using System;
 using System.Collections;
@@ -46,12 +47,35 @@ namespace AppServer
         /// <summary>The user of the latest sign-in: the stand-in serves one program at a time.</summary>
         static User signedIn;
 
+        /// <summary>The seed file the store was started from.</summary>
+        static string seedFile;
+
+        /// <summary>
+        /// The date of a row of these types, by which an operation asked for a period (its first two
+        /// date arguments: start and end) gives only the rows inside it.
+        /// </summary>
+        static readonly Dictionary<Type, string> RowDates = new Dictionary<Type, string>
+        {
+            { typeof(KioskStates), "TimeOccuredUTC" },
+            { typeof(TranByDay), "OpenDate" },
+            { typeof(TranByDayByKiosk), "OpenDate" },
+            { typeof(TranByDayByService), "OpenDate" },
+            { typeof(Charts), "X" },
+            { typeof(RepCompareMovementByDay), "ReportingDate" },
+            { typeof(RepKioskMenuEnter), "Date" },
+            { typeof(RepByEncashments), "EncashDateUTC" },
+            { typeof(EngineersMileageRowReport), "DayDate" },
+            { typeof(UnpaidTransaction), "PayTime" },
+            { typeof(UnaccountedTransactions), "OpenDateUTC" }
+        };
+
         public static void Load(string seedFile)
         {
             lock (sync)
             {
                 objects.Clear();
                 signedIn = null;
+                Store.seedFile = seedFile;
                 var seed = JObject.Parse(File.ReadAllText(seedFile));
                 foreach (var entry in seed.Properties())
                 {
@@ -169,11 +193,20 @@ namespace AppServer
 
         /// <summary>
         /// Stored objects of the type, kept where every id argument (xxxId = n, or xxxIdarr = "n,m")
-        /// that names a property of the type matches.
+        /// that names a property of the type matches, and, for a type with a row date, where that
+        /// date lies in the period of the first two date arguments.
         /// </summary>
         static IEnumerable<object> Filter(Type type, ParameterInfo[] parameters, object[] args)
         {
             var result = objects.Where(type.IsInstanceOfType);
+            var period = parameters.Select((p, i) => new { p, v = args[i] })
+                .Where(a => (Nullable.GetUnderlyingType(a.p.ParameterType) ?? a.p.ParameterType) == typeof(DateTime)).ToList();
+            string rowDate;
+            if (period.Count >= 2 && RowDates.TryGetValue(type, out rowDate))
+            {
+                var date = type.GetProperty(rowDate);
+                result = result.Where(o => InPeriod((DateTime?)date.GetValue(o), (DateTime?)period[0].v, (DateTime?)period[1].v)).ToList();
+            }
             for (int i = 0; i < parameters.Length; i++)
             {
                 var value = args[i];
@@ -211,7 +244,7 @@ namespace AppServer
             if (id != null)
             {
                 var current = Number(id.GetValue(item));
-                if (current == null || current == 0)
+                if (current == null || current <= 0)
                 {
                     var next = objects.Where(o => o.GetType() == item.GetType())
                         .Select(o => Number(id.GetValue(o)) ?? 0).DefaultIfEmpty(0).Max() + 1;
@@ -358,7 +391,8 @@ namespace AppServer
 
         /// <summary>
         /// Signs in the user of the context's credentials: a wrong login or password is refused with a
-        /// fault; otherwise the context comes back with the stored user and a new session id.
+        /// fault; otherwise the context comes back with the stored user and a new session id, and a
+        /// user who signs in with one-time passwords is issued one.
         /// </summary>
         [Handles("SendUserInfo")]
         static object SendUserInfo(object[] args)
@@ -374,6 +408,10 @@ namespace AppServer
             if (user.UserBlocked)
             {
                 throw new FaultException<AdminServiceException>(new AdminServiceException("Пользователь заблокирован"), "Пользователь заблокирован");
+            }
+            if (user.UseOtpPassword)
+            {
+                IssueOtpPassword(user.UserLogin);
             }
             signedIn = user;
             context.User = user;
