@@ -109,7 +109,7 @@ namespace Program.Tests
             Pump(() => Rows<GatewayDll>(dllsView).Any(d => d.AssemblyName == "Garvifen.Gateways.Energy"));
 
             var gateways = Open(new Garvifen.AWP.CalleRen.Forms.Main.Payments.Gateways());
-            foreach (var name in new[] { "Энергосбыт", "Водоканал" })
+            foreach (var name in new[] { "Газсбыт", "Водоканал" })
             {
                 AnswerDialog<ModifyGateway>(dialog =>
                 {
@@ -121,10 +121,11 @@ namespace Program.Tests
                 Pump(() => Stored(client => client.GetGateways()).Any(g => g.GatewayName == name));
             }
 
+            // Beside the stand-in's gateway (1).
             var view = Find<GridControl>(gateways, "gridControlUsers").MainView as ColumnView;
-            Pump(() => Rows<Gateway>(view).Count == 2);
-            var stored = Stored(client => client.GetGateways());
-            Assert.That(stored.Select(g => g.GatewayId), Is.EquivalentTo(new[] { 1, 2 }));
+            Pump(() => Rows<Gateway>(view).Count == 3);
+            var stored = Stored(client => client.GetGateways()).Where(g => g.GatewayId != 1).ToList();
+            Assert.That(stored.Select(g => g.GatewayId), Is.EquivalentTo(new[] { 2, 3 }));
             Assert.That(stored.All(g => g.Dll.AssemblyName == "Garvifen.Gateways.Energy" && g.Activated), Is.True);
         }
 
@@ -418,7 +419,7 @@ namespace Program.Tests
             ClickBarItem(gateways, "Добавить");
 
             Assert.That(result, Is.EqualTo(DialogResult.None));
-            Assert.That(Stored(client => client.GetGateways()), Is.Empty);
+            Assert.That(Stored(client => client.GetGateways()).Select(g => g.GatewayId), Is.EqualTo(new[] { 1 }));
         }
 
         // Editing a gateway keeps its verification plans.

@@ -81,8 +81,8 @@ namespace Program.Tests
             var form = new CommandMaster(AdminServiceClient.UserContext) { SelectedKiosks = "5" };
             form.Show();
             var commands = Find<ListBoxControl>(form, "Commands");
-            Pump(() => commands.Items.Count == 1);
-            commands.SelectedIndex = 0;
+            Pump(() => commands.Items.Count == 3);
+            commands.SelectedIndex = commands.Items.Cast<Command>().ToList().FindIndex(c => c.CommandId == 20);
 
             Assert.That(Find<PanelControl>(form, "panelControlReregistration").Visible, Is.True);
             Assert.That(Find<ButtonEdit>(form, "buttonEditReReg").Text, Is.EqualTo("5"));
@@ -96,8 +96,8 @@ namespace Program.Tests
             var form = new CommandMaster(AdminServiceClient.UserContext);
             form.Show();
             var commands = Find<ListBoxControl>(form, "Commands");
-            Pump(() => commands.Items.Count == 1);
-            commands.SelectedIndex = 0;
+            Pump(() => commands.Items.Count == 3);
+            commands.SelectedIndex = commands.Items.Cast<Command>().ToList().FindIndex(c => c.CommandId == 20);
 
             Find<SimpleButton>(form, "Ok").PerformClick();
             Wait(1000);

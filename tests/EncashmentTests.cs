@@ -89,7 +89,8 @@ namespace Program.Tests
             Pump(() => Rows<KioskEncashmentInfo>(view).Count(e => e.Comment != null && e.Comment.StartsWith("Пересчитать")) == 2);
         }
 
-        // J19: the collector of an encashment is changed; the journal shows the new one.
+        // J19: the collector of an encashment, one of the cashiers and collectors, is changed; the
+        // journal shows the new one.
         [Test]
         public void EncashmentCollectorIsChanged()
         {
@@ -97,15 +98,19 @@ namespace Program.Tests
             var view = SearchEncashments(form);
             FocusRow<KioskEncashmentInfo>(view, e => e.EncashID == 1, out _);
 
+            List<decimal> listed = null;
             AnswerDialog<EditEncashInfo>(dialog =>
             {
                 var users = Find<ComboBoxEdit>(dialog, "comboBoxEditUser");
+                listed = users.Properties.Items.Cast<User>().Select(u => u.UserID).ToList();
                 users.SelectedItem = users.Properties.Items.Cast<User>().First(u => u.UserID == 3);
             });
             ClickBarItem(form, "Изменить инкассатора");
 
             Pump(() => Rows<KioskEncashmentInfo>(view).Single(e => e.EncashID == 1).Encashmentor == "Коваль Ольга");
             Assert.That(StoredEncashment(1).UserID, Is.EqualTo(3m));
+            // Only the cashiers and the collectors are offered.
+            Assert.That(listed, Is.EquivalentTo(new[] { 3m, 2m }));
         }
 
         // The collector dialog does not close without a collector, and says so.
@@ -243,7 +248,7 @@ namespace Program.Tests
                 Pump(() => Rows<JamsBill>(view).Single(b => b.PayId == payId).Decision == "Вернуть клиенту: " + payId);
             }
 
-            var stored = Stored(client => client.GetJamsBills(null, null, null));
+            var stored = Stored(client => client.GetJamsBills(null, null, null)).Where(b => b.PayId < 6000);
             Assert.That(stored.Select(b => b.Decision), Is.EquivalentTo(new[] { "Вернуть клиенту: 5001", "Вернуть клиенту: 5002" }));
         }
 
@@ -286,6 +291,22 @@ namespace Program.Tests
 
             Pump(() => message != null);
             Assert.That(message, Is.EqualTo("Нет контакта для отправки, сообщите менеджеру"));
+        }
+
+        // J21: a compensating transaction is made for one of the filed claims (the stand-in's, of
+        // 10 May); the claim is closed on the server.
+        [Test]
+        public void TransactionIsMadeForAClaimAndClosesIt()
+        {
+            var form = Open(new JamsBillsForm(AdminServiceClient.UserContext));
+            var view = SearchClaims(form, new DateTime(2024, 5, 10));
+            Pump(() => view.RowCount == 2);
+            FocusRow<JamsBill>(view, b => b.PayId == 6001);
+
+            AnswerDialog<TranMakerForm>(dialog => { });
+            ClickBarItem(form, "Создать транзакцию");
+
+            Pump(() => Stored(client => client.GetJamsBills(null, null, null)).Single(b => b.PayId == 6001).Status == 2);
         }
 
         // A closed claim gets no second compensating transaction.
@@ -371,11 +392,11 @@ namespace Program.Tests
             });
         }
 
-        static ColumnView SearchClaims(Control form)
+        static ColumnView SearchClaims(Control form, DateTime? day = null)
         {
             var period = Find<DateFromToControl>(form, "reportDateFromDateToTI");
-            period.DateEditFrom.EditValue = ClaimDate.Date;
-            period.DateEditTo.EditValue = ClaimDate.Date.AddDays(1);
+            period.DateEditFrom.EditValue = (day ?? ClaimDate).Date;
+            period.DateEditTo.EditValue = (day ?? ClaimDate).Date.AddDays(1);
             Search(form, "searchControl1");
             return Find<GridControl>(form, "LogsGrid").MainView as ColumnView;
         }

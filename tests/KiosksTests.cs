@@ -141,6 +141,41 @@ namespace Program.Tests
         }
 
         [Test]
+        public void ModifyKioskFormNumbersANewKioskAfterTheDealersLast()
+        {
+            StoreKiosk(101, "ул. Крещатик, 1");
+            StoreKiosk(105, "ул. Саксаганского, 10");
+            // Opened as the kiosk list's "add" opens it; the dealer is chosen first.
+            var form = new ModifyKioskForm();
+            form.Show();
+            var dealer = Find<ComboBoxEdit>(form, "comboBoxDealer");
+            Pump(() => dealer.Properties.Items.Count == 1 && !form.InProgress);
+
+            dealer.SelectedIndex = 0;
+            var id = Find<TextEdit>(form, "textEditID");
+            Pump(() => id.Text != string.Empty && !form.InProgress);
+
+            Assert.That(id.Text, Is.EqualTo("106"));
+        }
+
+        [Test]
+        public void KioskCardIsSavedWithItsBankOffice()
+        {
+            StoreKiosk(101, "ул. Крещатик, 1");
+            // Opened as the kiosk list's "Карточка" opens it for the focused kiosk.
+            var form = new ModifyKioskCardForm(101);
+            form.Show();
+            var offices = Find<ComboBoxEdit>(form, "comboBoxEditBankOffices");
+            Pump(() => offices.Properties.Items.Count == 2 && !form.InProgress);
+
+            offices.SelectedIndex = 1;
+            Find<SimpleButton>(form, "buttonOK").PerformClick();
+            Pump(() => form.DialogResult == DialogResult.OK);
+
+            Assert.That(StoredKiosk(101).BankOfficeCod, Is.EqualTo(((BankOffice)offices.SelectedItem).Cod));
+        }
+
+        [Test]
         public void ModifyKioskFormRefusesAKioskWithoutAPlace()
         {
             StoreKiosk(101, "ул. Крещатик, 1");
@@ -240,6 +275,22 @@ namespace Program.Tests
 
             Assert.That(Rows<KioskShortInfo>(grid).Select(k => k.Kiosk_id), Is.EquivalentTo(new[] { 101, 102 }));
             Assert.That(StoredKiosk(102).KioskGroups.Select(g => g.KioskGroupId), Does.Contain(2m));
+        }
+
+        [Test]
+        public void KioskGroupsFormAddsTwoNewGroupsUnderTheirOwnNumbers()
+        {
+            var form = new KioskGroupsForm(AdminServiceClient.UserContext);
+            form.Show();
+            var groups = Find<KioskGroupsControlList>(form, "kioskGroupsControlList1");
+            Pump(() => !form.InProgress && groups.SelectedKioskGroupsNames != null);
+
+            Call(groups, "AddKioskGroupButton_Click", null, EventArgs.Empty);
+            Call(groups, "AddKioskGroupButton_Click", null, EventArgs.Empty);
+
+            var stored = new AdminServiceClient().GetKioskGroups();
+            Assert.That(stored.Select(g => g.KioskGroupId), Is.EquivalentTo(new[] { 1m, 2m, 3m, 4m }));
+            Assert.That(Find<DevExpress.XtraTreeList.TreeList>(groups, "KioskGroupsTreeList").AllNodesCount, Is.EqualTo(4));
         }
 
         [Test]

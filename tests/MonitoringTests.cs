@@ -272,6 +272,32 @@ namespace Program.Tests
             Assert.That(StoredKiosk(101).KioskInspectionDate, Is.Null);
         }
 
+        // J15: the short monitor's command dialog offers the commands of its role; one given to
+        // the focused kiosk is queued by the server.
+        [Test]
+        public void ShortMonitorGivesACommandOfItsRole()
+        {
+            var form = Open(new KioskInfoMonitorShort(AdminServiceClient.UserContext));
+            var view = Search(form, "kiosksWorker", "KioskGrid");
+            Pump(() => view.RowCount == 2);
+            Select<KioskInfo>(view, k => k.KioskID == 102);
+
+            List<int> offered = null;
+            AnswerDialog<CommandMaster>(master =>
+            {
+                var commands = Find<ListBoxControl>(master, "Commands");
+                offered = commands.Items.Cast<Command>().Select(c => c.CommandId).ToList();
+                commands.SelectedIndex = 0;
+            }, "Ok");
+            ClickBarItem(form, "Задать команду");
+            Pump(() => Stored(client => client.GetKioskCommands(null, null, null, null, null, null, null, null)).Count == 1);
+
+            Assert.That(offered, Is.EquivalentTo(new[] { 2, 3 }));
+            var command = Stored(client => client.GetKioskCommands(null, null, null, null, null, null, null, null)).Single();
+            Assert.That(command.KioskID, Is.EqualTo(102));
+            Assert.That(command.CommandID, Is.EqualTo(offered[0]));
+        }
+
         // J16: the availability of the kiosks' devices for a period; the focused kiosk's link
         // periods come from the server.
         [Test]

@@ -47,7 +47,8 @@ namespace Program.Tests
         {
             yield return Job("Обороты по терминалам", typeof(TranByKiosk), 3);
             yield return Job("Обороты по сервисам", typeof(TranByService), 2);
-            yield return Job("Обороты по провайдерам", typeof(TranByProvider), 2);
+            // The provider list holds the one stored provider, so only its row comes back.
+            yield return Job("Обороты по провайдерам", typeof(TranByProvider), 1);
             yield return Job("Обороты по шлюзам", typeof(TranByGateway), 3);
             yield return Job("Обороты по городам", typeof(TranByCity), 2);
             yield return Job("Обороты по дням", typeof(TranByDay), 2);
@@ -93,6 +94,17 @@ namespace Program.Tests
             var shown = ((IEnumerable)report.DataSource).Cast<object>().ToList();
             Assert.That(shown, Has.Count.EqualTo(rows));
             Assert.That(shown, Is.All.InstanceOf(rowType));
+        }
+
+        [Test]
+        public void APeriodWithoutRowsShowsNone()
+        {
+            var form = OpenFromMenu("Обороты по дням");
+            SetPeriod(form, DateTime.Today, DateTime.Today.AddDays(1).AddSeconds(-1));
+
+            var report = Search(form);
+
+            Assert.That(((IEnumerable)report.DataSource).Cast<object>(), Is.Empty);
         }
 
         [Test]

@@ -312,6 +312,26 @@ namespace Program.Tests
             Assert.That(Rows<PersonLog>(rows).Single().UserName, Is.EqualTo("Администратор"));
         }
 
+        // An attribute of a person is deleted on the persons screen and leaves the person's
+        // attributes.
+        [Test]
+        public void PersonAttributeIsDeleted()
+        {
+            var form = Open(new PersonsForm());
+            Invoke(form, "playlistAdd_Click", form, EventArgs.Empty);
+            var view = Find<GridControl>(form, "gridControlPersons").MainView as ColumnView;
+            Pump(() => Rows<Person>(view).Count == 3 && !form.InProgress);
+            var attributes = Find<GridControl>(form, "gridControl1").MainView as ColumnView;
+            Pump(() => Rows<PersonAttr>(attributes).Count == 2 && !form.InProgress);
+            attributes.FocusedRowHandle = Rows<PersonAttr>(attributes).FindIndex(a => a.PersonAttrValueId == 2);
+
+            AnswerMessage(DialogResult.OK);
+            Invoke(form, "barButtonItem163_ItemClick", form, null);
+
+            Pump(() => Rows<PersonAttr>(attributes).Count == 1 && !form.InProgress);
+            Assert.That(Stored(client => client.GetPersonAttrs(1)).Select(a => a.PersonAttrValueId), Is.EquivalentTo(new[] { 1L }));
+        }
+
         // A person can't be merged with itself: a double click on the record chosen to keep does
         // nothing.
         [Test]
@@ -334,8 +354,8 @@ namespace Program.Tests
             Assert.That(Stored(client => client.GetPersonsLogs(null, null, null)), Is.Empty);
         }
 
-        // J41: two verification methods are added and one is renamed; they come back from the
-        // server.
+        // J41: two verification methods, with a logo for verification, are added and one is
+        // renamed; they come back from the server.
         [Test]
         public void TwoVerificationMethodsAreAddedAndOneEdited()
         {
@@ -346,6 +366,8 @@ namespace Program.Tests
                 {
                     Find<TextEdit>(dialog, "textEditName").Text = name;
                     Find<SpinEdit>(dialog, "spinEditTextHeader").EditValue = 1001m;
+                    // The logo is the stand-in's picture for verification.
+                    Find<ImageComboBoxEdit>(dialog, "imageComboBoxEditLogo").SelectedIndex = 0;
                 });
                 ClickBarItem(form, "Добавить");
                 Pump(() => Stored(client => client.GetVerifications()).Any(v => v.VerificationName == name));
@@ -361,6 +383,7 @@ namespace Program.Tests
             var stored = Stored(client => client.GetVerifications());
             Assert.That(stored.Select(v => v.VerificationName), Is.EquivalentTo(new[] { "Паспорт", "ИНН плательщика" }));
             Assert.That(stored.All(v => v.TextHeader == 1001m && v.TextDescription == null), Is.True);
+            Assert.That(stored.All(v => v.MultimediaId == 1m && v.MultimediaInfo.MultimediaName == "verification_passport.png"), Is.True);
         }
 
         // A verification method without a name is not saved: the dialog stays open.

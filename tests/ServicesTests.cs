@@ -314,8 +314,9 @@ namespace Program.Tests
             ClickMenu(mainForm, "Добавить получателя платежей");
 
             Pump(() => Stored(c => c.GetServiceRecipients()).Count == 1);
-            Assert.That(Stored(c => c.GetProvidersList()).Single().ProviderName, Is.EqualTo("Водоканал"));
-            Assert.That(Stored(c => c.GetProvidersList()).Single().Activated, Is.True);
+            // Beside the stand-in's provider (1).
+            Assert.That(Stored(c => c.GetProvidersList()).Single(p => p.ProviderID != 1).ProviderName, Is.EqualTo("Водоканал"));
+            Assert.That(Stored(c => c.GetProvidersList()).Single(p => p.ProviderID != 1).Activated, Is.True);
             Assert.That(Stored(c => c.GetServiceGroupsList()).Single().GroupID, Is.EqualTo(10));
             Assert.That(Stored(c => c.GetServicePage(null)).Single().EntryPage, Is.EqualTo("AccountPage"));
             Assert.That(Stored(c => c.GetServiceRecipients()).Single().AccountNumber, Is.EqualTo("UA00300001000000000000000001"));
@@ -338,7 +339,7 @@ namespace Program.Tests
             ClickMenu(mainForm, "Добавить провайдера");
 
             Assert.That(message, Does.StartWith("Название провайдера водоканал уже существует в системе."));
-            Assert.That(Stored(c => c.GetProvidersList()).Count, Is.EqualTo(1));
+            Assert.That(Stored(c => c.GetProvidersList()).Count(p => p.ProviderName == "Водоканал"), Is.EqualTo(1));
         }
 
         #region Helpers

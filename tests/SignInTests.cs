@@ -1,10 +1,20 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
 using System.ServiceModel.Security;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using Garvifen.AppServer.AdminService;
+using Garvifen.AWP.CalleRen;
+using Garvifen.AWP.CalleRen.Forms.Main.Main.Passwords;
+using Garvifen.AWP.CalleRen.Properties;
 using Garvifen.Common.BusinessObjects;
 using NUnit.Framework;
 
 namespace Program.Tests
 {
+    [Apartment(System.Threading.ApartmentState.STA)]
     public class SignInTests
     {
         [SetUp]
@@ -29,6 +39,71 @@ namespace Program.Tests
                 AdminServiceClient.Initialize(Server.Uri, new UserContext(new UserCridentials("admin", "wrong"))));
 
             Assert.That(ex.Message, Is.EqualTo("Неверное имя пользователя или пароль"));
+        }
+
+        // A user who signs in with one-time passwords is asked in the login window, after his
+        // password, for the one the server sends him (the stand-in writes it to its console),
+        // and the server accepts it.
+        [Test]
+        public void OneTimePasswordIsAskedAfterThePasswordAndAccepted()
+        {
+            Settings.Default["AppServerSecurityMode"] = "None";
+            Garvifen.AWP.CalleRen.Program.ApplySettings();
+            var console = Console.Out;
+            var sent = new StringWriter();
+            Console.SetOut(sent);
+            var answer = DialogResult.None;
+            try
+            {
+                using (var form = new AuthorizationForm())
+                {
+                    // The settings as the program reads them (the window has carried them over
+                    // from an earlier version), pointed at the stand-in.
+                    Settings.Default.AppServerURI = Server.Uri;
+                    form.Show();
+                    form.UserName = "sidorenko";
+                    // The password dialog is modal: it is answered from a timer, with the password
+                    // the server sent.
+                    var timer = new Timer { Interval = 300 };
+                    timer.Tick += (sender, e) =>
+                    {
+                        var dialog = Application.OpenForms.OfType<CreateOtpPasswordForm>().FirstOrDefault(f => f.Visible && !f.InProgress);
+                        if (dialog == null) return;
+                        timer.Stop();
+                        dialog.FormClosed += (s, a) => answer = dialog.DialogResult;
+                        ((TextEdit)dialog.Controls.Find("textBoxOtpPassword", true).Single()).Text = Sent(sent);
+                        ((SimpleButton)dialog.Controls.Find("buttonOK", true).Single()).PerformClick();
+                    };
+                    timer.Start();
+                    // As the login button signs in (it adds the workstation's name and versions,
+                    // which the test runner's process doesn't give).
+                    typeof(AuthorizationForm).GetMethod("PerformAuthorize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(form, new object[] { new UserContext(new UserCridentials("sidorenko", "sidorenko")) });
+
+                    var watch = Stopwatch.StartNew();
+                    while (answer == DialogResult.None && watch.ElapsedMilliseconds < 15000)
+                    {
+                        Application.DoEvents();
+                    }
+                }
+            }
+            finally
+            {
+                Console.SetOut(console);
+                // The login window saves the login and the server address among the user's
+                // settings once signed in; they go back to their defaults.
+                Settings.Default.Reset();
+            }
+
+            Assert.That(Sent(sent), Is.Not.Null);
+            Assert.That(answer, Is.EqualTo(DialogResult.OK));
+        }
+
+        /// <summary>The last one-time password the stand-in wrote for sidorenko.</summary>
+        static string Sent(StringWriter console)
+        {
+            var sent = System.Text.RegularExpressions.Regex.Matches(console.ToString(), "Одноразовый пароль пользователя sidorenko: (\\d+)");
+            return sent.Count == 0 ? null : sent[sent.Count - 1].Groups[1].Value;
         }
     }
 }

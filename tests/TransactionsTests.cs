@@ -168,7 +168,8 @@ namespace Program.Tests
             Find<SpinEdit>(dialog, "spinNotPassedSum").Value = 100;
             Find<SimpleButton>(dialog, "simpleButtonOK").PerformClick();
             Pump(() => dialog.DialogResult == DialogResult.OK);
-            var bill = Stored(client => client.GetJamsBills(null, null, null)).Single();
+            // The filed claim is the newest (after the stand-in's two).
+            var bill = Stored(client => client.GetJamsBills(null, null, null)).Last();
             Assert.That(bill.PayId, Is.EqualTo(5002));
             Assert.That(bill.NotPassedSum, Is.EqualTo(100m));
         }

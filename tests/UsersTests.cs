@@ -84,6 +84,20 @@ namespace Program.Tests
             Pump(() => Stored(client => client.GetUserInfo(1)).IsSendNews == 1);
         }
 
+        // My cabinet counts all terminals and those off line apart, and «Сегодня» sums only
+        // today's turnover (the stand-in's turnover rows are of other days).
+        [Test]
+        public void MyCabinetCountsOfflineTerminalsAndTodaysTurnover()
+        {
+            var form = Open(new MyAccountForm());
+            var all = Find<TextBox>(form, "textBoxTermCountActive");
+            Pump(() => all.Text != string.Empty && !form.InProgress);
+
+            Assert.That(all.Text, Is.EqualTo("2"));
+            Assert.That(Find<TextBox>(form, "textBoxTermCountOffline").Text, Is.EqualTo("1"));
+            Assert.That(Find<TextBox>(form, "textBoxCountTransactions").Text, Is.Empty);
+        }
+
         #region J3 Users
 
         // J3: two users are added through the user dialog and one of them is renamed; the list
@@ -222,6 +236,36 @@ namespace Program.Tests
                 "Новый пароль не должен совпадать со старым, должен быть не менее 7 символов и включать:\r\n- цифры\r\n- заглавные буквы\r\n- строчные буквы",
                 "Пароль пользователя успешно изменен"
             }));
+        }
+
+        // A user's password is reset from the list: the new one, which the server sends to the
+        // user (the stand-in writes it to its console), signs in and the old one no longer does.
+        [Test]
+        public void ResetPasswordSignsInAndTheOldOneIsRefused()
+        {
+            var form = Open(new UsersForm(AdminServiceClient.UserContext));
+            var view = SearchUsers(form);
+            Pump(() => Rows<User>(view).Any(u => u.UserLogin == "koval"));
+            FocusRow(view, Rows<User>(view).FindIndex(u => u.UserLogin == "koval"));
+            var console = Console.Out;
+            var sent = new System.IO.StringWriter();
+            Console.SetOut(sent);
+            try
+            {
+                AnswerMessage(DialogResult.OK);
+                ClickBarItem(form, "Сбросить пароль");
+                Pump(() => sent.ToString().Contains("koval"));
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            var password = sent.ToString().Trim().Split(' ').Last();
+
+            Assert.Throws<System.ServiceModel.Security.SecurityAccessDeniedException>(() =>
+                AdminServiceClient.Initialize(Server.Uri, new UserContext(new UserCridentials("koval", "koval"))));
+            AdminServiceClient.Initialize(Server.Uri, new UserContext(new UserCridentials("koval", password)));
+            Assert.That(AdminServiceClient.UserContext.User.UserLogin, Is.EqualTo("koval"));
         }
 
         // The service-menu password can be changed only for a user who has one.
@@ -435,6 +479,39 @@ namespace Program.Tests
             Assert.That(stored.Single(d => d.DealerName == "Дилер Восток").DealerType.DealerTypeDescription, Is.EqualTo("Агент"));
         }
 
+        // Копировать › Комиссии Дилера and Доп. комиссии copy the commissions of the dealer chosen
+        // in the dealer chooser to the focused dealer.
+        [Test]
+        public void DealerCommissionsAreCopiedFromTheChosenDealer()
+        {
+            var east = Stored(client => client.ModifyDealer(new Dealer { DealerName = "Дилер Восток", Active = true })).DealerID;
+            Stored(client => client.ModifyServiceInnerCommission(new ServiceInnerCommission { DealerId = 1, ServiceID = 21, GatewayId = 1, CommissionRate = 0.01m }));
+            var form = Open(new DealersForm(AdminServiceClient.UserContext));
+            var view = Find<GridControl>(form, "gridControlDealers").MainView as ColumnView;
+            Pump(() => view.RowCount == 2);
+            FocusRow(view, Rows<Dealer>(view).FindIndex(d => d.DealerID == east));
+
+            foreach (var caption in new[] { "Комиссии Дилера", "Доп. комиссии" })
+            {
+                Drive<KioskDealerChooser>(
+                    dialog => Find<ListBoxControl>(dialog, "dealerBox").Items.Count == 2,
+                    dialog =>
+                    {
+                        var dealers = Find<ListBoxControl>(dialog, "dealerBox");
+                        dealers.SelectedIndex = dealers.Items.Cast<Dealer>().ToList().FindIndex(d => d.DealerID == 1);
+                        return true;
+                    },
+                    dialog => Click(dialog, "simpleButton_Ok"));
+                ClickBarItem(form, caption);
+                Pump(() => !form.InProgress);
+            }
+
+            Pump(() => Stored(client => client.GetServiceInnerCommission()).Any(c => c.DealerId == east));
+            Pump(() => Stored(client => client.GetServiceInnerAddCommission()).Any(c => c.Dealer.DealerID == east));
+            Assert.That(Stored(client => client.GetServiceInnerCommission()).Single(c => c.DealerId == east).CommissionRate, Is.EqualTo(0.01m));
+            Assert.That(Stored(client => client.GetServiceInnerAddCommission()).Single(c => c.Dealer.DealerID == east).CommissionRate, Is.EqualTo(0.005m));
+        }
+
         // A dealer needs a name.
         [Test]
         public void DealerWithoutNameIsRefused()
@@ -473,10 +550,10 @@ namespace Program.Tests
                     Find<TextEdit>(dialog, "textEditEmail").Text = "dealer@example.com";
                 });
                 ClickBarItem(form, "Добавить");
-                Pump(() => Rows<DealerContacts>(view).Any(c => c.Region.PlaceName == region));
+                Pump(() => Rows<DealerContacts>(view).Any(c => c.Region?.PlaceName == region));
             }
 
-            FocusRow(view, Rows<DealerContacts>(view).FindIndex(c => c.Region.PlaceName == "Киев"));
+            FocusRow(view, Rows<DealerContacts>(view).FindIndex(c => c.Region?.PlaceName == "Киев"));
             Drive<ModifyDealerContactsForm>(
                 dialog => Find<ComboBoxEdit>(dialog, "comboBoxEditRegion").SelectedIndex != -1,
                 dialog => { Find<TextEdit>(dialog, "textEditPost").Text = "Директор"; return true; },
@@ -486,7 +563,7 @@ namespace Program.Tests
             Pump(() => Rows<DealerContacts>(view).Any(c => c.Post == "Директор"));
             var stored = Stored(client => client.GetDealerContacts());
             Assert.That(stored.Count, Is.EqualTo(before + 2));
-            Assert.That(stored.Single(c => c.Region.PlaceName == "Киев").Post, Is.EqualTo("Директор"));
+            Assert.That(stored.Single(c => c.Region?.PlaceName == "Киев").Post, Is.EqualTo("Директор"));
         }
 
         // A contact with a malformed e-mail is not saved.
