@@ -461,6 +461,21 @@ namespace Program.Tests
             Assert.That(((System.ComponentModel.BindingList<Charts>)chart.DataSource).Select(c => c.Y), Is.EqualTo(new[] { 12, 30, 21 }));
         }
 
+        // The service × dealer report shows the rows the server gives for the period.
+        [Test]
+        public void ServiceDealerReportShowsTheServersRows()
+        {
+            var form = Open(new ServiceDealerReport());
+            var dates = Find<DateFromToControl>(form, "reportDateFromDateTowork");
+            dates.DateEditFrom.EditValue = new DateTime(2024, 3, 1);
+            dates.DateEditTo.EditValue = new DateTime(2024, 3, 31);
+            var grid = Find<DevExpress.XtraPivotGrid.PivotGridControl>(form, "paGrid");
+            Pump(() => !form.InProgress);
+            Find<ControlsAutomatization.Components.SearchControl>(form, "worker").Search();
+            Pump(() => grid.DataSource is List<TranByServiceClass>);
+            Assert.That(((List<TranByServiceClass>)grid.DataSource).Select(r => r.ServId), Is.EqualTo(new[] { 21, 22 }));
+        }
+
         // J43: a pay method without its type is refused with the code's message.
         [Test]
         public void PayMethodWithoutTypeIsRefused()

@@ -185,6 +185,20 @@ namespace Program.Tests
             Assert.That(Stored(client => client.GetLostEncashment(null)), Is.Empty);
         }
 
+        // A chosen open encashment is closed on the server and the journal shows it closed.
+        [Test]
+        public void OpenEncashmentIsClosed()
+        {
+            var form = Open(new KioskEncashInfo());
+            var view = SearchEncashments(form);
+            FocusRow<KioskEncashmentInfo>(view, e => e.EncashID == 2, out _);
+
+            ClickBarItem(form, "Закрыть инкассацию");
+
+            Pump(() => StoredEncashment(2).CurEncashStateID == 3);
+            Pump(() => Rows<KioskEncashmentInfo>(view).Single(e => e.EncashID == 2).CurEncashStateID == 3);
+        }
+
         // The transactions of an encashment's cassette are shown.
         [Test]
         public void EncashmentShowsTheTransactionsOfItsCassette()

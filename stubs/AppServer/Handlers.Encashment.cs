@@ -2,7 +2,8 @@
 // screens (encashment journal, kiosks due for encashment, jammed-bill claims) that the generic store
 // can't answer: changes applied to a stored encashment (comment, collector and date, receipt date,
 // counted sum), the counted bills and the history of a cassette's encashment, a lost encashment
-// closed into the journal, a kiosk's encashment limit, and the claims with their dealer's contacts.
+// closed into the journal, an open encashment closed, a kiosk's encashment limit, and the claims
+// with their dealer's contacts.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -177,6 +178,26 @@ namespace AppServer
                 CurEncashStateID = 1,
                 CurEncashState = stateNew?.CurEncashState
             });
+            return null;
+        }
+
+        /// <summary>
+        /// CloseEncashment(encashId, userId, encashDate): the open encashment is closed by the
+        /// collector on the date, in the state of the stored closed encashments (3).
+        /// </summary>
+        [Handles("CloseEncashment")]
+        static object CloseEncashment(object[] args)
+        {
+            var encashId = Number(args[0]);
+            var userId = Number(args[1]);
+            var stateClosed = objects.OfType<KioskEncashmentInfo>().FirstOrDefault(e => e.CurEncashStateID == 3);
+            foreach (var encashment in Encashments(e => e.EncashID == encashId))
+            {
+                encashment.UserID = userId ?? encashment.UserID;
+                encashment.EncashDate = (DateTime)args[2];
+                encashment.CurEncashStateID = 3;
+                encashment.CurEncashState = stateClosed?.CurEncashState;
+            }
             return null;
         }
 

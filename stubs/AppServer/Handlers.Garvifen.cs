@@ -16,6 +16,9 @@ namespace AppServer
             return MakeList(operation.ReturnType, itemType, Filter(itemType, operation.GetParameters(), args));
         }
 
+        [Handles("RepTranByService")]
+        static object RepTranByService(object[] args) { return ReportRows("RepTranByService", args); }
+
         [Handles("RepKioskServices")]
         static object RepKioskServices(object[] args) { return ReportRows("RepKioskServices", args); }
 
