@@ -308,7 +308,7 @@ namespace Program.Tests
         }
 
         // J21: a compensating transaction is made for one of the filed claims (the stand-in's, of
-        // 10 May); the claim is closed on the server.
+        // 10 May); the claim is closed on the server with the new transaction's number.
         [Test]
         public void TransactionIsMadeForAClaimAndClosesIt()
         {
@@ -321,6 +321,7 @@ namespace Program.Tests
             ClickBarItem(form, "Создать транзакцию");
 
             Pump(() => Stored(client => client.GetJamsBills(null, null, null)).Single(b => b.PayId == 6001).Status == 2);
+            Assert.That(Stored(client => client.GetJamsBills(null, null, null)).Single(b => b.PayId == 6001).NewPayIdStr, Is.EqualTo("5004"));
         }
 
         // A closed claim gets no second compensating transaction.

@@ -3,9 +3,9 @@
 // statistics) that the generic store can't answer: the journal is filtered by its period and
 // transaction numbers, a comment or a status change is applied to the stored transaction, a
 // registered transaction leaves the not-registered list, and the kiosk service statistics are
-// summed from the stored transactions; a payment's receipt and counters are kept for that payment,
-// a payment is cancelled or rewritten with edited attributes, and a non-cash payment takes a new
-// RRN, status or refund.
+// summed from the stored transactions; a payment is made by hand; a payment's receipt and
+// counters are kept for that payment, a payment is cancelled or rewritten with edited attributes,
+// and a non-cash payment takes a new RRN, status or refund.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -138,6 +138,31 @@ namespace AppServer
             var payId = Convert.ToInt64(args[0]);
             objects.RemoveAll(o => o is TranInfoNotRegistered && ((TranInfoNotRegistered)o).PayId == payId);
             return null;
+        }
+
+        /// <summary>
+        /// InsertNewPayment(servId, payAmount, clientCommAmount, accountNum, comment, dealerId,
+        /// cassId): a new transaction of the service and dealer, with its comment; its number.
+        /// </summary>
+        [Handles("InsertNewPayment")]
+        static object InsertNewPayment(object[] args)
+        {
+            var service = objects.OfType<Service>().FirstOrDefault(s => s.ServiceID == (int)args[0]);
+            var tran = new KioskTransactionInfo
+            {
+                TranID = objects.OfType<KioskTransactionInfo>().Select(t => t.TranID).DefaultIfEmpty(0).Max() + 1,
+                Service = service,
+                ServName = service?.ServiceName,
+                BillsSum = (decimal)args[1],
+                ClientCommission = (decimal)args[2],
+                TranAttr = "acc_number=" + args[3] + ";",
+                DealerName = objects.OfType<Dealer>().Where(d => d.DealerID == (decimal)args[5]).Select(d => d.DealerName).FirstOrDefault(),
+                CassId = (long?)args[6],
+                OpenDateUTC = DateTime.UtcNow
+            };
+            objects.Add(tran);
+            ModifyPaymentComment(new object[] { tran.TranID, args[4] });
+            return tran.TranID;
         }
 
         /// <summary>GetReceiptsByPayment(payId): the receipt kept for that payment, or none.</summary>
