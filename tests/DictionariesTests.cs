@@ -252,7 +252,8 @@ namespace Program.Tests
             Assert.That(new object[] { added.ButtonId, added.ButtonActive, added.ButtonDescription }, Is.EqualTo(new object[] { 2, true, "Кнопка интернет-провайдеров" }));
         }
 
-        // J45: a city left unmapped is mapped to a Bigmir city and saved.
+        // J45: a city left unmapped is mapped to a Bigmir city, chosen in the drop-down of its
+        // cell, and saved.
         [Test]
         public void CityIsMappedToBigmirCity()
         {
@@ -260,9 +261,11 @@ namespace Program.Tests
             var grid = Find<GridControl>(form, "cityGrid");
             var view = (ColumnView)grid.MainView;
             Pump(() => view.RowCount == 2);
-            var row = Rows<BigmirCityAccordance>(view).FindIndex(a => a.PlCityId == 3);
-            var brovary = Stored(client => client.GetBigmirCities()).Single(c => c.BmCityId == 2);
-            view.SetRowCellValue(row, view.Columns["BmCity"], brovary);
+            ClickCell(grid, Rows<BigmirCityAccordance>(view).FindIndex(a => a.PlCityId == 3), "BmCity");
+            var editor = grid.Controls.OfType<ComboBoxEdit>().Single(e => e.Visible);
+            var list = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<ListBox>().Single(l => l.Visible);
+            list.SelectedItem = list.Items.Cast<BigmirCities>().Single(c => c.BmCityId == 2);
+            editor.ClosePopup();
             Find<SimpleButton>(form, "saveButton").PerformClick();
             Pump(() => Stored(client => client.GetBigmirCityAccordance()).Single(a => a.PlCityId == 3).BmCity != null);
             var stored = Stored(client => client.GetBigmirCityAccordance());
@@ -641,6 +644,15 @@ namespace Program.Tests
                 .Select(f => (BarItem)f.GetValue(form))
                 .First(i => i != null && i.Caption == caption && i.Enabled);
             typeof(BarItem).GetMethod("RaiseItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, new object[] { null });
+        }
+
+        /// <summary>Clicks a cell of a grid as the user does: the cell becomes current, then takes the click.</summary>
+        static void ClickCell(GridControl grid, int row, string fieldName)
+        {
+            var column = grid.Columns.Cast<DataGridViewColumn>().Single(c => ((DevExpress.XtraGrid.Columns.GridColumn)c.Tag).FieldName == fieldName);
+            grid.CurrentCell = grid.Rows[row].Cells[column.Index];
+            var mouse = new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0);
+            Invoke(grid, "OnCellMouseClick", new DataGridViewCellMouseEventArgs(column.Index, row, 2, 2, mouse));
         }
 
         static IEnumerable<Control> All(Control parent)

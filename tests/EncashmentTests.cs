@@ -225,6 +225,29 @@ namespace Program.Tests
             Assert.That(Stored(client => client.GetKioskEncashmentLimit(102)).CashSum, Is.EqualTo(5000m));
         }
 
+        // J20: a double click on a kiosk's sum opens the banknotes of its bill acceptor as the
+        // server gives them.
+        [Test]
+        public void KioskSumOpensItsBanknotes()
+        {
+            var seed = File.ReadAllText(Server.Seed);
+            var banknotes = "\"Garvifen.Common.BusinessObjects.BillsInfo\": [{ \"BillsId\": 1, \"Denomination\": 200, \"BillCount\": 4, \"CurrencyId\": 1 }],";
+            var file = Path.Combine(Path.GetTempPath(), "seed-banknotes.json");
+            File.WriteAllText(file, "{" + banknotes + seed.Substring(seed.IndexOf('{') + 1));
+            AppServer.Store.Load(file);
+            var form = Open(new KiosksForEncashmentForm());
+            var grid = Find<GridControl>(form, "KioskGrid");
+            var view = grid.MainView as ColumnView;
+            Search(form, "kiosksWorker");
+            Pump(() => view.RowCount == 2);
+            var shown = Find<GridControl>(form, "kioskBillsGrid");
+
+            ClickCell(grid, Rows<KioskInfo>(view).FindIndex(k => k.KioskID == 101), "BillsSum");
+            Invoke(grid.Controls.OfType<PopupContainerEdit>().Single(e => e.Visible), "OnClick", EventArgs.Empty);
+
+            Pump(() => (shown.DataSource as List<BillsInfo>)?.Any(b => b.Denomination == 200 && b.BillCount == 4) == true);
+        }
+
         // J21: the claims of the period load; two claims are edited and the edits come back from
         // the server.
         [Test]
@@ -516,6 +539,15 @@ namespace Program.Tests
                 .Select(f => (BarItem)f.GetValue(form))
                 .First(i => i != null && i.Caption == caption && i.Enabled);
             typeof(BarItem).GetMethod("RaiseItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, new object[] { null });
+        }
+
+        /// <summary>Clicks a cell of a grid as the user does: the cell becomes current, then takes the click.</summary>
+        static void ClickCell(GridControl grid, int row, string fieldName)
+        {
+            var column = grid.Columns.Cast<DataGridViewColumn>().Single(c => ((DevExpress.XtraGrid.Columns.GridColumn)c.Tag).FieldName == fieldName);
+            grid.CurrentCell = grid.Rows[row].Cells[column.Index];
+            var mouse = new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0);
+            Invoke(grid, "OnCellMouseClick", new DataGridViewCellMouseEventArgs(column.Index, row, 2, 2, mouse));
         }
 
         static IEnumerable<Control> All(Control parent)

@@ -95,6 +95,42 @@ namespace Program.Tests
             Assert.That(Stored(client => client.GetPaymentComments(5002)).Single().Comment, Is.EqualTo("Проверено: 5002"));
         }
 
+        // J22: a click on a payment's comment opens its comments as the server keeps them.
+        [Test]
+        public void JournalCommentCellOpensTheCommentsOfThePayment()
+        {
+            Stored(client =>
+            {
+                client.ModifyPaymentComment(5002, "Проверено");
+                return 0;
+            });
+            var form = Open(new KioskTranInfo(AdminServiceClient.UserContext));
+            var view = SearchPeriod(form, "reportDateFromDateToTI");
+            Pump(() => view.RowCount == 3);
+            var comments = Find<GridControl>(form, "gridPayComments");
+
+            ClickCell(Find<GridControl>(form, "TranGrid"), Rows(view).FindIndex(t => t.TranID == 5002), "Comment");
+
+            Pump(() => Rows<PaymentComments>((ColumnView)comments.MainView).Any(c => c.PayId == 5002 && c.Comment == "Проверено"));
+        }
+
+        // J22: the "№ Транзакции" column (bound to HasDocuments) shows the payment numbers, and the
+        // CSV export of the journal has them.
+        [Test]
+        public void JournalShowsTransactionNumbersInTheCsv()
+        {
+            var form = Open(new KioskTranInfo(AdminServiceClient.UserContext));
+            var view = SearchPeriod(form, "reportDateFromDateToTI");
+            Pump(() => view.RowCount == 3);
+            var grid = Find<GridControl>(form, "TranGrid");
+
+            Helpers.PrintToCsv(grid, false);
+
+            var lines = System.IO.File.ReadAllLines(System.IO.Path.GetTempPath() + grid.Parent.Text + ".csv");
+            Assert.That(lines[0].Split(',')[0], Is.EqualTo("№ Транзакции"));
+            Assert.That(lines.Skip(1).Select(l => l.Split(',')[0]), Is.EquivalentTo(new[] { "5001", "5002", "5003" }));
+        }
+
         // J22: a status change from the journal's menu ("Ручной разбор") reaches the server and
         // the reloaded list shows the new status.
         [Test]
@@ -426,6 +462,15 @@ namespace Program.Tests
                 .Select(f => (BarItem)f.GetValue(form))
                 .First(i => i != null && i.Caption == caption && i.Enabled);
             typeof(BarItem).GetMethod("RaiseItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, new object[] { null });
+        }
+
+        /// <summary>Clicks a cell of a grid as the user does: the cell becomes current, then takes the click.</summary>
+        static void ClickCell(GridControl grid, int row, string fieldName)
+        {
+            var column = grid.Columns.Cast<DataGridViewColumn>().Single(c => ((DevExpress.XtraGrid.Columns.GridColumn)c.Tag).FieldName == fieldName);
+            grid.CurrentCell = grid.Rows[row].Cells[column.Index];
+            var mouse = new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0);
+            Invoke(grid, "OnCellMouseClick", new DataGridViewCellMouseEventArgs(column.Index, row, 2, 2, mouse));
         }
 
         static IEnumerable<Control> All(Control parent)

@@ -574,9 +574,14 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>The panel that a PopupContainerEdit shows as its drop-down.</summary>
+    /// <summary>The panel that a PopupContainerEdit shows as its drop-down; hidden on its form until then.</summary>
     public partial class PopupContainerControl : PanelControl
     {
+        public PopupContainerControl()
+        {
+            Visible = false;
+        }
+
         /// <summary>The editor whose drop-down shows this panel now (null when closed).</summary>
         public PopupContainerEdit OwnerEdit { get; internal set; }
     }

@@ -123,6 +123,12 @@ namespace DevExpress.XtraGrid.Views.Base
         readonly Dictionary<GridColumn, Dictionary<int, object>> unboundValues = new Dictionary<GridColumn, Dictionary<int, object>>();
         internal bool updatingGrid;
         GridColumnCollection columns;
+        readonly Dictionary<DevExpress.XtraEditors.Repository.RepositoryItem, DevExpress.XtraEditors.PopupBaseEdit> inplaceEditors = new Dictionary<DevExpress.XtraEditors.Repository.RepositoryItem, DevExpress.XtraEditors.PopupBaseEdit>();
+        DevExpress.XtraEditors.PopupBaseEdit activeEditor;
+        int activeEditorRow;
+        GridColumn activeEditorColumn;
+        int activeEditorShown;
+        bool loadingEditor;
 
         protected ColumnView()
         {
@@ -876,6 +882,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 return;
             }
             displayPending = false;
+            HideInplaceEditor();
             EnsureData();
             updatingGrid = true;
             try
@@ -895,7 +902,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     gridColumn.Width = Math.Max(gridColumn.MinimumWidth, column.Width);
                     gridColumn.FillWeight = Math.Max(1, Math.Min(column.Width, 600));
                     gridColumn.SortMode = DataGridViewColumnSortMode.Programmatic;
-                    gridColumn.ReadOnly = !AllowEdit(column);
+                    gridColumn.ReadOnly = !AllowEdit(column) || HasInplaceEditor(column);
                     if (column.SortOrder != ColumnSortOrder.None)
                         gridColumn.HeaderCell.SortGlyphDirection = column.SortOrder == ColumnSortOrder.Ascending ? SortOrder.Ascending : SortOrder.Descending;
                     grid.Columns.Add(gridColumn);
@@ -1014,10 +1021,11 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.MultiSelect = MultiSelectEnabled;
         }
 
+        /// <summary>A check box column: a check editor, or a boolean field with no editor of its own.</summary>
         bool IsCheckColumn(GridColumn column)
         {
-            if (column.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit)
-                return true;
+            if (column.ColumnEdit != null)
+                return column.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit;
             if (column.UnboundType == UnboundColumnType.Boolean)
                 return true;
             Type type = DataSourceReader.GetValueType(list != null && list.Count > 0 ? list[0] : null, properties, column.FieldName);
@@ -1075,6 +1083,9 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void OnGridCurrentCellChanged()
         {
             GridControl grid = DisplayGrid;
+            if (grid != null && activeEditor != null && (grid.CurrentCell == null || grid.CurrentCell.RowIndex != activeEditorRow
+                || grid.Columns[grid.CurrentCell.ColumnIndex].Tag != activeEditorColumn))
+                HideInplaceEditor();
             if (grid == null || updatingGrid)
                 return;
             int handle = grid.CurrentCell != null ? grid.CurrentCell.RowIndex : GridControl.InvalidRowHandle;
@@ -1112,7 +1123,12 @@ namespace DevExpress.XtraGrid.Views.Base
             GridColumn column = grid.Columns[columnIndex].Tag as GridColumn;
             if (column == null)
                 return;
-            object value = grid.Rows[rowIndex].Cells[columnIndex].Value;
+            PostCellValue(rowIndex, column, grid.Rows[rowIndex].Cells[columnIndex].Value);
+        }
+
+        /// <summary>Writes the value the user gave a cell, converted to the field's type; a value that does not convert or that ValidatingEditor refuses shows the old one again.</summary>
+        void PostCellValue(int rowIndex, GridColumn column, object value)
+        {
             Type type = DataSourceReader.GetValueType(GetRow(rowIndex), properties, column.FieldName);
             try
             {
@@ -1190,6 +1206,99 @@ namespace DevExpress.XtraGrid.Views.Base
             GridColumn column = grid.Columns[columnIndex].Tag as GridColumn;
             if (column != null)
                 column.StoredWidth = grid.Columns[columnIndex].Width;
+        }
+
+        // ---- in-cell drop-down editors ----
+
+        /// <summary>True when the column edits through a drop-down editor shown over the cell.</summary>
+        bool HasInplaceEditor(GridColumn column)
+        {
+            return InplaceEditors.CanCreate(column.ColumnEdit) && AllowEdit(column);
+        }
+
+        /// <summary>
+        /// The user clicked a cell: a column that edits through a combo box or a popup container shows that
+        /// editor over the cell (working on the column's repository item) and opens its drop-down as the
+        /// item's ShowDropDown asks: a single click for an editor whose text can't be typed; a double click;
+        /// else the editor's button.
+        /// </summary>
+        internal void OnGridCellClick(int rowIndex, int columnIndex)
+        {
+            GridControl grid = DisplayGrid;
+            if (grid == null || rowIndex < 0 || columnIndex < 0 || rowIndex >= grid.Rows.Count || columnIndex >= grid.Columns.Count)
+                return;
+            GridColumn column = grid.Columns[columnIndex].Tag as GridColumn;
+            if (column == null || !HasInplaceEditor(column) || (activeEditor != null && activeEditorRow == rowIndex && activeEditorColumn == column))
+                return;
+            HideInplaceEditor();
+            if (FocusedRowHandle != rowIndex)
+                FocusedRowHandle = rowIndex;
+            DevExpress.XtraEditors.PopupBaseEdit editor = GetInplaceEditor(grid, column.ColumnEdit);
+            activeEditor = editor;
+            activeEditorRow = rowIndex;
+            activeEditorColumn = column;
+            loadingEditor = true;
+            try
+            {
+                editor.EditValue = GetRowCellValue(rowIndex, column);
+            }
+            finally
+            {
+                loadingEditor = false;
+            }
+            editor.Bounds = grid.GetCellDisplayRectangle(columnIndex, rowIndex, false);
+            editor.Visible = true;
+            editor.BringToFront();
+            editor.Focus();
+            activeEditorShown = Environment.TickCount;
+            if (editor.Properties.ShowDropDown == DevExpress.XtraEditors.Controls.ShowDropDown.SingleClick && (!editor.TextBox.Visible || editor.TextBox.ReadOnly))
+                editor.ShowPopup();
+        }
+
+        /// <summary>The editor of a repository item in this grid, made once and kept (hidden) on the grid.</summary>
+        DevExpress.XtraEditors.PopupBaseEdit GetInplaceEditor(GridControl grid, DevExpress.XtraEditors.Repository.RepositoryItem item)
+        {
+            DevExpress.XtraEditors.PopupBaseEdit editor;
+            if (inplaceEditors.TryGetValue(item, out editor) && !editor.IsDisposed && editor.Parent == grid)
+                return editor;
+            editor = InplaceEditors.Create(item);
+            editor.Visible = false;
+            grid.Controls.Add(editor);
+            inplaceEditors[item] = editor;
+            // The value chosen goes to the cell at once.
+            editor.EditValueChanged += delegate(object sender, EventArgs e)
+            {
+                if (sender == activeEditor && !loadingEditor && activeEditorRow < RowCount)
+                    PostCellValue(activeEditorRow, activeEditorColumn, activeEditor.EditValue);
+            };
+            editor.Leave += delegate
+            {
+                if (editor == activeEditor && !editor.IsPopupOpen)
+                    HideInplaceEditor();
+            };
+            // The second click of a double click on the cell lands on the editor shown by the first.
+            editor.Click += delegate
+            {
+                if (editor == activeEditor && editor.Properties.ShowDropDown == DevExpress.XtraEditors.Controls.ShowDropDown.DoubleClick
+                    && unchecked(Environment.TickCount - activeEditorShown) <= SystemInformation.DoubleClickTime)
+                    editor.ShowPopup();
+            };
+            return editor;
+        }
+
+        /// <summary>Takes the in-cell editor off the grid, closing its drop-down (which keeps the value chosen).</summary>
+        internal void HideInplaceEditor()
+        {
+            DevExpress.XtraEditors.PopupBaseEdit editor = activeEditor;
+            if (editor == null)
+                return;
+            if (editor.IsPopupOpen)
+                editor.ClosePopup();
+            activeEditor = null;
+            activeEditorColumn = null;
+            if (editor.ContainsFocus && GridControl != null)
+                GridControl.Focus();
+            editor.Visible = false;
         }
     }
 

@@ -229,6 +229,10 @@ namespace DevExpress.XtraGrid
 
         protected override void OnMouseDown(MouseEventArgs e)
         {
+            // A click on the grid outside the in-cell editor (which takes its own clicks) closes it.
+            ColumnView columnView = mainView as ColumnView;
+            if (columnView != null)
+                columnView.HideInplaceEditor();
             base.OnMouseDown(e);
             if (mainView != null)
                 mainView.RaiseMouseDown(ToDXMouseArgs(e));
@@ -277,6 +281,22 @@ namespace DevExpress.XtraGrid
                 if (view != null)
                     view.OnGridCheckEdited(columnIndex);
             }
+        }
+
+        protected override void OnCellMouseClick(DataGridViewCellMouseEventArgs e)
+        {
+            base.OnCellMouseClick(e);
+            ColumnView view = mainView as ColumnView;
+            if (view != null && e.Button == MouseButtons.Left)
+                view.OnGridCellClick(e.RowIndex, e.ColumnIndex);
+        }
+
+        protected override void OnScroll(ScrollEventArgs e)
+        {
+            base.OnScroll(e);
+            ColumnView view = mainView as ColumnView;
+            if (view != null)
+                view.HideInplaceEditor();
         }
 
         protected override void OnColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e)
@@ -448,6 +468,73 @@ namespace DevExpress.XtraGrid
         {
             foreach (StyleFormatCondition condition in conditions)
                 Add(condition);
+        }
+    }
+
+    /// <summary>
+    /// Makes the editors a grid shows over a cell whose column edits through a drop-down (a combo box or a
+    /// popup container). Such an editor works on the column's repository item itself, so the handlers the
+    /// screen gave the item (QueryPopUp, Popup, CloseUp, Closed, ButtonClick) run for the cell's editor.
+    /// </summary>
+    internal static class InplaceEditors
+    {
+        [ThreadStatic]
+        static RepositoryItem creating;
+
+        internal static bool CanCreate(RepositoryItem item)
+        {
+            return item is RepositoryItemComboBox || item is RepositoryItemPopupContainerEdit;
+        }
+
+        internal static DevExpress.XtraEditors.PopupBaseEdit Create(RepositoryItem item)
+        {
+            creating = item;
+            try
+            {
+                if (item is RepositoryItemImageComboBox)
+                    return new InplaceImageComboBoxEdit();
+                if (item is RepositoryItemComboBox)
+                    return new InplaceComboBoxEdit();
+                if (item is RepositoryItemCheckedComboBoxEdit)
+                    return new InplaceCheckedComboBoxEdit();
+                return new InplacePopupContainerEdit();
+            }
+            finally
+            {
+                creating = null;
+            }
+        }
+
+        sealed class InplaceComboBoxEdit : DevExpress.XtraEditors.ComboBoxEdit
+        {
+            internal override RepositoryItem CreateRepositoryItem()
+            {
+                return creating;
+            }
+        }
+
+        sealed class InplaceImageComboBoxEdit : DevExpress.XtraEditors.ImageComboBoxEdit
+        {
+            internal override RepositoryItem CreateRepositoryItem()
+            {
+                return creating;
+            }
+        }
+
+        sealed class InplacePopupContainerEdit : DevExpress.XtraEditors.PopupContainerEdit
+        {
+            internal override RepositoryItem CreateRepositoryItem()
+            {
+                return creating;
+            }
+        }
+
+        sealed class InplaceCheckedComboBoxEdit : DevExpress.XtraEditors.CheckedComboBoxEdit
+        {
+            internal override RepositoryItem CreateRepositoryItem()
+            {
+                return creating;
+            }
         }
     }
 
