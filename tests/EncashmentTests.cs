@@ -249,11 +249,6 @@ namespace Program.Tests
         [Test]
         public void KioskSumOpensItsBanknotes()
         {
-            var seed = File.ReadAllText(Server.Seed);
-            var banknotes = "\"Garvifen.Common.BusinessObjects.BillsInfo\": [{ \"BillsId\": 1, \"Denomination\": 200, \"BillCount\": 4, \"CurrencyId\": 1 }],";
-            var file = Path.Combine(Path.GetTempPath(), "seed-banknotes.json");
-            File.WriteAllText(file, "{" + banknotes + seed.Substring(seed.IndexOf('{') + 1));
-            AppServer.Store.Load(file);
             var form = Open(new KiosksForEncashmentForm());
             var grid = Find<GridControl>(form, "KioskGrid");
             var view = grid.MainView as ColumnView;

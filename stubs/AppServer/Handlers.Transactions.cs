@@ -3,9 +3,10 @@
 // statistics) that the generic store can't answer: the journal is filtered by its period and
 // transaction numbers, a comment or a status change is applied to the stored transaction, a
 // registered transaction leaves the not-registered list, and the kiosk service statistics are
-// summed from the stored transactions; a payment is made by hand; a payment's receipt and
-// counters are kept for that payment, a payment is cancelled or rewritten with edited attributes,
-// and a non-cash payment takes a new RRN, status or refund.
+// summed from the stored transactions; a payment is made by hand; a payment's receipt, bills,
+// status history and counters, and a kiosk's bills, are kept for that payment or kiosk, a payment
+// is cancelled or rewritten with edited attributes, and a non-cash payment takes a new RRN, status
+// or refund.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -27,6 +28,27 @@ namespace AppServer
         public long PayId;
         public string ParamName;
         public PaymentCounters Counter;
+    }
+
+    /// <summary>A bill that a payment took (seed: "AppServer.PaymentBill").</summary>
+    public class PaymentBill
+    {
+        public long PayId;
+        public BillsInfo Bill;
+    }
+
+    /// <summary>A record of a payment's status history (seed: "AppServer.PaymentStatus").</summary>
+    public class PaymentStatus
+    {
+        public long PayId;
+        public StatusHistory Record;
+    }
+
+    /// <summary>A bill held in a kiosk's bill acceptor (seed: "AppServer.KioskBill").</summary>
+    public class KioskBill
+    {
+        public int KioskId;
+        public BillsInfo Bill;
     }
 
     public static partial class Store
@@ -163,6 +185,30 @@ namespace AppServer
             objects.Add(tran);
             ModifyPaymentComment(new object[] { tran.TranID, args[4] });
             return tran.TranID;
+        }
+
+        /// <summary>GetTranBillsInfo(payId): the bills that payment took.</summary>
+        [Handles("GetTranBillsInfo")]
+        static object GetTranBillsInfo(object[] args)
+        {
+            var payId = Convert.ToInt64(args[0]);
+            return objects.OfType<PaymentBill>().Where(b => b.PayId == payId).Select(b => b.Bill).ToList();
+        }
+
+        /// <summary>GetKioskTranHistory(payId): the status history of that payment.</summary>
+        [Handles("GetKioskTranHistory")]
+        static object GetKioskTranHistory(object[] args)
+        {
+            var payId = Convert.ToInt64(args[0]);
+            return objects.OfType<PaymentStatus>().Where(h => h.PayId == payId).Select(h => h.Record).ToList();
+        }
+
+        /// <summary>GetFinBillsInfo(kioskId): the bills held in the kiosk (in every kiosk for null).</summary>
+        [Handles("GetFinBillsInfo")]
+        static object GetFinBillsInfo(object[] args)
+        {
+            var kioskId = (int?)args[0];
+            return objects.OfType<KioskBill>().Where(b => kioskId == null || b.KioskId == kioskId).Select(b => b.Bill).ToList();
         }
 
         /// <summary>GetReceiptsByPayment(payId): the receipt kept for that payment, or none.</summary>
