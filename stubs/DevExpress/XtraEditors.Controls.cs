@@ -176,13 +176,13 @@ namespace DevExpress.XtraEditors.Controls
                 Changed(this, EventArgs.Empty);
         }
 
-        /// <summary>The text shown on the button: its caption, or a sign for its kind.</summary>
+        /// <summary>The text shown on the button: a sign for its kind; a Glyph button shows its caption.</summary>
         internal string DisplayText
         {
             get
             {
-                if (!string.IsNullOrEmpty(Caption) && Image == null)
-                    return Caption;
+                if (Kind == ButtonPredefines.Glyph && Image == null)
+                    return Caption ?? "";
                 switch (Kind)
                 {
                     case ButtonPredefines.Close: return "x";

@@ -9,6 +9,7 @@ using System.IO;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
@@ -17,6 +18,7 @@ namespace DevExpress.XtraEditors
     public partial class TextEdit : BaseEdit
     {
         readonly TextBox textBox;
+        string acceptedText = "";
 
         public TextEdit()
         {
@@ -54,7 +56,7 @@ namespace DevExpress.XtraEditors
         public override string Text
         {
             get { return textBox.Text; }
-            set { EditValue = value; }
+            set { EditValue = Properties.Mask.MaskType == MaskType.None ? value : ParseText(value); }
         }
 
         public int SelectionStart
@@ -74,9 +76,11 @@ namespace DevExpress.XtraEditors
             textBox.SelectAll();
         }
 
-        /// <summary>Turns the text typed into a value; a text editor keeps the text.</summary>
+        /// <summary>Turns the text typed into a value; a text editor keeps the text, or the number of a numeric mask.</summary>
         internal virtual object ParseText(string text)
         {
+            if (Properties.Mask.MaskType == MaskType.Numeric && !string.IsNullOrEmpty(Properties.Mask.EditMask))
+                return Properties.Mask.ParseNumber(text, EditValue);
             return text;
         }
 
@@ -90,6 +94,15 @@ namespace DevExpress.XtraEditors
         {
             if (IsUpdatingDisplay)
                 return;
+            // Text the mask refuses (a typed key or a paste) is taken back, the caret where it was.
+            if (!Properties.Mask.Allows(textBox.Text))
+            {
+                int caret = Math.Max(0, textBox.SelectionStart - (textBox.Text.Length - acceptedText.Length));
+                RefreshDisplay(delegate { textBox.Text = acceptedText; });
+                textBox.SelectionStart = Math.Min(caret, acceptedText.Length);
+                return;
+            }
+            acceptedText = textBox.Text;
             SetEditValue(ParseText(textBox.Text), false);
         }
 
@@ -98,6 +111,7 @@ namespace DevExpress.XtraEditors
             string text = GetDisplayText(EditValue);
             if (textBox.Text != text)
                 textBox.Text = text;
+            acceptedText = textBox.Text;
         }
 
         internal override void OnPropertiesChanged()
@@ -203,7 +217,8 @@ namespace DevExpress.XtraEditors
         internal override void ApplyProperties()
         {
             base.ApplyProperties();
-            TextBox.Visible = Properties.TextEditStyle != TextEditStyles.HideTextEditor;
+            // A drop-down editor without a text editor still shows the chosen value (read-only).
+            TextBox.Visible = Properties.TextEditStyle != TextEditStyles.HideTextEditor || this is PopupBaseEdit;
             BuildButtons();
         }
 
@@ -250,9 +265,16 @@ namespace DevExpress.XtraEditors
             button.TabStop = false;
             button.Enabled = editorButton.Enabled;
             button.Image = editorButton.Image;
-            button.Text = editorButton.Image == null ? editorButton.DisplayText : "";
+            // The sign is drawn here: a WinForms button of an editor's height leaves its text out.
+            string text = editorButton.Image == null ? editorButton.DisplayText : "";
+            button.AccessibleName = text;
+            button.Paint += delegate(object sender, PaintEventArgs e)
+            {
+                TextRenderer.DrawText(e.Graphics, text, button.Font, button.ClientRectangle, button.Enabled ? button.ForeColor : SystemColors.GrayText,
+                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPadding | TextFormatFlags.SingleLine);
+            };
             int width = editorButton.Width > 0 ? editorButton.Width
-                : Math.Max(18, TextRenderer.MeasureText(button.Text, button.Font).Width + 8);
+                : Math.Max(18, TextRenderer.MeasureText(text, button.Font).Width + 8);
             if (editorButton.Image != null && editorButton.Width <= 0)
                 width = Math.Max(18, editorButton.Image.Width + 6);
             button.Width = width;

@@ -408,6 +408,13 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        /// <summary>When the form scales to its font, the fixed panel's size scales with it.</summary>
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            splitterPosition = (int)Math.Round(splitterPosition * (horizontal ? factor.Width : factor.Height));
+            base.ScaleControl(factor, specified);
+        }
+
         void OnSplitterMouseDown(object sender, MouseEventArgs e)
         {
             if (e.Button != MouseButtons.Left)
@@ -426,12 +433,21 @@ namespace DevExpress.XtraEditors
             SplitterPosition = fixedPanel == SplitFixedPanel.Panel2 ? dragStartPosition - delta : dragStartPosition + delta;
         }
 
+        /// <summary>
+        /// The panels hold their layout while the designer fills them, so that docked children keep the
+        /// size they are given and their anchored children are placed against it, not against an empty panel.
+        /// </summary>
         void ISupportInitialize.BeginInit()
         {
+            panel1.SuspendLayout();
+            panel2.SuspendLayout();
         }
 
         void ISupportInitialize.EndInit()
         {
+            panel1.ResumeLayout(false);
+            panel2.ResumeLayout(false);
+            PerformLayout();
         }
     }
 
@@ -505,6 +521,8 @@ namespace DevExpress.XtraEditors
         {
             CheckOnClick = true;
             IntegralHeight = false;
+            // The list asks OnFormat for each row's text (the DisplayMember or the item's description).
+            FormattingEnabled = true;
             Appearance = new AppearanceObject();
             items.Changed += delegate { Fill(); };
         }

@@ -577,6 +577,12 @@ namespace DevExpress.XtraEditors
     /// <summary>The panel that a PopupContainerEdit shows as its drop-down.</summary>
     public partial class PopupContainerControl : PanelControl
     {
+        /// <summary>Placed on a form by the designer, the panel shows only inside an editor's drop-down.</summary>
+        public PopupContainerControl()
+        {
+            Visible = false;
+        }
+
         /// <summary>The editor whose drop-down shows this panel now (null when closed).</summary>
         public PopupContainerEdit OwnerEdit { get; internal set; }
     }

@@ -407,13 +407,13 @@ namespace DevExpress.XtraEditors.Repository
             return text == null ? "" : Convert.ToString(text);
         }
 
-        /// <summary>The display text of the row with the value, else NullText for no value.</summary>
+        /// <summary>The display text of the row with the value; NullText for no value, nothing for a value no row has.</summary>
         internal override string GetDisplayText(object value)
         {
             object row = FindRowByValue(value);
             if (row != null)
                 return GetRowText(row);
-            return base.GetDisplayText(value);
+            return value == null || value is DBNull ? base.GetDisplayText(value) : "";
         }
     }
 

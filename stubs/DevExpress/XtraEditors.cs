@@ -197,10 +197,16 @@ namespace DevExpress.XtraEditors
         /// <summary>Writes the current value into the editor's display.</summary>
         internal void RefreshDisplay()
         {
+            RefreshDisplay(UpdateDisplay);
+        }
+
+        /// <summary>Changes the editor's display without taking the change as input.</summary>
+        internal void RefreshDisplay(Action update)
+        {
             updating++;
             try
             {
-                UpdateDisplay();
+                update();
             }
             finally
             {

@@ -86,6 +86,9 @@ namespace DevExpress.XtraTabbedMdi
                 return;
             if (tabs == null)
             {
+                // A form with no children keeps its own controls in front of the (empty) client area.
+                if (mdiParent.MdiChildren.Length == 0)
+                    return;
                 tabs = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Top, TabStop = false };
                 mdiParent.Controls.Add(tabs);
                 // Docked after the form's other controls (the last controls are docked first) but before the
