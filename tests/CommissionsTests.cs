@@ -403,6 +403,45 @@ namespace Program.Tests
             Assert.That(dialog.DialogResult, Is.EqualTo(DialogResult.None));
         }
 
+        // The gateway dialog opened with «Добавить» shows its tabs in front (no empty client area
+        // lies over them) and the number the server gives for a new gateway.
+        [Test]
+        public void GatewayDialogShowsItsTabsAndTheNextNumber()
+        {
+            Stored(client => { client.ModifyGateway(new Gateway(4, "Энергосбыт") { Activated = true }); return 0; });
+            var gateways = Open(new Garvifen.AWP.CalleRen.Forms.Main.Payments.Gateways());
+            Control tabs = null, inFront = null;
+            string number = null;
+            AnswerDialog<ModifyGateway>(dialog =>
+            {
+                tabs = Find<DevExpress.XtraTab.XtraTabControl>(dialog, "addsFields");
+                var middle = new System.Drawing.Point(tabs.Left + tabs.Width / 2, tabs.Top + tabs.Height / 2);
+                inFront = dialog.GetChildAtPoint(middle, GetChildAtPointSkip.Invisible);
+                number = Find<TextEdit>(dialog, "GatewayText").Text;
+            }, "buttonCancel");
+            ClickBarItem(gateways, "Добавить");
+            Pump(() => number != null);
+
+            Assert.That(inFront, Is.SameAs(tabs));
+            Assert.That(number, Is.EqualTo("5"));
+        }
+
+        // The inner commission profiles screen, opened from the main menu, adds a profile with its
+        // own «Добавить», which lies inside its button bar.
+        [Test]
+        public void InnerProfileIsAddedWithTheScreensOwnButton()
+        {
+            var mainForm = Open(new MainForm());
+            ClickMenuItem(mainForm, "Внутренние комиссии");
+            Pump(() => mainForm.MdiChildren.OfType<InnerCommissionProfileForm>().Any(f => !f.InProgress));
+            var add = Find<SimpleButton>(mainForm.MdiChildren.OfType<InnerCommissionProfileForm>().Single(), "newProfile");
+            Assert.That(add.Parent.ClientRectangle.Contains(add.Bounds), Is.True, "«Добавить» at " + add.Bounds + " in " + add.Parent.ClientSize);
+
+            AnswerDialog<ModifyInnerCommissionProfileForm>(dialog => Find<ButtonEdit>(dialog, "textBoxProfileName").EditValue = "Дилерский", "Ok");
+            add.PerformClick();
+            Pump(() => Stored(client => client.GetInnerCommissionProfiles()).Any(p => p.ProfileName == "Дилерский"));
+        }
+
         // A gateway without a name is not saved: the dialog stays open.
         [Test]
         public void GatewayWithoutANameIsRefused()

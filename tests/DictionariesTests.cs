@@ -323,6 +323,46 @@ namespace Program.Tests
             Assert.That(Stored(client => client.GetAdsData()).Single().MultimediaInfo?.MultimediaId, Is.EqualTo(2m));
         }
 
+        // The survey profile dialog's group look-ups show the names of the groups: nothing while
+        // none is chosen, «Все клиенты» once it is.
+        [Test]
+        public void SurveyProfileLookUpsShowTheGroupNames()
+        {
+            var mainForm = Open(new MainForm());
+            string before = null, chosen = null;
+            AnswerDialog<ModifySurveyProfile>(dialog =>
+            {
+                var users = Find<SearchLookUpEdit>(dialog, "searchLookUpEditUserProfile");
+                before = users.Text + "|" + Find<SearchLookUpEdit>(dialog, "searchLookUpEditKioskProfile").Text;
+                users.EditValue = 1;
+                chosen = users.Text;
+            }, "buttonCancel");
+            ClickMenuItem(mainForm, "Добавить профиль опроса");
+            Pump(() => chosen != null);
+
+            Assert.That(before, Is.EqualTo("|"));
+            Assert.That(chosen, Is.EqualTo("Все клиенты"));
+        }
+
+        // The ad dialog opens with OK and Отмена in view: nothing on the form lies over them.
+        [Test]
+        public void AdDialogOpensWithItsButtonsInView()
+        {
+            var mainForm = Open(new MainForm());
+            Control bar = null, inFront = null;
+            AnswerDialog<ModifyAdDataForm>(dialog =>
+            {
+                var ok = Find<SimpleButton>(dialog, "buttonOK");
+                bar = ok.Parent;
+                inFront = dialog.GetChildAtPoint(new System.Drawing.Point(bar.Left + ok.Left + ok.Width / 2, bar.Top + ok.Top + ok.Height / 2),
+                    GetChildAtPointSkip.Invisible);
+            }, "buttonCancel", dialog => Find<ComboBoxEdit>(dialog, "Place").Properties.Items.Count > 0);
+            ClickMenuItem(mainForm, "Добавить рекламу");
+            Pump(() => bar != null);
+
+            Assert.That(inFront, Is.SameAs(bar));
+        }
+
         // J46: a banner without an image is refused with the code's message.
         [Test]
         public void BannerWithoutAnImageIsRefused()

@@ -322,6 +322,25 @@ namespace Program.Tests
             Assert.That(points.Single(p => p.X == new DateTime(2024, 5, 10, 11, 0, 0)).Y, Is.EqualTo(2));
         }
 
+        // The command journal, opened from the main menu, lists its command and result filters by
+        // name.
+        [Test]
+        public void CommandJournalFiltersShowTheNames()
+        {
+            var mainForm = Open(new MainForm());
+            var item = mainForm.dealerBarManager.Items.Cast<BarItem>().Single(i => i.Caption == "Журнал команд");
+            typeof(BarItem).GetMethod("RaiseItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, new object[] { null });
+            Pump(() => mainForm.MdiChildren.OfType<KioskCommandInfo>().Any());
+            var form = mainForm.MdiChildren.OfType<KioskCommandInfo>().Single();
+            var commands = Find<CheckedListBoxControl>(form, "cmdCheckedListBoxControl");
+            var results = Find<CheckedListBoxControl>(form, "resultCheckedListBox");
+            Pump(() => commands.ItemCount > 0);
+
+            Assert.That(commands.GetItemText(commands.GetItem(0)), Is.EqualTo("Перерегистрация терминала"));
+            Assert.That(Enumerable.Range(0, results.ItemCount).Select(i => results.GetItemText(results.GetItem(i))),
+                Is.EqualTo(new[] { "Подготовка", "Отправка", "Исполняется", "Выполнена", "Ошибка" }));
+        }
+
         // J17: a command given from the journal to two kiosks is queued by the server and listed;
         // a deleted command leaves the journal.
         [Test]

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using ControlsAutomatization;
@@ -93,6 +94,24 @@ namespace Program.Tests
             var shown = ((IEnumerable)report.DataSource).Cast<object>().ToList();
             Assert.That(shown, Has.Count.EqualTo(rows));
             Assert.That(shown, Is.All.InstanceOf(rowType));
+        }
+
+        // A date typed into the period's text box (beside its four buttons) is the period the
+        // report is made for.
+        [Test]
+        public void ADateTypedIntoThePeriodIsTheReportsPeriod()
+        {
+            var form = OpenFromMenu("Обороты по терминалам");
+            var period = All(form).OfType<DateFromToControl>().First();
+            var box = All(period.DateEditFrom).OfType<TextBox>().Single();
+            Assert.That(box.Width, Is.GreaterThan(period.DateEditFrom.Width / 2), "the text keeps its room beside the buttons");
+            box.Text = From.ToShortDateString();
+            period.DateEditTo.EditValue = To;
+
+            var report = Search(form);
+
+            var shownFrom = (DevExpress.XtraReports.UI.XRLabel)report.GetType().GetField("xrTimeFrom", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(report);
+            Assert.That(shownFrom.Text, Is.EqualTo(From.ToShortDateString()));
         }
 
         [Test]

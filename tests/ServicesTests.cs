@@ -343,6 +343,37 @@ namespace Program.Tests
 
         #region Helpers
 
+        // Letters typed into the number boxes of the service group dialog are refused; the digits
+        // stay.
+        [Test]
+        public void TheGroupDialogsNumberBoxesRefuseLetters()
+        {
+            var mainForm = Open(new MainForm());
+            string number = null, id = null;
+            AnswerDialog<ModifyServicesGroupForm>(dialog =>
+            {
+                number = Type(Find<TextEdit>(dialog, "textBoxGroupNum"), "1x0");
+                id = Type(Find<TextEdit>(dialog, "textTitleId"), "7a");
+            }, null);
+            ClickMenu(mainForm, "Добавить группу сервисов");
+            Pump(() => id != null);
+
+            Assert.That(number, Is.EqualTo("10"));
+            Assert.That(id, Is.EqualTo("7"));
+        }
+
+        /// <summary>Types the keys into the editor's text box one by one, as the user does; gives the editor's text.</summary>
+        static string Type(TextEdit edit, string keys)
+        {
+            var box = edit.Controls.OfType<TextBox>().Single();
+            foreach (var key in keys)
+            {
+                box.SelectionStart = box.TextLength;
+                box.SelectedText = key.ToString();
+            }
+            return edit.Text;
+        }
+
         static void AddProviderAndGroup()
         {
             Stored<object>(c =>

@@ -1,11 +1,13 @@
 // Stand-in for DevExpress WinForms (namespace DevExpress.XtraEditors), written for this project from its callers:
 // the text, button, spin, check, radio, picture, progress and track-bar editors.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
@@ -19,6 +21,7 @@ namespace DevExpress.XtraEditors
     {
         readonly TextBox textBox;
         string acceptedText = "";
+        bool leaving;
 
         public TextEdit()
         {
@@ -26,7 +29,12 @@ namespace DevExpress.XtraEditors
             textBox.BorderStyle = BorderStyle.FixedSingle;
             textBox.Dock = DockStyle.Fill;
             textBox.TextChanged += OnTextBoxTextChanged;
-            textBox.Leave += delegate { RefreshDisplay(); };
+            textBox.Leave += delegate
+            {
+                leaving = true;
+                RefreshDisplay();
+                leaving = false;
+            };
             ForwardEvents(textBox);
             Controls.Add(textBox);
             ApplyProperties();
@@ -108,8 +116,10 @@ namespace DevExpress.XtraEditors
 
         internal override void UpdateDisplay()
         {
+            // While the user edits, text that stands for the value stays as typed (it is formatted on leaving).
             string text = GetDisplayText(EditValue);
-            if (textBox.Text != text)
+            bool editing = textBox.Focused && !leaving && ImageComboBoxItemCollection.ValuesEqual(ParseText(textBox.Text), EditValue);
+            if (textBox.Text != text && !editing)
                 textBox.Text = text;
             acceptedText = textBox.Text;
         }
@@ -175,6 +185,7 @@ namespace DevExpress.XtraEditors
     {
         readonly Panel rightButtons = new Panel();
         readonly Panel leftButtons = new Panel();
+        readonly List<KeyValuePair<Control, int>> buttonWidths = new List<KeyValuePair<Control, int>>();
 
         public ButtonEdit()
         {
@@ -217,8 +228,7 @@ namespace DevExpress.XtraEditors
         internal override void ApplyProperties()
         {
             base.ApplyProperties();
-            // A drop-down editor without a text editor still shows the chosen value (read-only).
-            TextBox.Visible = Properties.TextEditStyle != TextEditStyles.HideTextEditor || this is PopupBaseEdit;
+            TextBox.Visible = TextShown;
             BuildButtons();
         }
 
@@ -227,8 +237,7 @@ namespace DevExpress.XtraEditors
         {
             ClearButtons(rightButtons);
             ClearButtons(leftButtons);
-            int rightWidth = 0;
-            int leftWidth = 0;
+            buttonWidths.Clear();
             for (int i = Properties.Buttons.Count - 1; i >= 0; i--)
             {
                 EditorButton editorButton = Properties.Buttons[i];
@@ -238,13 +247,42 @@ namespace DevExpress.XtraEditors
                 button.Dock = DockStyle.Left;
                 Panel side = editorButton.IsLeft ? leftButtons : rightButtons;
                 side.Controls.Add(button);
-                if (editorButton.IsLeft)
-                    leftWidth += button.Width;
+                buttonWidths.Add(new KeyValuePair<Control, int>(button, button.Width));
+            }
+            FitButtons();
+        }
+
+        /// <summary>A drop-down editor without a text editor still shows the chosen value (read-only).</summary>
+        bool TextShown
+        {
+            get { return Properties.TextEditStyle != TextEditStyles.HideTextEditor || this is PopupBaseEdit; }
+        }
+
+        /// <summary>The buttons take their own widths, narrowed where the text would keep less than its share.</summary>
+        void FitButtons()
+        {
+            int wanted = buttonWidths.Sum(pair => pair.Value);
+            int room = TextShown ? Width - Math.Min(Width / 2, 60) : Width;
+            double scale = wanted > room && wanted > 0 ? Math.Max(0, room) / (double)wanted : 1;
+            int rightWidth = 0;
+            int leftWidth = 0;
+            foreach (KeyValuePair<Control, int> pair in buttonWidths)
+            {
+                int width = (int)(pair.Value * scale);
+                pair.Key.Width = width;
+                if (pair.Key.Parent == leftButtons)
+                    leftWidth += width;
                 else
-                    rightWidth += button.Width;
+                    rightWidth += width;
             }
             rightButtons.Width = rightWidth;
             leftButtons.Width = leftWidth;
+        }
+
+        protected override void OnResize(EventArgs e)
+        {
+            base.OnResize(e);
+            FitButtons();
         }
 
         static void ClearButtons(Panel side)
@@ -373,8 +411,21 @@ namespace DevExpress.XtraEditors
                 button.Enabled = editorButton.Enabled;
                 panel.Controls.Add(button);
             }
-            up.Text = "\u25B2";
-            down.Text = "\u25BC";
+            // The arrows are drawn here: a WinForms button this low leaves its text out.
+            foreach (Button button in new[] { down, up })
+            {
+                Button arrow = button;
+                arrow.Paint += delegate(object sender, PaintEventArgs e)
+                {
+                    int x = arrow.Width / 2;
+                    int y = arrow.Height / 2;
+                    Point[] points = arrow == up
+                        ? new[] { new Point(x - 3, y + 2), new Point(x + 3, y + 2), new Point(x, y - 1) }
+                        : new[] { new Point(x - 3, y - 1), new Point(x + 3, y - 1), new Point(x, y + 2) };
+                    using (Brush brush = new SolidBrush(arrow.Enabled ? arrow.ForeColor : SystemColors.GrayText))
+                        e.Graphics.FillPolygon(brush, points);
+                };
+            }
             up.Click += delegate { Spin(1); };
             down.Click += delegate { Spin(-1); };
             return panel;
