@@ -257,6 +257,8 @@ namespace DevExpress.XtraEditors
         internal override Control CreatePopupContent()
         {
             MonthCalendar calendar = new MonthCalendar();
+            // Mono's calendar leaves its days out in a font of a fractional size (8.25 pt).
+            calendar.Font = new Font(Font.FontFamily, (float)Math.Floor(Font.Size));
             calendar.MaxSelectionCount = 1;
             if (EditValue is DateTime && DateTime >= calendar.MinDate && DateTime <= calendar.MaxDate)
                 calendar.SetDate(DateTime);
