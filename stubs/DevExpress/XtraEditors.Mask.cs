@@ -1,5 +1,6 @@
 // Stand-in for DevExpress WinForms (namespace DevExpress.XtraEditors.Mask), written for this project from its callers.
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -130,7 +131,6 @@ namespace DevExpress.XtraEditors.Mask
                 return result;
             }
 
-            // Each part is a pair: the part's own expression and the expression of its starts.
             string Alternatives()
             {
                 StringBuilder result = new StringBuilder(Sequence());
@@ -142,9 +142,10 @@ namespace DevExpress.XtraEditors.Mask
                 return result.ToString();
             }
 
+            // Each part is a pair: the part's own expression and the expression of its starts.
             string Sequence()
             {
-                System.Collections.Generic.List<string[]> parts = new System.Collections.Generic.List<string[]>();
+                List<string[]> parts = new List<string[]>();
                 while (position < pattern.Length && pattern[position] != '|' && pattern[position] != ')')
                     parts.Add(Quantified());
                 string starts = "";
