@@ -1,14 +1,17 @@
 // Stand-in for DevExpress WinForms (namespace DevExpress.XtraEditors), written for this project from its callers:
 // the text, button, spin, check, radio, picture, progress and track-bar editors.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
@@ -17,6 +20,8 @@ namespace DevExpress.XtraEditors
     public partial class TextEdit : BaseEdit
     {
         readonly TextBox textBox;
+        string acceptedText = "";
+        bool leaving;
 
         public TextEdit()
         {
@@ -24,7 +29,12 @@ namespace DevExpress.XtraEditors
             textBox.BorderStyle = BorderStyle.FixedSingle;
             textBox.Dock = DockStyle.Fill;
             textBox.TextChanged += OnTextBoxTextChanged;
-            textBox.Leave += delegate { RefreshDisplay(); };
+            textBox.Leave += delegate
+            {
+                leaving = true;
+                RefreshDisplay();
+                leaving = false;
+            };
             ForwardEvents(textBox);
             Controls.Add(textBox);
             ApplyProperties();
@@ -54,7 +64,7 @@ namespace DevExpress.XtraEditors
         public override string Text
         {
             get { return textBox.Text; }
-            set { EditValue = value; }
+            set { EditValue = Properties.Mask.MaskType == MaskType.None ? value : ParseText(value); }
         }
 
         public int SelectionStart
@@ -74,9 +84,11 @@ namespace DevExpress.XtraEditors
             textBox.SelectAll();
         }
 
-        /// <summary>Turns the text typed into a value; a text editor keeps the text.</summary>
+        /// <summary>Turns the text typed into a value; a text editor keeps the text, or the number of a numeric mask.</summary>
         internal virtual object ParseText(string text)
         {
+            if (Properties.Mask.MaskType == MaskType.Numeric && !string.IsNullOrEmpty(Properties.Mask.EditMask))
+                return Properties.Mask.ParseNumber(text, EditValue);
             return text;
         }
 
@@ -90,14 +102,26 @@ namespace DevExpress.XtraEditors
         {
             if (IsUpdatingDisplay)
                 return;
+            // Text the mask refuses (a typed key or a paste) is taken back, the caret where it was.
+            if (!Properties.Mask.Allows(textBox.Text))
+            {
+                int caret = Math.Max(0, textBox.SelectionStart - (textBox.Text.Length - acceptedText.Length));
+                RefreshDisplay(delegate { textBox.Text = acceptedText; });
+                textBox.SelectionStart = Math.Min(caret, acceptedText.Length);
+                return;
+            }
+            acceptedText = textBox.Text;
             SetEditValue(ParseText(textBox.Text), false);
         }
 
         internal override void UpdateDisplay()
         {
+            // While the user edits, text that stands for the value stays as typed (it is formatted on leaving).
             string text = GetDisplayText(EditValue);
-            if (textBox.Text != text)
+            bool editing = textBox.Focused && !leaving && ImageComboBoxItemCollection.ValuesEqual(ParseText(textBox.Text), EditValue);
+            if (textBox.Text != text && !editing)
                 textBox.Text = text;
+            acceptedText = textBox.Text;
         }
 
         internal override void OnPropertiesChanged()
@@ -161,6 +185,7 @@ namespace DevExpress.XtraEditors
     {
         readonly Panel rightButtons = new Panel();
         readonly Panel leftButtons = new Panel();
+        readonly List<KeyValuePair<Control, int>> buttonWidths = new List<KeyValuePair<Control, int>>();
 
         public ButtonEdit()
         {
@@ -203,7 +228,7 @@ namespace DevExpress.XtraEditors
         internal override void ApplyProperties()
         {
             base.ApplyProperties();
-            TextBox.Visible = Properties.TextEditStyle != TextEditStyles.HideTextEditor;
+            TextBox.Visible = TextShown;
             BuildButtons();
         }
 
@@ -212,8 +237,7 @@ namespace DevExpress.XtraEditors
         {
             ClearButtons(rightButtons);
             ClearButtons(leftButtons);
-            int rightWidth = 0;
-            int leftWidth = 0;
+            buttonWidths.Clear();
             for (int i = Properties.Buttons.Count - 1; i >= 0; i--)
             {
                 EditorButton editorButton = Properties.Buttons[i];
@@ -223,13 +247,42 @@ namespace DevExpress.XtraEditors
                 button.Dock = DockStyle.Left;
                 Panel side = editorButton.IsLeft ? leftButtons : rightButtons;
                 side.Controls.Add(button);
-                if (editorButton.IsLeft)
-                    leftWidth += button.Width;
+                buttonWidths.Add(new KeyValuePair<Control, int>(button, button.Width));
+            }
+            FitButtons();
+        }
+
+        /// <summary>A drop-down editor without a text editor still shows the chosen value (read-only).</summary>
+        bool TextShown
+        {
+            get { return Properties.TextEditStyle != TextEditStyles.HideTextEditor || this is PopupBaseEdit; }
+        }
+
+        /// <summary>The buttons take their own widths, narrowed where the text would keep less than its share.</summary>
+        void FitButtons()
+        {
+            int wanted = buttonWidths.Sum(pair => pair.Value);
+            int room = TextShown ? Width - Math.Min(Width / 2, 60) : Width;
+            double scale = wanted > room && wanted > 0 ? Math.Max(0, room) / (double)wanted : 1;
+            int rightWidth = 0;
+            int leftWidth = 0;
+            foreach (KeyValuePair<Control, int> pair in buttonWidths)
+            {
+                int width = (int)(pair.Value * scale);
+                pair.Key.Width = width;
+                if (pair.Key.Parent == leftButtons)
+                    leftWidth += width;
                 else
-                    rightWidth += button.Width;
+                    rightWidth += width;
             }
             rightButtons.Width = rightWidth;
             leftButtons.Width = leftWidth;
+        }
+
+        protected override void OnResize(EventArgs e)
+        {
+            base.OnResize(e);
+            FitButtons();
         }
 
         static void ClearButtons(Panel side)
@@ -250,9 +303,16 @@ namespace DevExpress.XtraEditors
             button.TabStop = false;
             button.Enabled = editorButton.Enabled;
             button.Image = editorButton.Image;
-            button.Text = editorButton.Image == null ? editorButton.DisplayText : "";
+            // The sign is drawn here: a WinForms button of an editor's height leaves its text out.
+            string text = editorButton.Image == null ? editorButton.DisplayText : "";
+            button.AccessibleName = text;
+            button.Paint += delegate(object sender, PaintEventArgs e)
+            {
+                TextRenderer.DrawText(e.Graphics, text, button.Font, button.ClientRectangle, button.Enabled ? button.ForeColor : SystemColors.GrayText,
+                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPadding | TextFormatFlags.SingleLine);
+            };
             int width = editorButton.Width > 0 ? editorButton.Width
-                : Math.Max(18, TextRenderer.MeasureText(button.Text, button.Font).Width + 8);
+                : Math.Max(18, TextRenderer.MeasureText(text, button.Font).Width + 8);
             if (editorButton.Image != null && editorButton.Width <= 0)
                 width = Math.Max(18, editorButton.Image.Width + 6);
             button.Width = width;
@@ -351,8 +411,21 @@ namespace DevExpress.XtraEditors
                 button.Enabled = editorButton.Enabled;
                 panel.Controls.Add(button);
             }
-            up.Text = "\u25B2";
-            down.Text = "\u25BC";
+            // The arrows are drawn here: a WinForms button this low leaves its text out.
+            foreach (Button button in new[] { down, up })
+            {
+                Button arrow = button;
+                arrow.Paint += delegate(object sender, PaintEventArgs e)
+                {
+                    int x = arrow.Width / 2;
+                    int y = arrow.Height / 2;
+                    Point[] points = arrow == up
+                        ? new[] { new Point(x - 3, y + 2), new Point(x + 3, y + 2), new Point(x, y - 1) }
+                        : new[] { new Point(x - 3, y - 1), new Point(x + 3, y - 1), new Point(x, y + 2) };
+                    using (Brush brush = new SolidBrush(arrow.Enabled ? arrow.ForeColor : SystemColors.GrayText))
+                        e.Graphics.FillPolygon(brush, points);
+                };
+            }
             up.Click += delegate { Spin(1); };
             down.Click += delegate { Spin(-1); };
             return panel;
