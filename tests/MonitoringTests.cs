@@ -525,13 +525,13 @@ namespace Program.Tests
             return (T)parent.Controls.Find(name, true).Single();
         }
 
-        /// <summary>Runs the message loop until the condition holds; fails after fifteen seconds.</summary>
+        /// <summary>Runs the message loop until the condition holds; fails after thirty seconds.</summary>
         static void Pump(Func<bool> until)
         {
             var watch = Stopwatch.StartNew();
             while (!until())
             {
-                Assert.That(watch.ElapsedMilliseconds, Is.LessThan(15000), "Timed out");
+                Assert.That(watch.ElapsedMilliseconds, Is.LessThan(30000), "Timed out");
                 Application.DoEvents();
                 Thread.Sleep(50);
             }

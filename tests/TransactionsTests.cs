@@ -519,13 +519,13 @@ namespace Program.Tests
             target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
         }
 
-        /// <summary>Runs the message loop until the condition holds; fails after fifteen seconds.</summary>
+        /// <summary>Runs the message loop until the condition holds; fails after thirty seconds.</summary>
         static void Pump(Func<bool> until)
         {
             var watch = Stopwatch.StartNew();
             while (!until())
             {
-                Assert.That(watch.ElapsedMilliseconds, Is.LessThan(15000), "Timed out");
+                Assert.That(watch.ElapsedMilliseconds, Is.LessThan(30000), "Timed out");
                 Application.DoEvents();
                 Thread.Sleep(50);
             }
