@@ -1,12 +1,17 @@
+using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
 using Garvifen.AppServer.AdminService;
+using System.Windows.Forms;
 using NUnit.Framework;
+using NUnit.Framework.Interfaces;
 
 // The forms under test share one STA thread, as in the program.
 [assembly: Apartment(System.Threading.ApartmentState.STA)]
+[assembly: Program.Tests.Watchdog]
 
 namespace Program.Tests
 {
@@ -44,6 +49,36 @@ namespace Program.Tests
         public static void Reset()
         {
             AppServer.Store.Load(Seed);
+        }
+    }
+
+    /// <summary>
+    /// Cancels the modal dialogs still open a minute into a test, so a step that failed to answer
+    /// one fails its test instead of hanging the run.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Assembly)]
+    public class WatchdogAttribute : Attribute, ITestAction
+    {
+        Timer timer;
+
+        public ActionTargets Targets => ActionTargets.Test;
+
+        public void BeforeTest(ITest test)
+        {
+            timer = new Timer { Interval = 60000 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    form.DialogResult = DialogResult.Cancel;
+                }
+            };
+            timer.Start();
+        }
+
+        public void AfterTest(ITest test)
+        {
+            timer.Dispose();
         }
     }
 }
