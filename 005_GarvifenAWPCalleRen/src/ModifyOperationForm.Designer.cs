@@ -54,6 +54,7 @@ namespace Garvifen.AWP.CalleRen
             // 
             // buttonOK
             // 
+            this.buttonOK.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.buttonOK.Enabled = false;
             this.buttonOK.Location = new System.Drawing.Point(130, 134);
             this.buttonOK.Name = "buttonOK";

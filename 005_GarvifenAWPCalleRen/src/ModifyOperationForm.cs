@@ -78,9 +78,9 @@ namespace Garvifen.AWP.CalleRen
 
         private void ButtonOkClick(object sender, EventArgs e)
         {
-            // The OK button carries no DialogResult (under Mono setting one closes the dialog at
-            // once, before the save finishes); the form closes only when the save returns an
-            // identifier.
+            // Clearing DialogResult stops the OK button, whose designer DialogResult is OK, from
+            // closing the dialog before the save finishes; the form closes only when the save
+            // returns an identifier.
             DialogResult = DialogResult.None;
             string name = textBoxOperationName.Text.Trim();
             string descriptrion = textBoxOperationDescription.Text.Trim();

@@ -108,6 +108,39 @@ namespace DevExpress.XtraEditors
                     : value == ImageLocation.TopCenter ? TextImageRelation.ImageAboveText : TextImageRelation.Overlay;
             }
         }
+
+        /// <summary>
+        /// The modal form takes the button's DialogResult before the Click handlers run, and a
+        /// handler may clear it to keep the form open. Mono's Button closes the form as soon as it
+        /// sets the result, so here the result is put in Mono's field quietly and set for real only
+        /// when no handler changed it.
+        /// </summary>
+        protected override void OnClick(EventArgs e)
+        {
+            var result = DialogResult;
+            var form = FindForm();
+            var field = typeof(Form).GetField("dialog_result", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            if (result == DialogResult.None || form == null || !form.Modal || field == null)
+            {
+                base.OnClick(e);
+                return;
+            }
+            DialogResult = DialogResult.None;
+            try
+            {
+                field.SetValue(form, result);
+                base.OnClick(e);
+            }
+            finally
+            {
+                DialogResult = result;
+            }
+            if (form.DialogResult == result)
+            {
+                field.SetValue(form, DialogResult.None);
+                form.DialogResult = result;
+            }
+        }
     }
 
     /// <summary>A button that stays down or up; a click toggles Checked.</summary>
