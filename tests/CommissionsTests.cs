@@ -364,7 +364,7 @@ namespace Program.Tests
             var form = Open(new PaymentTemplates());
             foreach (var name in new[] { "Квартплата", "Детский сад" })
             {
-                AnswerDialog<ModifyPaymentTemplate>(dialog => FillTemplate(dialog, name, "Оплата за " + name));
+                AnswerDialog<ModifyPaymentTemplate>(dialog => FillTemplate(dialog, name, "Оплата за " + name), ready: dialog => Find<GridControl>(dialog, "gridControlTemplates").DataSource != null);
                 ClickBarItem(form, "Добавить");
                 Pump(() => Stored(client => client.GetPaymentTemplates()).Any(t => t.Name == name));
             }

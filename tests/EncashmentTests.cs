@@ -275,7 +275,8 @@ namespace Program.Tests
             foreach (var payId in new[] { 5001L, 5002L })
             {
                 FocusRow<JamsBill>(view, b => b.PayId == payId);
-                AnswerDialog<EditJamsBillForm>(dialog => Find<TextEdit>(dialog, "Decision").Text = "Вернуть клиенту: " + payId, "buttonOK");
+                AnswerDialog<EditJamsBillForm>(dialog => Find<TextEdit>(dialog, "Decision").Text = "Вернуть клиенту: " + payId, "buttonOK",
+                    dialog => Equals(Find<TextEdit>(dialog, "PayID").EditValue, payId));
                 ClickBarItem(form, "Редактировать");
                 Pump(() => Rows<JamsBill>(view).Single(b => b.PayId == payId).Decision == "Вернуть клиенту: " + payId);
             }
@@ -527,13 +528,13 @@ namespace Program.Tests
         }
 
         /// <summary>When the next dialog of type T is open and loaded, fills it and presses its OK button (if named).</summary>
-        static void AnswerDialog<T>(Action<T> fill, string okButton = "simpleButtonOK") where T : BaseForm
+        static void AnswerDialog<T>(Action<T> fill, string okButton = "simpleButtonOK", Func<T, bool> ready = null) where T : BaseForm
         {
             var timer = new System.Windows.Forms.Timer { Interval = 300 };
             timer.Tick += (sender, e) =>
             {
                 var dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
-                if (dialog == null || !dialog.Visible || dialog.InProgress) return;
+                if (dialog == null || !dialog.Visible || dialog.InProgress || (ready != null && !ready(dialog))) return;
                 timer.Stop();
                 fill(dialog);
                 if (okButton != null)
