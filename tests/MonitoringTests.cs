@@ -176,7 +176,7 @@ namespace Program.Tests
             Assert.That(title, Does.StartWith(string.Format("Заявка на инкассацию на {0:d}", new DateTime(2024, 6, 4))));
         }
 
-        // J14: a task is set on the two selected kiosks for an executor and comes back, with its
+        // J14: a task is set on the two selected kiosks for the executor ticked by name and comes back, with its
         // names, in the list of tasks; without an executor the task master refuses it.
         [Test]
         public void TaskIsSetOnTheSelectedKiosksAndListed()
@@ -199,7 +199,8 @@ namespace Program.Tests
                 if (refused == null || refused.InProgress) return;
                 timer.Stop();
                 Assert.That(refused.Visible && refused.DialogResult == DialogResult.None);
-                Find<UsersControlList>(refused, "ExecutorsControlList").GetUsers().Add(Stored(client => client.GetUsers()).Single(u => u.UserID == 2));
+                var executors = Find<CheckedListBoxControl>(refused, "checkboxDealers");
+                executors.SetItemChecked(Enumerable.Range(0, executors.ItemCount).Single(i => executors.GetItemText(executors.GetItem(i)) == "Петренко Иван"), true);
                 Find<SimpleButton>(refused, "Ok").PerformClick();
             };
             timer.Start();

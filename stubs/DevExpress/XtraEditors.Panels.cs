@@ -626,13 +626,13 @@ namespace DevExpress.XtraEditors
             get { return base.Items.Count; }
         }
 
-        /// <summary>Shows the rows of the data source, or the Items when there is none.</summary>
+        /// <summary>Shows the rows of the data source in its own order, or the Items (sorted by SortOrder) when there is none.</summary>
         void Fill()
         {
             List<object> rows = dataSource != null ? ListSourceHelper.GetRows(dataSource) : items.Cast<object>().ToList();
-            if (sortOrder == SortOrder.Ascending)
+            if (dataSource == null && sortOrder == SortOrder.Ascending)
                 rows = rows.OrderBy(row => GetText(row), StringComparer.CurrentCulture).ToList();
-            else if (sortOrder == SortOrder.Descending)
+            else if (dataSource == null && sortOrder == SortOrder.Descending)
                 rows = rows.OrderByDescending(row => GetText(row), StringComparer.CurrentCulture).ToList();
             BeginUpdate();
             settingCheck++;
