@@ -176,9 +176,9 @@ namespace ControlsAutomatization
 			{
 				foreach (Record item in this.resultCheckedListBox.CheckedItems)
 				{
-					// A record with no id is rendered as "NULL" here too, so it reads the same as
-					// in GetValue.
-					val += (val.Length > 0 ? " " : "") + (!item.Id.HasValue ? "NULL" : item.Item);
+					// Every record, including the one with no id, is rendered by its readable
+					// name.
+					val += (val.Length > 0 ? " " : "") + item.Item;
 				}
 			}
 			else
@@ -189,7 +189,7 @@ namespace ControlsAutomatization
 					{
 						val += (val.Length > 0 ? " " : "");
 						Record item = (Record)this.resultCheckedListBox.GetItem(i);
-						val += (!item.Id.HasValue ? "NULL" : item.Item);
+						val += item.Item;
 					}
 				}
 			}
