@@ -105,10 +105,11 @@ namespace ControlsAutomatization
 
         private void checkEditActive_CheckedChanged(object sender, EventArgs e)
         {
+            bool selectAll = this.checkProviderAll.Checked;
             RefreshData();
             // RefreshData rebinds the list, so the "select all" state is pushed again onto the new
             // visible items.
-            if (this.checkProviderAll.Checked)
+            if (selectAll)
             {
                 for (int i = 0; i < ((List<Provider>)checkboxProvider.DataSource).Count; i++)
                 {
