@@ -30,7 +30,7 @@ namespace ControlsAutomatization
         /// </summary>
         void CheckedChanged(object sender, EventArgs e)
         {
-            if (changing)
+            if (changing || checkboxState.DataSource == null)
                 return;
             changing = true; 
             if (((CheckEdit)sender).Checked)
@@ -181,6 +181,8 @@ namespace ControlsAutomatization
         /// </summary>
         private void RefreshData()
         {
+            if (TransStateDataSorce == null)
+                return;
             checkboxState.DataSource =
                 TransStateDataSorce.Where(o => textEditFilter.EditValue == null || (string.IsNullOrEmpty((string)textEditFilter.EditValue)) || o.StatusShortDescr.ToLower().Contains(((string)textEditFilter.EditValue).ToLower())).ToList();
 
