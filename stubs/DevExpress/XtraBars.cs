@@ -720,6 +720,11 @@ namespace DevExpress.XtraBars
             get { return links.PersistInfo; }
         }
 
+        public BarItemLinkCollection ItemLinks
+        {
+            get { return links.Links; }
+        }
+
         public BarItemLink AddItem(BarItem item)
         {
             return links.Insert(links.Links.Count, item);

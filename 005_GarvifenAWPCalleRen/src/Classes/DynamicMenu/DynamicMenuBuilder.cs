@@ -189,8 +189,22 @@ namespace Garvifen.AWP.CalleRen.Classes.DynamicMenu
             for (int i = endIndex - 1; i > startIndex - 1; i--)
             {
                 BarItem item = mainMenu.ItemLinks[i].Item;
-                mainForm.dealerBarManager.Items.Remove(item);
+                RemoveBarItem(item);
             }
+        }
+
+        // удаляем пункт меню вместе со всеми вложенными пунктами
+        private void RemoveBarItem(BarItem item)
+        {
+            var subItem = item as BarSubItem;
+            if (subItem != null)
+            {
+                for (int j = subItem.ItemLinks.Count - 1; j >= 0; j--)
+                {
+                    RemoveBarItem(subItem.ItemLinks[j].Item);
+                }
+            }
+            mainForm.dealerBarManager.Items.Remove(item);
         }
         
         private void CreateMenuItem(Garvifen.Common.BusinessObjects.MenuItem mi, int index)
