@@ -91,7 +91,8 @@ namespace Garvifen.AWP.CalleRen.Forms.Main.Other
 
         private void barButtonDelete_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (CurrDealerContacts == null)
+            var contact = CurrDealerContacts;
+            if (contact == null)
                 return;
 
             // проверка дилера для удаления
@@ -103,7 +104,7 @@ namespace Garvifen.AWP.CalleRen.Forms.Main.Other
                 {
                     // The delete and the reload share one callback so the list is re-read only
                     // after the server has applied the delete.
-                    client.DeleteDealerContacts(CurrDealerContacts);
+                    client.DeleteDealerContacts(contact);
                     dealerContacts = client.GetDealerContacts().ToList();
                     if (InvokeRequired)
                         BeginInvoke(new Action(this.RefreshData));
