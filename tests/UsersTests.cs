@@ -378,7 +378,7 @@ namespace Program.Tests
             Assert.That(message, Is.EqualTo("Название роли Администратор уже существует в системе.\nПопробуйте указать другое название."));
         }
 
-        // A role group needs a name.
+        // A role group needs a name that is more than spaces.
         [Test]
         public void RoleGroupWithoutNameIsRefused()
         {
@@ -389,6 +389,14 @@ namespace Program.Tests
             AnswerMessage(DialogResult.OK, text => message = text);
             Find<SimpleButton>(dialog, "Ok").PerformClick();
 
+            Pump(() => message != null);
+            Assert.That(message, Is.EqualTo("Задайте название списка воспроизведения"));
+
+            // A name of spaces is no name either.
+            message = null;
+            AnswerMessage(DialogResult.OK, text => message = text);
+            Find<ButtonEdit>(dialog, "textBoxPLName").Text = "   ";
+            Find<SimpleButton>(dialog, "Ok").PerformClick();
             Pump(() => message != null);
             Assert.That(message, Is.EqualTo("Задайте название списка воспроизведения"));
             Assert.That(Stored(client => client.GetRolesGroups(InfoLevel.Stat)).Count, Is.EqualTo(before));

@@ -93,9 +93,8 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Other
 
         private void Ok_Click(object sender, EventArgs e)
         {
-            // Only null is rejected here. A name of spaces passes and is trimmed to an empty
-            // string.
-            if (textBoxPLName.EditValue != null)
+            // A null, empty or whitespace-only name is rejected here.
+            if (!string.IsNullOrWhiteSpace(textBoxPLName.EditValue as string))
             {
                 _newrolesGroups.RoleGroupName = ((string)textBoxPLName.EditValue).Trim();
 
