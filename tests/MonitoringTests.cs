@@ -316,14 +316,19 @@ namespace Program.Tests
             Assert.That(Rows<KioskWorkingStates>(modem).Count(s => !s.State), Is.EqualTo(1));
         }
 
-        // J16: the working stability is refused without kiosks, with the form's message, and
-        // shown for the kiosks given.
+        // J16: the working stability is refused without a start date or without kiosks, with the
+        // form's messages, and shown for the kiosks given.
         [Test]
         public void WorkingStabilityNeedsTheKiosks()
         {
             var form = Open(new KioskWorkingStabilityForm());
             SetPeriod(form, "reportDateFromDateTowork", new DateTime(2024, 5, 10), new DateTime(2024, 5, 11));
+            Find<DateFromToControl>(form, "reportDateFromDateTowork").DateEditFrom.EditValue = null;
             var view = Search(form, "worker", "paGrid");
+            Assert.That(Alerts(), Is.Empty);
+
+            SetPeriod(form, "reportDateFromDateTowork", new DateTime(2024, 5, 10), new DateTime(2024, 5, 11));
+            Search(form, "worker", null);
             Pump(() => Alerts().Any());
             Assert.That(Alerts(), Does.Contain("Не заданы терминалы"));
             Assert.That(view.RowCount, Is.EqualTo(0));

@@ -50,7 +50,7 @@ namespace Garvifen.AWP.CalleRen
             _endDate = reportDateFromDateTowork.DateTo;
             // The UTC offset in effect at the start date is passed to the server together with the
             // local date range.
-            TimeSpan offset = TimeZone.CurrentTimeZone.GetUtcOffset(_startDate.Value.ToLocalTime());
+            TimeSpan offset = _startDate.HasValue ? TimeZone.CurrentTimeZone.GetUtcOffset(_startDate.Value.ToLocalTime()) : TimeSpan.Zero;
             foreach (var table in _kioskGroupsControlList.SelectedKioskGroups)
             {
                 // Group ids are joined with single spaces in invariant culture, for example "3 17
