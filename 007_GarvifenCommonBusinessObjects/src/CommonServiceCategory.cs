@@ -31,7 +31,7 @@ namespace Garvifen.Common.BusinessObjects
         }
 
         /// <summary>
-        /// Compares ids, and two null ids are equal. GetHashCode is not overridden to match.
+        /// Compares ids, and two null ids are equal. GetHashCode is overridden to match.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -42,6 +42,11 @@ namespace Garvifen.Common.BusinessObjects
             if ((object)c == null) return false;
 
             return this._commonServiceCategoryId == c._commonServiceCategoryId;
+        }
+
+        public override int GetHashCode()
+        {
+            return _commonServiceCategoryId.GetHashCode();
         }
 
         /// <summary>
