@@ -18,7 +18,7 @@ namespace Garvifen.Common.BusinessObjects.Denominations
         public int CurrencyCode { get; set; }
 
         /// <summary>
-        /// Face values are compared as strings, so 100 sorts before 50. Any other type throws
+        /// Face values are compared numerically, so 50 sorts before 100. Any other type throws
         /// ArgumentException.
         /// </summary>
         public int CompareTo(object obj)
@@ -26,7 +26,7 @@ namespace Garvifen.Common.BusinessObjects.Denominations
             if (obj is Denomination)
             {
                 var de = obj as Denomination;
-                return String.Compare(CurrencyValue.ToString(), de.CurrencyValue.ToString(), StringComparison.Ordinal);
+                return CurrencyValue.CompareTo(de.CurrencyValue);
             }
             throw new ArgumentException("Object is not a Denominations");
         }
