@@ -41,6 +41,11 @@ namespace Garvifen.Common.BusinessObjects
       return _finSystemId == finSystems._finSystemId;
     }
 
+    public override int GetHashCode()
+    {
+      return _finSystemId.GetHashCode();
+    }
+
     /// <summary>
     /// The private field is what gets serialized. The FinSystemId property is only a wrapper over
     /// it.
