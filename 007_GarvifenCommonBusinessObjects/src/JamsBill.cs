@@ -178,8 +178,8 @@ namespace Garvifen.Common.BusinessObjects
         }
 
         /// <summary>
-        /// Orders complaints by BillId. If either side has no BillId, this returns -1 whichever
-        /// object is on the left. Any non-JamsBill argument throws ArgumentException, and null does
+        /// Orders complaints by BillId. A complaint with no BillId sorts before one with a BillId,
+        /// and two without one compare equal. Any non-JamsBill argument throws ArgumentException, and null does
         /// too.
         /// </summary>
         public int CompareTo(object obj)
@@ -189,7 +189,7 @@ namespace Garvifen.Common.BusinessObjects
                 var rate = obj as JamsBill;
 
                 if ((this.BillId == null) || (rate.BillId == null))
-                    return -1;
+                    return Nullable.Compare(this.BillId, rate.BillId);
 
                 return this.BillId.Value.CompareTo(rate.BillId.Value);
             }
@@ -212,6 +212,11 @@ namespace Garvifen.Common.BusinessObjects
 
             return (this.BillId == p.BillId);
 
+        }
+
+        public override int GetHashCode()
+        {
+            return BillId.GetHashCode();
         }
     }
 }
