@@ -54,8 +54,8 @@ namespace Garvifen.Common.BusinessObjects
 
         public override string GetValue()
         {
-            // Throws when Value is null.
-            return Value.ToString();
+            // Returns null when Value is null.
+            return Value == null ? null : Value.ToString();
         }
     }
 }
