@@ -54,8 +54,8 @@ namespace Garvifen.Common.BusinessObjects
         }
 
         /// <summary>
-        /// Equality is by id, but GetHashCode is not overridden, so equal playlists can land in
-        /// different hash buckets.
+        /// Equality is by id, and GetHashCode uses the same id, so equal playlists share a
+        /// hash bucket.
         /// </summary>
         public override bool Equals(Object obj)
         {
@@ -67,6 +67,11 @@ namespace Garvifen.Common.BusinessObjects
                 return false;
 
             return playlistId == val.playlistId;
+        }
+
+        public override int GetHashCode()
+        {
+            return playlistId.GetHashCode();
         }
 
         public Decimal PlaylistId
