@@ -66,8 +66,13 @@ namespace Garvifen.Common.BusinessObjects
             if (val == null)
                 return false;
 
-            // Groups without ids compare equal, and the hash is not overridden.
+            // Groups without ids compare equal, and the hash follows the id.
             return Id == val.Id;
+        }
+
+        public override int GetHashCode()
+        {
+            return Id.GetHashCode();
         }
     }
 }
