@@ -60,13 +60,13 @@ namespace Garvifen.Common.BusinessObjects
             }
         }
         /// <summary>
-        /// Hash uses the reference-based base hash and kiosk_id, while Equals uses the model, so
-        /// equal rows usually hash differently.
+        /// Hash uses the model, the same as Equals, so
+        /// equal rows hash the same.
         /// </summary>
         public override int GetHashCode()
         {
-            // A null kiosk id converts to zero.
-            return (base.GetHashCode() ^ Convert.ToInt32(this.kiosk_id));
+            // A null model hashes to zero.
+            return (this.ObjectModel == null ? 0 : this.ObjectModel.GetHashCode());
         }
 
         public RepWMSObjectsByKiosk()
