@@ -98,6 +98,11 @@ namespace Garvifen.Common.BusinessObjects
             return this.ServiceID == objAsPart.ServiceID;
         }
 
+        public override int GetHashCode()
+        {
+            return this.ServiceID.GetHashCode();
+        }
+
         public string ServiceCategoryName
         {
             get { return serviceCategoryName; }
