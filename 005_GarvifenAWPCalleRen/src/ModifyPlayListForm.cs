@@ -78,7 +78,7 @@ namespace Garvifen.AWP.CalleRen
 		private void OkClick(object sender, EventArgs e)
 		{
 			bool isDealersSelected = false;
-			if (textBoxPLName.EditValue != null)
+			if (!string.IsNullOrWhiteSpace(textBoxPLName.EditValue as string))
 			{
 				_newPlaylist.PlaylistName = ((string)textBoxPLName.EditValue).Trim();
 				_newPlaylist.PlaylistDescription = textBoxPlaylistDescription.EditValue as string;
