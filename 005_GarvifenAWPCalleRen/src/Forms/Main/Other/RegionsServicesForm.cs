@@ -95,7 +95,8 @@ namespace Garvifen.AWP.CalleRen.Forms.Main.Other {
 
         private void barButtonItemDel_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
 
-            if (CurrentRegionServices == null)
+            var regionServices = CurrentRegionServices;
+            if (regionServices == null)
                 return;
 
             var msg = String.Format("Удалить запись \"{0}\" ?", CurrentRegionServices.ServName);
@@ -106,9 +107,7 @@ namespace Garvifen.AWP.CalleRen.Forms.Main.Other {
                 // the delete, not a local removal; this overload is given no grid control, only
                 // the progress bar.
                 LoadData(client => {
-                    // CurrentRegionServices is read again inside the callback, so it is whatever
-                    // row has focus when the callback runs.
-                    client.DeleteRegionServices(CurrentRegionServices);
+                    client.DeleteRegionServices(regionServices);
 
                     regionServiceses = client.GetRegionServices();
 
