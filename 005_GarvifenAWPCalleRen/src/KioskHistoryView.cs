@@ -195,7 +195,8 @@ namespace Garvifen.AWP.CalleRen
         {
             // Deletion acts on the focused row only, even though the view allows multi-select;
             // with no focused row the button does nothing.
-            if (SelectedKioskInfo == null)
+            var kioskInfo = SelectedKioskInfo;
+            if (kioskInfo == null)
                 return;
             if (XtraMessageBox.Show(string.Format("Вы действительно удалить лог № {0} ?",SelectedKioskInfo.EventLogId), "ТО терминала", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
             {
@@ -203,7 +204,7 @@ namespace Garvifen.AWP.CalleRen
                              {
                                  // The list is reloaded with the same range and terminals right
                                  // after deleting, so the grid no longer shows the removed entry.
-                                 client.DeleteEventLog(SelectedKioskInfo.EventLogId);
+                                 client.DeleteEventLog(kioskInfo.EventLogId);
                                  _kioskStatesData = client.GetKioskStates(StartDate, EndDate, null, SelectedKiosks);
                                  if (!InvokeRequired) return;
                                  BeginInvoke(new Action(() =>
