@@ -211,7 +211,8 @@ namespace Garvifen.AWP.CalleRen
 
         private void barButtonItemDel_ItemClick(object sender, ItemClickEventArgs e)
         {
-            if (CurrentLessor == null)
+            var lessor = CurrentLessor;
+            if (lessor == null)
                 return;
             var message = String.Format("Удалить арендодателя \"{0}\"?", CurrentLessor.Name);
             if (XtraMessageBox.Show(this, message, Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) ==
@@ -222,7 +223,7 @@ namespace Garvifen.AWP.CalleRen
                 if (CurrentLessor.Id != null)
                     LoadData(client =>
                                  {
-                                     client.DeleteKioskLessor(CurrentLessor.Id.Value);
+                                     client.DeleteKioskLessor(lessor.Id.Value);
                                      _lessorsList = client.GetKioskLessors(barCheckItemActive.Checked);
                                      Helpers.InvokeMethod(this, () =>
                                                                     {
