@@ -175,7 +175,8 @@ namespace Garvifen.AWP.CalleRen
 				XtraMessageBox.Show(this, string.Format("Список можно удалять только в существующем сервисе!"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Question);
 				return;
 			}
-			if (CurrentList == null)
+			var list = CurrentList;
+			if (list == null)
 				return;
 
 			if (XtraMessageBox.Show(this, string.Format("Удалить список #{0}?", CurrentList.Id), this.Text,
@@ -188,7 +189,7 @@ namespace Garvifen.AWP.CalleRen
 				{
 					// The delete and the reload run inside one LoadData callback, so the grid is
 					// refetched only after the server call returns.
-					client.DeleteServiceBlackWhiteList(CurrentList.Id.Value);
+					client.DeleteServiceBlackWhiteList(list.Id.Value);
 					LoadInfoBlackWhiteList(null);
 				});
 		}
