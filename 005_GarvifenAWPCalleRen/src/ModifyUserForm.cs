@@ -1048,7 +1048,8 @@ namespace Garvifen.AWP.CalleRen
 
         private void barButtonDeleteContact_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (CurrentUserContact == null)
+            var contact = CurrentUserContact;
+            if (contact == null)
                 return;
 
             if (XtraMessageBox.Show(string.Format("Удалить контакт {0} ?", CurrentUserContact.Value), "Удаление записи", System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.OK)
@@ -1057,10 +1058,10 @@ namespace Garvifen.AWP.CalleRen
                 // Cancel.
                 LoadData(client =>
                 {
-                    client.DeleteUserContact(CurrentUserContact.ContactId);
+                    client.DeleteUserContact(contact.ContactId);
                     this.InvokeMethod(() => 
                                      {
-                                         _userContacts.Remove(CurrentUserContact);
+                                         _userContacts.Remove(contact);
                                          gridControlContacts.RefreshDataSource();
                                      });
 
