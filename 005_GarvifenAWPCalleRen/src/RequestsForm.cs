@@ -195,11 +195,12 @@ namespace Garvifen.AWP.CalleRen
 
 		private void barButtonItemDel_ItemClick(object sender, ItemClickEventArgs e)
 		{
+			var request = CurrentRequest;
 			if (XtraMessageBox.Show(this, string.Format("Удалить заявку #\"{0}\"?", CurrentRequest.Id), this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
 			{
                 if (CurrentRequest.Id != null) LoadData(client =>
 					{
-                        client.DeleteRequest(CurrentRequest);
+                        client.DeleteRequest(request);
                         LoadStartupInfo(null);
 					}, searchControl1);
 			}
