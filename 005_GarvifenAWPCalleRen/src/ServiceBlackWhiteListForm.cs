@@ -173,7 +173,8 @@ namespace Garvifen.AWP.CalleRen
 
         private void barButtonItemDel_ItemClick(object sender, ItemClickEventArgs e)
         {
-            if (CurrentList == null)
+            var list = CurrentList;
+            if (list == null)
                 return;
 
             if (XtraMessageBox.Show(this, string.Format("Удалить список #{0}?", CurrentList.Id),
@@ -184,9 +185,7 @@ namespace Garvifen.AWP.CalleRen
                 if (CurrentList.Id != null)
                     LoadData(client =>
                         {
-                            // CurrentList is read again inside the loader, so if focus moves
-                            // before it runs, a different row may be deleted.
-                            client.DeleteServiceBlackWhiteList(CurrentList.Id.Value);
+                            client.DeleteServiceBlackWhiteList(list.Id.Value);
                             LoadStartupInfo();
                         }, marqueeProgressBarControl1);
             }
