@@ -31,7 +31,7 @@ namespace ControlsAutomatization
         /// </summary>
         private void CheckedChanged(object sender, EventArgs e)
         {
-            if (changing) return;
+            if (changing || this.cmdCheckedListBoxControl.DataSource == null) return;
             changing = true;
             if (((DevExpress.XtraEditors.CheckEdit)sender).Checked)
             {
