@@ -34,7 +34,7 @@ namespace ControlsAutomatization
 		/// </summary>
 		private void CheckAll(object sender, EventArgs e)
 		{
-			if (changing)
+			if (changing || this.dealerTypeCLBC.DataSource == null)
 				return;
 			changing = true;
 			if (((CheckEdit)sender).Checked)
