@@ -28,13 +28,13 @@ namespace ControlsAutomatization
 
         private void CheckedChanged(object sender, EventArgs e)
         {
-            if (changing)
+            if (changing || kioskStateCLBC.DataSource == null)
                 return;
             changing = true;
             if (((CheckEdit)sender).Checked)
             {
-                // The loop bound comes from the bound list, so LoadData must have run before this
-                // box is used, or the cast target is null.
+                // The loop bound comes from the bound list, which is null until LoadData has run;
+                // the guard above returns in that case.
                 for (int i = 0; i < ((List<KioskStatus>)kioskStateCLBC.DataSource).Count; i++)
                 {
                     kioskStateCLBC.SetItemChecked(i, true);
