@@ -73,6 +73,8 @@ namespace ControlsAutomatization
         /// </summary>
         private void CheckedChanged(object sender, EventArgs e)
         {
+            if (this.checkboxDealers.DataSource == null)
+                return;
             if (((DevExpress.XtraEditors.CheckEdit)sender).Checked)
             {
                 for (int i = 0; i < (((List<WMSAccountablePerson>)this.checkboxDealers.DataSource)).Count; i++)
