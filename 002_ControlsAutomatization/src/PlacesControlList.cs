@@ -436,6 +436,9 @@ namespace ControlsAutomatization {
         }
 
         private void textEditFilter_EditValueChanged(object sender, EventArgs e) {
+            if (Places == null) {
+                return;
+            }
             // Filtering rebinds to a flat list of matches, so a match whose parent does not match
             // loses its parent link and may show as a root. Ticks are restored afterwards by
             // PlaceID from selectedPlaces.
