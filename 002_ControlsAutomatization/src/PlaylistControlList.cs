@@ -63,7 +63,7 @@ namespace ControlsAutomatization
 
         void CheckedChanged(object sender, EventArgs e)
         {
-            if (changing)
+            if (changing || playlistCLBC.DataSource == null)
                 return;
 
             changing = true;
