@@ -47,6 +47,8 @@ namespace ControlsAutomatization
         /// </summary>
         private void tranProvAllCE_CheckedChanged(object sender, EventArgs e)
         {
+            if (checkboxProvider.DataSource == null || checkboxService.DataSource == null)
+                return;
             CheckEdit checkEdit = (CheckEdit)sender;
             if (checkProv.Checked)
             {
@@ -183,6 +185,8 @@ namespace ControlsAutomatization
         /// </summary>
         private void RefreshData()
         {
+            if (ProviderDataSorce == null)
+                return;
             if (checkServ.Checked)
             {
                 checkboxService.DataSource = ServiceDataSorce.Where(
@@ -225,7 +229,7 @@ namespace ControlsAutomatization
         private void checkEditActive_CheckedChanged(object sender, EventArgs e)
         {
             RefreshData();
-            if (checkProvServAll.Checked)
+            if (checkProvServAll.Checked && checkboxProvider.DataSource != null && checkboxService.DataSource != null)
             {
                 if (checkProv.Checked)
                     for (int i = 0; i < (checkboxProvider.DataSource as List<Provider>).Count; i++)
