@@ -85,8 +85,9 @@ namespace ControlsAutomatization
         /// </summary>
         private void checkEditActive_CheckedChanged(object sender, EventArgs e)
         {
+            bool selectAll = checkDealerAll.Checked;
             RefreshData();
-            if (checkDealerAll.Checked)
+            if (selectAll && checkboxDealers.DataSource != null)
                 for (int i = 0; i < ((List<Dealer>)checkboxDealers.DataSource).Count; i++)
                     checkboxDealers.SetItemChecked(i, true);
         }
@@ -98,6 +99,8 @@ namespace ControlsAutomatization
         /// </summary>
         private void RefreshData()
         {
+            if (DealersDataSource == null)
+                return;
             checkboxDealers.DataSource = DealersDataSource
                 .Where(
                     o =>
