@@ -34,7 +34,7 @@ namespace ControlsAutomatization
         /// </summary>
         private void CheckedChanged(object sender, EventArgs e)
         {
-            if (changing)
+            if (changing || checkboxGateway.DataSource == null)
             {
                 return;
             }
@@ -64,8 +64,9 @@ namespace ControlsAutomatization
         /// </summary>
         private void checkEditActive_CheckedChanged(object sender, EventArgs e)
         {
+            bool selectAll = checkGateway.Checked;
             RefreshData();
-            if (checkGateway.Checked)
+            if (selectAll && checkboxGateway.DataSource != null)
             {
                 for (int i = 0; i < ((List<Gateway>)checkboxGateway.DataSource).Count; i++)
                 {
@@ -81,6 +82,8 @@ namespace ControlsAutomatization
         /// </summary>
         private void RefreshData()
         {
+            if (GatewayDataSource == null)
+                return;
             this.checkboxGateway.DataSource = GatewayDataSource.Where(o => (this.textEditFilter.EditValue == null || string.IsNullOrEmpty((string)this.textEditFilter.EditValue) || (o.GatewayName.ToLower().Contains(((string) this.textEditFilter.EditValue).ToLower()))) && (!this.checkEditActive.Checked || o.Activated == this.checkEditActive.Checked)).ToList();
             if (checkedDealerList.Count > 0)
             {
