@@ -206,7 +206,7 @@ namespace ControlsAutomatization
         {
             // The changing flag stops the loop where each SetItemChecked raises ItemCheck, which
             // would set checkServiceAll again and re-enter this handler.
-            if (changing)
+            if (changing || checkboxService.DataSource == null)
                 return;
             changing = true;
 
@@ -285,6 +285,8 @@ namespace ControlsAutomatization
 
         private void RefreshData()
         {
+            if (ServiceDataSorce == null)
+                return;
             // A service passes when the filter text is empty or appears in its ID or lower-cased
             // name, and, while "in use" is checked, when NotUse is false. Only the name is
             // lower-cased, so filter "AB" matches name "xab" but an ID filter works only with
@@ -315,9 +317,10 @@ namespace ControlsAutomatization
         {
             // RefreshData restores only remembered checks; when "select all" is on, the newly
             // shown items are checked too so the box stays true.
+            bool selectAll = checkServiceAll.Checked;
             RefreshData();
 
-            if (checkServiceAll.Checked)
+            if (selectAll && checkboxService.DataSource != null)
             {
                 for (var i = 0; i < ((List<Service>)checkboxService.DataSource).Count; i++)
                 {
