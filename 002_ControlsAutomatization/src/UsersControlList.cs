@@ -34,7 +34,7 @@ namespace ControlsAutomatization
         {
             // Set while a bulk check or the all-checked recount is running, so the box's own
             // update is not treated as a user click.
-            if (changing) return;
+            if (changing || checkboxDealers.DataSource == null) return;
             changing = true;
             if ((sender as CheckEdit).Checked)
             {
@@ -51,11 +51,12 @@ namespace ControlsAutomatization
 
         private void checkEditActive_CheckedChanged(object sender, EventArgs e)
         {
+            bool selectAll = checkDealerAll.Checked;
             RefreshData(); 
 
             // Switching the active filter can bring in new rows. With select-all on, those rows
             // are checked too.
-            if (checkDealerAll.Checked)
+            if (selectAll)
             {
                 for (int i = 0; i < (checkboxDealers.DataSource as List<User>).Count; i++)
                     checkboxDealers.SetItemChecked(i, true);
