@@ -142,6 +142,7 @@ namespace ControlsAutomatization.Components
         /// </summary>
         private void RefreshComboButtons()
         {
+            if (ButtonsList == null) return;
             // Only group-type buttons are shown. With "Использ." ticked every group passes; with
             // it unticked only groups whose Activated converts to false pass. Ids are matched as
             // invariant-culture substrings, so the filter "12" matches id 312. Names are matched
@@ -280,6 +281,7 @@ namespace ControlsAutomatization.Components
 
         private void checkEditCheckAll_CheckedChanged(object sender, EventArgs e)
         {
+            if (ButtonsList == null) return;
             // Applies to all loaded groups, including those hidden by the current filter.
             foreach (var button in ButtonsList)
             {
