@@ -247,6 +247,10 @@ namespace ControlsAutomatization.Components.FormsControls.List
         /// </summary>
         private void RefreshData()
         {
+            if (DealersDataSource == null)
+            {
+                return;
+            }
             
             // The grid is limited to the selected dealers only when the "Выбраные" box is checked
             // and something is selected. Otherwise it shows the full data source. Both branches
@@ -415,7 +419,7 @@ namespace ControlsAutomatization.Components.FormsControls.List
             changing = true;
             RefreshData();
 
-            checkDealerAll.Checked = (GetSelectedGridViewDealer() ==
+            checkDealerAll.Checked = gridViewDealer.DataSource != null && (GetSelectedGridViewDealer() ==
                                       ((List<Dealer>) gridViewDealer.DataSource).Count);
 
             changing = false;
@@ -744,7 +748,7 @@ namespace ControlsAutomatization.Components.FormsControls.List
             RefreshData();
             // Uses DataRowCount, the number of rows the view currently shows, where the other
             // handlers use the bound list count.
-            checkDealerAll.Checked = (GetSelectedGridViewDealer() == gridViewDealer.DataRowCount);
+            checkDealerAll.Checked = gridViewDealer.DataSource != null && (GetSelectedGridViewDealer() == gridViewDealer.DataRowCount);
             changing = false;
         }
 
