@@ -178,7 +178,7 @@ changing = false;
 
 private void finsystemAllCE_CheckedChanged(object sender, EventArgs e)
 {
-if (changing) return;
+if (changing || finsystemsCLBC.DataSource == null) return;
 changing = true;
 
 // Checks or unchecks every item to match the box while the flag suppresses per-item syncing.
