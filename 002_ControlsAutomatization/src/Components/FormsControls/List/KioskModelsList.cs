@@ -176,7 +176,7 @@ changing = false;
 
 private void finsystemAllCE_CheckedChanged(object sender, EventArgs e)
 {
-if (changing) return;
+if (changing || KioskModelsCLBC.DataSource == null) return;
 changing = true;
 
 // Applies the box state to every model while the flag keeps item events from resyncing it.
