@@ -144,7 +144,7 @@ namespace ControlsAutomatization.Components.FormsControls.List
 
         private void kioskTaskAllCheckEdit_CheckedChanged(object sender, EventArgs e)
         {
-            if (changing)
+            if (changing || kioskTaskCheckedListBoxControl.DataSource == null)
                 return;
             changing = true;
             // Each SetItemChecked raises ItemCheck, which the changing flag silences until the
