@@ -35,7 +35,7 @@ namespace ControlsAutomatization.Components.FormsControls.List
         private bool changing = false;
         private void checkDealerAll_CheckedChanged(object sender, EventArgs e)
         {
-            if (changing) return;
+            if (changing || checkboxDealers.DataSource == null) return;
             changing = true;
             if (((CheckEdit)sender).Checked)
             {
