@@ -173,7 +173,7 @@ namespace ControlsAutomatization.Components.FormsControls.List {
         /// ItemCheck from recounting during the loop.
         /// </summary>
         private void finsystemAllCE_CheckedChanged(object sender, System.EventArgs e) {
-            if (changing)
+            if (changing || ServicesCategoriesCLBC.DataSource == null)
                 return;
             changing = true;
             if (((DevExpress.XtraEditors.CheckEdit)sender).Checked)
