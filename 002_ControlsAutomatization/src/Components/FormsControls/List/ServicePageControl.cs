@@ -200,7 +200,7 @@ namespace ControlsAutomatization.Components.FormsControls.List
 
         private void checkProviderAll_CheckedChanged(object sender, EventArgs e)
         {
-            if (changing)
+            if (changing || checkboxProvider.DataSource == null)
                 return;
             changing = true;
             if (((DevExpress.XtraEditors.CheckEdit)sender).Checked)
