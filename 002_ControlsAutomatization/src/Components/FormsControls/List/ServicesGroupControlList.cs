@@ -112,7 +112,7 @@ namespace ControlsAutomatization.Components.FormsControls.List
 
         private void cmdAllCheckEdit_CheckedChanged(object sender, EventArgs e)
         {
-            if (changing)
+            if (changing || cmdCheckedListBoxControl.DataSource == null)
                 return;
             changing = true;
             // Each SetItemChecked raises ItemCheck, which the changing flag silences so that
