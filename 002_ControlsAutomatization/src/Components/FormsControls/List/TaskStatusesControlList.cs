@@ -156,7 +156,7 @@ namespace ControlsAutomatization.Components.FormsControls.List
         /// </summary>
         private void cmdAllCheckEdit_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (changing) return;
+            if (changing || cmdCheckedListBoxControl.DataSource == null) return;
             changing = true;
             if (((CheckEdit)sender).Checked)
             {
