@@ -35,7 +35,7 @@ namespace ControlsAutomatization.Components.FormsControls.List
         /// </summary>
         private void CheckAll(object sender, System.EventArgs e)
         {
-            if (changing) return;
+            if (changing || dealerTypeCLBC.DataSource == null) return;
             changing = true;
             if (((CheckEdit)sender).Checked)
             {
