@@ -217,7 +217,7 @@ namespace ControlsAutomatization.Components.FormsControls
 
         private void cmdAllCheckEdit_CheckedChanged(object sender, EventArgs e)
         {
-            if (changing) return;
+            if (changing || cmdCheckedListBoxControl.DataSource == null) return;
             changing = true;
             if (((CheckEdit)sender).Checked)
                 for (var i = 0; i < ((List<Garvifen.Common.BusinessObjects.TaskTypes>)cmdCheckedListBoxControl.DataSource).Count; i++)
