@@ -110,6 +110,10 @@ namespace ControlsAutomatization.Components
 
         private void RefreshComboServices()
         {
+            if (ServicesList == null)
+            {
+                return;
+            }
             // The filter keeps a row only if it is not hidden as unused and either the filter text
             // is empty or the lowercased text appears in the invariant-culture service number or
             // in the lowercased name. For example, with the text "12", service 4125 stays and
@@ -170,6 +174,10 @@ namespace ControlsAutomatization.Components
 
         private void checkEditCheckAll_CheckedChanged(object sender, EventArgs e)
         {
+            if (ServicesList == null)
+            {
+                return;
+            }
             // Ticks or unticks every service, including those hidden by the filter or the unused
             // switch.
             foreach (var serviceCheck in ServicesList)
