@@ -55,9 +55,7 @@ namespace Garvifen.Common.BusinessObjects
         /// <returns>Returns the hashcode.</returns>
         public override int GetHashCode()
         {
-            // Combines the base hash with the id.
-            return base.GetHashCode()
-            ^ Convert.ToInt32(this.AdActionTypeId);
+            return this.AdActionTypeId.GetHashCode();
         }
 
         /// <summary>
