@@ -68,9 +68,7 @@ namespace Garvifen.Common.BusinessObjects
         /// <returns>Returns the hashcode.</returns>
         public override int GetHashCode()
         {
-            // Combines the base hash with AdPlaceId.
-            return base.GetHashCode()
-            ^ Convert.ToInt32(this.AdPlaceId);
+            return this.AdPlaceId.GetHashCode();
         }
 
         /// <summary>
