@@ -74,5 +74,10 @@ namespace Garvifen.Common.BusinessObjects
             // count as equal.
             return Name == p.Name;
         }
+
+        public override int GetHashCode()
+        {
+            return Name == null ? 0 : Name.GetHashCode();
+        }
     }
 }
