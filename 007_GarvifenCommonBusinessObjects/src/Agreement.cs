@@ -172,10 +172,10 @@ namespace Garvifen.Common.BusinessObjects
         /// <summary>
         /// Перекрывает метод объекта для хэширования в таблицах
         /// </summary>
-        /// <returns>Идентификатор объекта как хэш</returns>
+        /// <returns>Хэш названия</returns>
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ Convert.ToInt32(agreementId);
+            return agreementTitle == null ? 0 : agreementTitle.GetHashCode();
         }
 
         /// <summary>
