@@ -49,8 +49,7 @@ namespace Garvifen.Common.BusinessObjects
     // override object.GetHashCode
     public override int GetHashCode()
     {
-      // The base hash is reference-based, and the id is XORed into it.
-      return base.GetHashCode() ^ Convert.ToInt32(AppId);
+      return AppId.GetHashCode();
     }
 
     // override object.Equals
