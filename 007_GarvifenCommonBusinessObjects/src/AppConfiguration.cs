@@ -49,8 +49,7 @@ namespace Garvifen.Common.BusinessObjects
     // override object.GetHashCode
     public override int GetHashCode()
     {
-      // Combines the reference-based base hash with the id.
-      return base.GetHashCode() ^ Convert.ToInt32(AppConfigurationId);
+      return AppConfigurationId.GetHashCode();
     }
 
     // override object.Equals
