@@ -45,9 +45,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            // Equals compares names, but the hash mixes the id with the instance hash, so the two
-            // do not agree.
-            return base.GetHashCode() ^ Convert.ToInt32(BankId);
+            return BankName == null ? 0 : BankName.GetHashCode();
         }
 
         public override bool Equals(object obj)
