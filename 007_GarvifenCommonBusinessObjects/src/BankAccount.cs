@@ -75,10 +75,10 @@ namespace Garvifen.Common.BusinessObjects
         /// <summary>
         /// Перекрывает метод объекта для хэширования в таблицах
         /// </summary>
-        /// <returns>Идентификатор объекта как хэш</returns>
+        /// <returns>Хэш кода банка</returns>
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ Convert.ToInt32(bankCode);
+            return bankCode == null ? 0 : bankCode.GetHashCode();
         }
 
         /// <summary>
