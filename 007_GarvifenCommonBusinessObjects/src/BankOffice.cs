@@ -91,7 +91,7 @@ namespace Garvifen.Common.BusinessObjects
         /// <returns>Идентификатор объекта как хэш</returns>
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ this.Cod;
+            return this.Cod.GetHashCode();
         }
 
         /// <summary>
