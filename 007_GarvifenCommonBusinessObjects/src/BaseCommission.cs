@@ -150,9 +150,8 @@ namespace Garvifen.Common.BusinessObjects
             if (obj is BaseCommission)
             {
                 BaseCommission c = obj as BaseCommission;
-                // A missing id on either side gives -1 both ways round, so such items have no
-                // stable order in a sort.
-                if (CommissionID == null || c.CommissionID == null) return -1;
+                // A missing id sorts first; two missing ids compare equal.
+                if (CommissionID == null || c.CommissionID == null) return Nullable.Compare(CommissionID, c.CommissionID);
                 return CommissionID.Value.CompareTo(c.CommissionID);
             }
             throw new ArgumentException("Object is not a BaseCommission");
@@ -160,9 +159,7 @@ namespace Garvifen.Common.BusinessObjects
 
 		public override int GetHashCode()
 		{
-			// Hash is per instance while Equals compares ids, so equal commissions can hash
-			// differently.
-			return base.GetHashCode( );
+			return CommissionID.GetHashCode();
 		}
 
 		public override bool Equals(object obj)

@@ -49,8 +49,7 @@ namespace Garvifen.Common.BusinessObjects
 		}
 
 		/// <summary>
-		/// Hash comes from the base, while Equals compares CommissionID only, so equal objects may
-		/// give different hashes; keep that in mind before using them as dictionary keys.
+		/// Hash comes from the base, which hashes CommissionID, the same as Equals.
 		/// </summary>
 		public override int GetHashCode()
 		{
