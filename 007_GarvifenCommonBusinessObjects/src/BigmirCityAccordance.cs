@@ -50,12 +50,10 @@ namespace Garvifen.Common.BusinessObjects
         /// <summary>
         /// Перекрывает метод объекта для хэширования в таблицах
         /// </summary>
-        /// <returns>Идентификатор объекта как хэш</returns>
+        /// <returns>Хэш названия города</returns>
         public override int GetHashCode()
         {
-            // plCityId is decimal, so Convert.ToInt32 rounds it to the nearest integer before
-            // mixing.
-            return base.GetHashCode() ^ Convert.ToInt32(plCityId);
+            return plCity == null ? 0 : plCity.GetHashCode();
         }
 
         /// <summary>
