@@ -41,9 +41,9 @@ namespace Garvifen.Common.BusinessObjects
             {
                 var cassType = obj as CassetteType;
 
-                // If either id is null, this returns -1 whichever object is on the left.
+                // If either id is null, a null id sorts first.
                 if ((CassTypeId == null) || (cassType.CassTypeId == null))
-                    return -1;
+                    return Nullable.Compare(CassTypeId, cassType.CassTypeId);
 
                 return CassTypeId.Value.CompareTo(cassType.CassTypeId.Value);
             }
