@@ -145,9 +145,7 @@ namespace Garvifen.Common.BusinessObjects
         /// <returns>Идентификатор объекта как хэш</returns>
         public override int GetHashCode()
         {
-            // Convert.ToInt32 on a decimal rounds to the nearest integer and throws for values
-            // outside the int range.
-            return base.GetHashCode() ^ Convert.ToInt32(CertificateID);
+            return CertificateID.GetHashCode();
         }
 
         /// <summary>
