@@ -109,10 +109,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            // base.GetHashCode is per instance, so two equal Commission objects usually hash
-            // differently and do not match up as keys in hash tables. Convert.ToInt32 throws
-            // OverflowException when commId is beyond the int range and rounds a fractional id.
-            return base.GetHashCode() ^ Convert.ToInt32(commId);
+            return commId.GetHashCode();
         }
 
         public override bool Equals(object obj)
