@@ -87,9 +87,8 @@ namespace Garvifen.Common.BusinessObjects
             if (obj is Company)
             {
                 Company c = obj as Company;
-                // A missing id on either side gives -1 both ways round, so the order is not
-                // consistent.
-                if (Id == null || c.Id == null) return -1;
+                // A missing id sorts first; two missing ids compare equal.
+                if (Id == null || c.Id == null) return Nullable.Compare(Id, c.Id);
                 return Id.Value.CompareTo(c.Id.Value);
             }
 
@@ -102,9 +101,7 @@ namespace Garvifen.Common.BusinessObjects
 		/// <returns>Хэш.</returns>
 		public override int GetHashCode()
 		{
-			// Convert.ToInt32 of a null Id gives 0; the instance base hash still makes equal
-			// companies hash differently.
-			return base.GetHashCode() ^ Convert.ToInt32(Id);
+			return Id.GetHashCode();
 		}
 
 		/// <summary>
