@@ -50,8 +50,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            // Instance base hash combined with the id, so equal currencies rarely share a hash.
-            return base.GetHashCode() ^ Convert.ToInt32(currencyId);
+            return currencyId.GetHashCode();
         }
 
         public override bool Equals(object obj)
