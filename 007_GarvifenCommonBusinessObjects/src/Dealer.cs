@@ -66,9 +66,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            // Convert.ToInt32 throws OverflowException for ids beyond the int range and rounds
-            // fractional ids.
-            return base.GetHashCode() ^ Convert.ToInt32(DealerID);
+            return DealerID.GetHashCode();
         }
 
         public override bool Equals(object obj)
