@@ -52,11 +52,11 @@ namespace Garvifen.Common.BusinessObjects
 
 
 		/// <summary>
-		/// The base hash is per instance, so two equal DealerTypes can still hash differently.
+		/// Hashes dealerTypeId, the same as Equals, so equal DealerTypes hash alike.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode() ^ Convert.ToInt32(dealerTypeId);
+			return dealerTypeId.GetHashCode();
 		}
 
 
