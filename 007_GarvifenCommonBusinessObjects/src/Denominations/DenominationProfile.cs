@@ -51,7 +51,7 @@ namespace Garvifen.Common.BusinessObjects.Denominations
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return ProfileId.GetHashCode();
         }
 
         /// <summary>
