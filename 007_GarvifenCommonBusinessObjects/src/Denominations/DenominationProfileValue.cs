@@ -22,7 +22,7 @@ namespace Garvifen.Common.BusinessObjects.Denominations
         public bool? SaveInPayout { get; set; }
 
         /// <summary>
-        /// Ids are compared as text, so 10 sorts before 9. Only ProfileId counts, so rows of the
+        /// Ids are compared numerically, so 9 sorts before 10. Only ProfileId counts, so rows of the
         /// same profile compare as equal.
         /// </summary>
         public int CompareTo(object obj)
@@ -30,7 +30,7 @@ namespace Garvifen.Common.BusinessObjects.Denominations
             if (obj is DenominationProfileValue)
             {
                 var de = obj as DenominationProfileValue;
-                return String.Compare(ProfileId.ToString(), de.ProfileId.ToString(), StringComparison.Ordinal);
+                return ProfileId.CompareTo(de.ProfileId);
             }
             throw new ArgumentException("Object is not a DenominationProfileValue");
         }
