@@ -104,7 +104,7 @@ namespace Garvifen.Common.BusinessObjects
 		}
 
 		/// <summary>
-		/// Equality uses the provider name only; GetHashCode is not overridden to match.
+		/// Equality uses the provider name only; GetHashCode is overridden to match.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -114,6 +114,11 @@ namespace Garvifen.Common.BusinessObjects
 			if (objAsPart == null)
 				return false;
 			return (providerName == objAsPart.providerName);
+		}
+
+		public override int GetHashCode()
+		{
+			return providerName == null ? 0 : providerName.GetHashCode();
 		}
 	}
 }
