@@ -85,11 +85,11 @@ namespace Garvifen.Common.BusinessObjects
 
 
 		/// <summary>
-		/// The instance base hash makes equal devices hash differently.
+		/// Hashes deviceId, the same as Equals, so equal devices hash alike.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode() ^ Convert.ToInt32(deviceId);
+			return deviceId.GetHashCode();
 		}
 
 
