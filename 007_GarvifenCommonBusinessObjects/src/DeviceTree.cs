@@ -40,11 +40,11 @@ namespace Garvifen.Common.BusinessObjects
 
 
 		/// <summary>
-		/// Convert.ToInt32 throws for a TreeId outside the int range and rounds fractions.
+		/// Hashes TreeId, the same as Equals.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode() ^ Convert.ToInt32(TreeId);
+			return TreeId.GetHashCode();
 		}
 
 
