@@ -52,10 +52,9 @@ namespace Garvifen.Common.BusinessObjects
 			{
 				var other = (DictionaryClass)obj;
 
-				// When either key is missing the result is always -1, so the order is not
-				// symmetric.
+				// When either key is missing, a missing key sorts first.
 				if (!Key.HasValue || !other.Key.HasValue)
-					return -1;
+					return Nullable.Compare(Key, other.Key);
 
 				return Key.Value.CompareTo(other.Key.Value);
 			}
