@@ -96,6 +96,11 @@ namespace Garvifen.Common.BusinessObjects.Encashmentors
             return EncashmentorId == docType.EncashmentorId;
         }
 
+        public override int GetHashCode()
+        {
+            return EncashmentorId.GetHashCode();
+        }
+
         /// <summary>
         /// Sorting is by Name using ordinal comparison, so case counts and a null Name sorts first.
         /// Any other type throws ArgumentException.
