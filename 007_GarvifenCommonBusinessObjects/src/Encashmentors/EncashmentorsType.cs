@@ -62,5 +62,10 @@ namespace Garvifen.Common.BusinessObjects.Encashmentors
 
             return EncashmentorTypeId == encashmentorsType.EncashmentorTypeId;
         }
+
+        public override int GetHashCode()
+        {
+            return EncashmentorTypeId.GetHashCode();
+        }
     }
 }
