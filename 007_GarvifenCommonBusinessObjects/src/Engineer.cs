@@ -54,9 +54,8 @@ namespace Garvifen.Common.BusinessObjects
             if (obj is Engineer)
             {
                 Engineer temp = obj as Engineer;
-                // A null EngineerId on either side sorts this object first, so the order is not
-                // symmetric for unsaved engineers.
-                if (_engineerId == null || temp._engineerId == null) return -1;
+                // A null EngineerId sorts first; two null ids compare equal.
+                if (_engineerId == null || temp._engineerId == null) return Nullable.Compare(_engineerId, temp._engineerId);
                 // The argument is cast to decimal? and compared as an object, which still orders
                 // by value here.
                 return ((decimal)_engineerId).CompareTo((decimal?)temp._engineerId);
@@ -68,9 +67,7 @@ namespace Garvifen.Common.BusinessObjects
 
 		public override int GetHashCode()
 		{
-			// Per-instance hash, so two engineers that Equals calls equal usually hash
-			// differently; do not use them as dictionary or set keys.
-			return base.GetHashCode();
+			return _engineerId.GetHashCode();
 		}
 
 		public override bool Equals(object obj)
