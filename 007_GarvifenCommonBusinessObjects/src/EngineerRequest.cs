@@ -19,9 +19,8 @@ namespace Garvifen.Common.BusinessObjects
       if (obj is EngineerRequest)
       {
         var compare = obj as EngineerRequest;
-        // Compares the ids as text with an ordinal comparison, not as numbers. For example, 10
-        // sorts before 9 because '1' < '9'.
-        return string.Compare(EngineerRequestId.ToString(), compare.EngineerRequestId.ToString(), StringComparison.Ordinal);
+        // Compares the ids as numbers. For example, 9 sorts before 10.
+        return EngineerRequestId.CompareTo(compare.EngineerRequestId);
       }
       else
         throw new ArgumentException("Object is not a EngineerRequest");
