@@ -19,9 +19,9 @@ namespace Garvifen.Common.BusinessObjects
       if (obj is EngineersRequestStatusHistory)
       {
         var compare = obj as EngineersRequestStatusHistory;
-        // Ordinal text comparison of the numeric request id: 100 sorts before 20. All history rows
+        // Numeric comparison of the request id: 20 sorts before 100. All history rows
         // of one request compare as equal, whatever their dates.
-        return string.Compare(EngineerRequestId.ToString(), compare.EngineerRequestId.ToString(), StringComparison.Ordinal);
+        return EngineerRequestId.CompareTo(compare.EngineerRequestId);
       }
       else
         throw new ArgumentException("Object is not a EngineersRequestStatusHistory");
