@@ -58,9 +58,7 @@ namespace Garvifen.Common.BusinessObjects
     // override object.GetHashCode
     public override int GetHashCode()
     {
-      // Convert.ToInt32 rounds a fractional event_id and throws OverflowException when it is
-      // outside the Int32 range.
-      return base.GetHashCode() ^ Convert.ToInt32(event_id);
+      return event_name == null ? 0 : event_name.GetHashCode();
     }
 
     // override object.Equals
