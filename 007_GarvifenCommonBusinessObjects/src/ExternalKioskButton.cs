@@ -11,7 +11,7 @@ namespace Garvifen.Common.BusinessObjects
     public class ExternalKioskButton
     {
         /// <summary>
-        /// ButtonId feeds the hash; ordering and equality use ButtonName.
+        /// ButtonName, not ButtonId, feeds the hash, ordering and equality.
         /// </summary>
         [DataMember]
         public int ButtonId { get; set; }
@@ -76,10 +76,10 @@ namespace Garvifen.Common.BusinessObjects
         /// <summary>
         /// Перекрывает метод объекта для хэширования в таблицах
         /// </summary>
-        /// <returns>Идентификатор объекта как хэш</returns>
+        /// <returns>Хэш названия</returns>
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ Convert.ToInt32(this.ButtonId);
+            return this.ButtonName == null ? 0 : this.ButtonName.GetHashCode();
         }
 
         /// <summary>
