@@ -132,7 +132,7 @@ namespace Garvifen.Common.BusinessObjects
     // override object.GetHashCode
     public override int GetHashCode()
     {
-      return base.GetHashCode() ^ Convert.ToInt32(FrontCertId);
+      return FrontCertId.GetHashCode();
     }
 
     // override object.Equals
