@@ -75,8 +75,7 @@ namespace Garvifen.Common.BusinessObjects
     // override object.GetHashCode
     public override int GetHashCode()
     {
-      // XORs the reference-based base hash with the id.
-      return base.GetHashCode() ^ Convert.ToInt32(GatewayId);
+      return GatewayId.GetHashCode();
     }
 
     // override object.Equals
