@@ -135,9 +135,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            // Convert.ToInt32 rounds commId and throws OverflowException when it is outside the
-            // int range.
-            return base.GetHashCode() ^ Convert.ToInt32( commId );
+            return commId.GetHashCode();
         }
 
         /// <summary>
