@@ -109,8 +109,13 @@ namespace Garvifen.Common.BusinessObjects
         return false;
       }
 
-      // Equality is by id only. GetHashCode is not overridden, so it stays reference-based.
+      // Equality is by id only. GetHashCode uses the same id.
       return GatewayDllId == gatewayDll.GatewayDllId;
+    }
+
+    public override int GetHashCode()
+    {
+      return GatewayDllId.GetHashCode();
     }
   }
 }
