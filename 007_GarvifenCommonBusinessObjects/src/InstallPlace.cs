@@ -62,5 +62,10 @@ namespace Garvifen.Common.BusinessObjects
 
             return this.Id == type.Id;
         }
+
+        public override int GetHashCode()
+        {
+            return this.Id.GetHashCode();
+        }
     }
 }
