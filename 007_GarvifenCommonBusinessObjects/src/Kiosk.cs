@@ -243,8 +243,7 @@ namespace Garvifen.Common.BusinessObjects
         }
 
         /// <summary>
-        /// Orders by id. If either kiosk lacks an id the result is -1 in both directions, so
-        /// sorting a list that holds id-less kiosks gives an inconsistent order.
+        /// Orders by id. A kiosk without an id sorts first; two without one compare equal.
         /// </summary>
         public int CompareTo(object obj)
         {
@@ -256,19 +255,17 @@ namespace Garvifen.Common.BusinessObjects
                     return (this.kioskId.Value.CompareTo(tmp.kioskId.Value));
                 }
 
-                return -1;
+                return Nullable.Compare(this.kioskId, tmp.kioskId);
             }
             throw new ArgumentException("Object is not a Kiosk");
         }
 
         /// <summary>
-        /// Mixes the object's reference hash with the id, so two kiosks that Equals treats as equal
-        /// usually hash differently and will not match in hash-based collections.
+        /// Hashes the id, the same as Equals, so equal kiosks hash alike.
         /// </summary>
         public override int GetHashCode()
         {
-            // Convert.ToInt32 of a null int? gives 0, so a missing id contributes nothing here.
-            return base.GetHashCode() ^ Convert.ToInt32(kioskId);
+            return kioskId.GetHashCode();
         }
 
         /// <summary>
