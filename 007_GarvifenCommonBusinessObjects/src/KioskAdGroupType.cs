@@ -51,9 +51,7 @@ namespace Garvifen.Common.BusinessObjects
         /// <returns>Returns the hashcode.</returns>
         public override int GetHashCode()
         {
-            // Combines the base hash with the type id.
-            return base.GetHashCode()
-            ^ Convert.ToInt32(this.KioskAdGroupTypeId);
+            return this.KioskAdGroupTypeId.GetHashCode();
         }
 
         /// <summary>
