@@ -63,12 +63,11 @@ namespace Garvifen.Common.BusinessObjects
         }
 
         /// <summary>
-        /// Combines the reference hash with ButtonId, so equal buttons usually give different
-        /// hashes.
+        /// Hashes ButtonId, the same as Equals, so equal buttons give equal hashes.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ Convert.ToInt32(ButtonId);
+            return ButtonId.GetHashCode();
         }
 
         public override bool Equals(object obj)
