@@ -51,12 +51,11 @@ namespace Garvifen.Common.BusinessObjects
         }
 
         /// <summary>
-        /// Combines the reference hash with type_id, so instances equal by type_id usually hash
-        /// differently.
+        /// Hashes type_id, the same as Equals, so instances equal by type_id hash alike.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ Convert.ToInt32(type_id);
+            return type_id.GetHashCode();
         }
 
         public override bool Equals(object obj)
