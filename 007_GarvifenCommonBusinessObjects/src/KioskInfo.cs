@@ -729,11 +729,11 @@ namespace Garvifen.Common.BusinessObjects
         }
         
         /// <summary>
-        /// Mixes in the reference-based base hash, so two equal models usually hash differently.
+        /// Hashes modelId, the same as Equals, so equal models hash alike.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ Convert.ToInt32(modelId);
+            return modelId.GetHashCode();
         }
 
         /// <summary>
