@@ -544,9 +544,7 @@ namespace Garvifen.Common.BusinessObjects
         }
         public override int GetHashCode()
         {
-            // Built from the object identity hash, so two instances equal by TranID usually hash
-            // differently; hashed collections will not match them.
-            return base.GetHashCode() ^ Convert.ToInt32(kioskID);
+            return this.TranID.GetHashCode();
         }
 
         /// <summary>
