@@ -99,7 +99,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ Convert.ToInt32(VerificationGroupTypeId);
+            return this.VerificationGroupTypeId.GetHashCode();
         }
 
         public override bool Equals(object obj)
