@@ -68,12 +68,11 @@ namespace Garvifen.Common.BusinessObjects
         }
 
         /// <summary>
-        /// Combines with the object identity hash, so equal kiosks by id usually differ in hash and
-        /// do not match in hashed collections.
+        /// Hashes kioskId, the same as Equals, so equal kiosks by id match in hashed collections.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ Convert.ToInt32(kioskId);
+            return kioskId.GetHashCode();
         }
 
         /// <summary>
