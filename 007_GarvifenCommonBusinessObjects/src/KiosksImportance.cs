@@ -43,8 +43,8 @@ namespace Garvifen.Common.BusinessObjects
         #region Override
 
         /// <summary>
-        /// Equality is by ImportanceID only, yet GetHashCode is not overridden, so equal instances
-        /// can hash apart and hash-based collections will not treat them as the same.
+        /// Equality is by ImportanceID only, and GetHashCode uses the same id, so equal instances
+        /// hash alike.
         /// </summary>
         public override bool Equals(Object obj)
         {
@@ -55,6 +55,11 @@ namespace Garvifen.Common.BusinessObjects
             if (kiosksImport == null)
                 return false;
             return ImportanceID == kiosksImport.ImportanceID;
+        }
+
+        public override int GetHashCode()
+        {
+            return ImportanceID.GetHashCode();
         }
 
         #endregion Override
