@@ -73,9 +73,8 @@ namespace Garvifen.Common.BusinessObjects
             if(obj is Lessor)
             {
                 Lessor temp = obj as Lessor;
-                // Any null Id sorts this object first, even when both are null or the argument is
-                // this object, so the order is not symmetric for unsaved lessors.
-                if (Id == null || temp.Id == null) return -1;
+                // A null Id sorts first; two null Ids compare equal.
+                if (Id == null || temp.Id == null) return Nullable.Compare(Id, temp.Id);
                 return ((int)Id).CompareTo((int)temp.Id);
             }
             // A non-Lessor argument, including null, throws rather than returning an order.
@@ -84,9 +83,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            // Convert.ToInt32 turns a null Id into 0; the base hash is per instance, so two equal
-            // lessors usually hash differently.
-            return base.GetHashCode() ^ Convert.ToInt32(Id);
+            return Id.GetHashCode();
         }
 
         /// <summary>
