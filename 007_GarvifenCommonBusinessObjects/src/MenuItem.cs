@@ -152,7 +152,7 @@ namespace Garvifen.Common.BusinessObjects
                 throw new ArgumentException("Object is not a MenuItem");
         }
 
-        public override int GetHashCode() { return base.GetHashCode() ^ Convert.ToInt32(menuItemId); }
+        public override int GetHashCode() { return menuItemId.GetHashCode(); }
 
         /// <summary>
         /// Two items are equal when their ids match, whatever the other fields hold.
