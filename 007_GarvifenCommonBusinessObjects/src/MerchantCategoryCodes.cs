@@ -56,5 +56,10 @@ namespace Garvifen.Common.BusinessObjects
 
             return (this._mccCode == other._mccCode);
         }
+
+        public override int GetHashCode()
+        {
+            return this._mccCode == null ? 0 : this._mccCode.GetHashCode();
+        }
     }
 }
