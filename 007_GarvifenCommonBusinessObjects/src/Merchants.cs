@@ -185,7 +185,7 @@ namespace Garvifen.Common.BusinessObjects
             throw new ArgumentException("Object is not a Merchants");
         }
 
-        public override int GetHashCode() { return base.GetHashCode() ^ Convert.ToInt32(MerchantId); }
+        public override int GetHashCode() { return MerchantId.GetHashCode(); }
 
         /// <summary>
         /// Equality goes by MerchantId alone, compared as decimal, so 5 and 5.0 are the same
