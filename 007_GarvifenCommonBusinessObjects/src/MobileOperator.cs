@@ -72,7 +72,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ Convert.ToInt32(_mobileOperatorId);
+            return this.name == null ? 0 : this.name.GetHashCode();
         }
 
         /// <summary>
