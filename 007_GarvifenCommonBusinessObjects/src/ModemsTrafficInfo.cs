@@ -54,7 +54,7 @@ namespace Garvifen.Common.BusinessObjects
             return StatisticCallingMethodName;
         }
 
-        public override int GetHashCode() { return base.GetHashCode(); }
+        public override int GetHashCode() { return StatisticCallingMethodName == null ? 0 : StatisticCallingMethodName.GetHashCode(); }
 
         /// <summary>
         /// Equality goes by calling method name alone, case-sensitive. A null other or a null name
