@@ -68,7 +68,7 @@ namespace Garvifen.Common.BusinessObjects
         }
 
         /// <summary>
-        /// When either id is null the result is -1 in both directions. Otherwise the ids compare by
+        /// A null id sorts first, and two null ids compare equal. Otherwise the ids compare by
         /// value.
         /// </summary>
         public int CompareTo(object obj)
@@ -77,7 +77,7 @@ namespace Garvifen.Common.BusinessObjects
             {
                 var multiMediaInfo = (MultiMediaInfo)obj;
                 if ((!this.MultimediaId.HasValue) || (!multiMediaInfo.MultimediaId.HasValue))
-                    return -1;
+                    return Nullable.Compare(this.MultimediaId, multiMediaInfo.MultimediaId);
 
                 return MultimediaId.Value.CompareTo(multiMediaInfo.MultimediaId);
             }
@@ -85,7 +85,7 @@ namespace Garvifen.Common.BusinessObjects
                 throw new ArgumentException("Object is not a MultiMediaInfo");
         }
 
-        public override int GetHashCode() { return base.GetHashCode() ^ Convert.ToInt32(MultimediaId); }
+        public override int GetHashCode() { return MultimediaId.GetHashCode(); }
 
         /// <summary>
         /// Items without an id are never equal, not even an instance to itself through this method.
