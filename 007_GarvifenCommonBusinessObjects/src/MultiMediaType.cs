@@ -49,7 +49,7 @@ namespace Garvifen.Common.BusinessObjects
             throw new ArgumentException("Object is not a MultiMediaType");
         }
 
-        public override int GetHashCode() { return base.GetHashCode() ^ Convert.ToInt32(MultimediaTypeId); }
+        public override int GetHashCode() { return MultimediaTypeId.GetHashCode(); }
 
         /// <summary>
         /// Equality goes by type id only, and name and file type are ignored, so ordering and
