@@ -95,7 +95,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ Convert.ToInt32(_childServId);
+            return this.ChildServId.GetHashCode();
         }
 
         /// <summary>
