@@ -65,5 +65,10 @@ namespace Garvifen.Common.BusinessObjects
 
             return (this.NcpGatewayId == other.NcpGatewayId);
         }
+
+        public override int GetHashCode()
+        {
+            return this.NcpGatewayId.GetHashCode();
+        }
     }
 }
