@@ -64,7 +64,7 @@ namespace Garvifen.Common.BusinessObjects
             throw new ArgumentException("Object is not a Dealer");
         }
 
-        public override int GetHashCode() { return base.GetHashCode() ^ Convert.ToInt32(Id); }
+        public override int GetHashCode() { return Id.GetHashCode(); }
 
         /// <summary>
         /// Equality goes by the nullable Id, so two news items that both lack an Id count as equal.
