@@ -80,7 +80,7 @@ namespace Garvifen.Common.BusinessObjects
                 throw new ArgumentException("Object is not a Gateway");
         }
 
-        public override int GetHashCode() { return base.GetHashCode() ^ Convert.ToInt32(NonCashGatewayId); }
+        public override int GetHashCode() { return NonCashGatewayId.GetHashCode(); }
 
         /// <summary>
         /// Equality goes by NonCashGatewayId alone, and name, paths and IsActive are ignored.
