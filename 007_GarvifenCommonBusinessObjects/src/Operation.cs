@@ -48,14 +48,11 @@ namespace Garvifen.Common.BusinessObjects
         }
 
         /// <summary>
-        /// Combines the reference-based base hash with the id, so two equal operations can hash
-        /// differently. Convert.ToInt32 throws OverflowException when the id is outside int range.
+        /// Hashes the name, the same as Equals, so equal operations hash alike.
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = base.GetHashCode();
-            hash ^= Convert.ToInt32(operId);
-            return hash;
+            return OperationName == null ? 0 : OperationName.GetHashCode();
         }
 
         /// <summary>
