@@ -88,12 +88,11 @@ namespace Garvifen.Common.BusinessObjects
         }
 
         /// <summary>
-        /// Returns the reference hash while Equals compares ids, so equal items can land in
-        /// different hash buckets.
+        /// Hashes the id, the same as Equals, so equal items land in the same hash bucket.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return SystemParamDictId.GetHashCode();
         }
 
         #endregion
