@@ -128,7 +128,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return ParamId.GetHashCode() ^ ParamDictId.GetHashCode();
         }
         #endregion
 
