@@ -31,7 +31,7 @@ namespace Garvifen.Common.BusinessObjects
 
 		/// <summary>
 		/// Equality by PaySystemId only; two unsaved instances with null ids compare equal.
-		/// GetHashCode is not overridden.
+		/// GetHashCode is overridden to match.
 		/// </summary>
 		public override bool Equals(Object obj)
 		{
@@ -44,6 +44,11 @@ namespace Garvifen.Common.BusinessObjects
 				return false;
 
 			return this._paySystemId == ps._paySystemId;
+		}
+
+		public override int GetHashCode()
+		{
+			return this._paySystemId.GetHashCode();
 		}
 		[DataMember]
 		public Nullable<int> PaySystemId
