@@ -364,6 +364,11 @@ namespace Garvifen.Common.BusinessObjects
             return (PayId == t.PayId);
 
         }
+
+        public override int GetHashCode()
+        {
+            return PayId.GetHashCode();
+        }
     }
 
     [Serializable]
@@ -646,8 +651,8 @@ namespace Garvifen.Common.BusinessObjects
             if (obj is PaymentDocument)
             {
                 var paymentDocument = obj as PaymentDocument;
-                // Documents with no DocumentId yet have no order by id.
-                if (DocumentId == null || paymentDocument.DocumentId == null) return -1;
+                // Documents with no DocumentId yet sort first.
+                if (DocumentId == null || paymentDocument.DocumentId == null) return Nullable.Compare(DocumentId, paymentDocument.DocumentId);
                 return DocumentId.Value.CompareTo(paymentDocument.DocumentId.Value);
             }
             throw new ArgumentException("Object is not a PaymentDocument");
@@ -745,6 +750,11 @@ namespace Garvifen.Common.BusinessObjects
             // Parameters are identified by payment and name together, with case-sensitive name
             // comparison.
             return (PayId == t.PayId && this.Name == t.Name);
+        }
+
+        public override int GetHashCode()
+        {
+            return PayId.GetHashCode() ^ (this.Name == null ? 0 : this.Name.GetHashCode());
         }
 
         #endregion
@@ -923,6 +933,11 @@ namespace Garvifen.Common.BusinessObjects
             }
 
             return (Id == w.Id);
+        }
+
+        public override int GetHashCode()
+        {
+            return Id.GetHashCode();
         }
 
         #endregion
@@ -1235,6 +1250,11 @@ namespace Garvifen.Common.BusinessObjects
             return (PayMethodId == w.PayMethodId);
         }
 
+        public override int GetHashCode()
+        {
+            return PayMethodId.GetHashCode();
+        }
+
         #endregion
 
         #region IComparable Members
@@ -1286,6 +1306,11 @@ namespace Garvifen.Common.BusinessObjects
             }
 
             return (PayMethodTypeId == wType.PayMethodTypeId);
+        }
+
+        public override int GetHashCode()
+        {
+            return PayMethodTypeId.GetHashCode();
         }
 
         #endregion
