@@ -41,28 +41,24 @@ namespace Garvifen.Common.BusinessObjects
         }
 
         /// <summary>
-        /// Returns -1 whenever either id is null, even comparing an item with itself, so sorting
-        /// items with null ids is unstable.
+        /// A null id sorts first, and two null ids compare equal.
         /// </summary>
         public int CompareTo(object obj)
         {
             if (obj is PaymentSource)
             {
                 PaymentSource other = obj as PaymentSource;
-                return PaymentSourceId != null && other.PaymentSourceId != null ? PaymentSourceId.Value.CompareTo(other.PaymentSourceId.Value) : -1;
+                return PaymentSourceId != null && other.PaymentSourceId != null ? PaymentSourceId.Value.CompareTo(other.PaymentSourceId.Value) : Nullable.Compare(PaymentSourceId, other.PaymentSourceId);
             }
             throw new ArgumentException("Object is not a PaymentSource");
         }
 
         /// <summary>
-        /// Convert.ToInt32 on a null id gives 0. The base reference hash means equal sources may
-        /// hash differently.
+        /// A null id hashes to 0, and equal sources hash alike.
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = base.GetHashCode();
-            hash ^= Convert.ToInt32(PaymentSourceId);
-            return hash;
+            return PaymentSourceId.GetHashCode();
         }
 
         public override bool Equals(object obj)
