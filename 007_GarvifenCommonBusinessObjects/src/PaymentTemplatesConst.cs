@@ -61,8 +61,7 @@ namespace Garvifen.Common.BusinessObjects
         }
 
         /// <summary>
-        /// Two instances with null ConstantId are equal. GetHashCode is not overridden, so do not
-        /// rely on this in hashed collections.
+        /// Two instances with null ConstantId are equal. GetHashCode is overridden to match.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -72,6 +71,11 @@ namespace Garvifen.Common.BusinessObjects
             if ((System.Object)p == null)
                 return false;
             return this.ConstantId == p.ConstantId;
+        }
+
+        public override int GetHashCode()
+        {
+            return this.ConstantId.GetHashCode();
         }
     }
 }
