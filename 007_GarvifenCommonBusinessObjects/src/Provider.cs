@@ -57,9 +57,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            // Hash uses the id, but Equals compares names, so two providers can be equal and still
-            // have different hashes; change the two together.
-            return Convert.ToInt32(providerId);
+            return this.provName == null ? 0 : this.provName.GetHashCode();
         }
 
         public override bool Equals(Object obj)
