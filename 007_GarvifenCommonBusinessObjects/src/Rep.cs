@@ -71,8 +71,13 @@ namespace Garvifen.Common.BusinessObjects
             if (val == null)
                 return false;
 
-            // Two reports without ids compare equal, and GetHashCode is not overridden.
+            // Two reports without ids compare equal, and the hash follows the id.
             return Id == val.Id;
+        }
+
+        public override int GetHashCode()
+        {
+            return Id.GetHashCode();
         }
     }
 }
