@@ -147,7 +147,7 @@ namespace Garvifen.Common.BusinessObjects
         }
         
         /// <summary>
-        /// Equality is by Id alone, so two records with null Id are equal; GetHashCode is not
+        /// Equality is by Id alone, so two records with null Id are equal; GetHashCode is
         /// overridden to match.
         /// </summary>
         public override bool Equals(object obj)
@@ -161,6 +161,11 @@ namespace Garvifen.Common.BusinessObjects
                 return false;
             else
                 return this.Id == e.Id;
+        }
+
+        public override int GetHashCode()
+        {
+            return this.Id.GetHashCode();
         }
     }
 }
