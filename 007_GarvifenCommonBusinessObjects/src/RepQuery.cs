@@ -79,5 +79,10 @@ namespace Garvifen.Common.BusinessObjects
                 return this.Id == e.Id;
         }
 
+        public override int GetHashCode()
+        {
+            return this.Id.GetHashCode();
+        }
+
     }
 }
