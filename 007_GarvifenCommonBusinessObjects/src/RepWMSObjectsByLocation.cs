@@ -10,7 +10,7 @@ namespace Garvifen.Common.BusinessObjects
     public class RepWMSObjectsByLocation : IComparable
     {
         /// <summary>
-        /// Grouped row without id or hash override; Qty holds the count for the location group.
+        /// Grouped row without id; Qty holds the count for the location group.
         /// </summary>
         private string objectType;
         private string objectModel;
@@ -39,8 +39,8 @@ namespace Garvifen.Common.BusinessObjects
             else throw new ArgumentException("Object is not a RepWMSObjectsByLocation");
         }
         /// <summary>
-        /// Equal by model alone; GetHashCode is not overridden, so hash collections keep the
-        /// reference hash and do not match equal rows.
+        /// Equal by model alone; GetHashCode also uses the model, so hash collections match
+        /// equal rows.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -57,6 +57,10 @@ namespace Garvifen.Common.BusinessObjects
             {
                 return (this.ObjectModel == objAsCust.ObjectModel);
             }
+        }
+        public override int GetHashCode()
+        {
+            return (this.ObjectModel == null ? 0 : this.ObjectModel.GetHashCode());
         }
         public RepWMSObjectsByLocation()
         { }
