@@ -39,8 +39,8 @@ namespace Garvifen.Common.BusinessObjects
             else throw new ArgumentException("Object is not a RepWMSObjectsByPerson");
         }
         /// <summary>
-        /// Equal by model alone; GetHashCode is not overridden, so hash collections keep the
-        /// reference hash and do not match equal rows.
+        /// Equal by model alone; GetHashCode also uses the model, so hash collections match
+        /// equal rows.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -57,6 +57,10 @@ namespace Garvifen.Common.BusinessObjects
             {
                 return (this.objectModel == objAsCust.objectModel);
             }
+        }
+        public override int GetHashCode()
+        {
+            return (this.objectModel == null ? 0 : this.objectModel.GetHashCode());
         }
         public RepWMSObjectsByPerson()
         { }
