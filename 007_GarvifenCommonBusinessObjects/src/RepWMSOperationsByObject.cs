@@ -50,12 +50,11 @@ namespace Garvifen.Common.BusinessObjects
         }
 
         /// <summary>
-        /// Convert.ToInt32 rounds a fractional ObjectId and throws OverflowException outside the
-        /// Int32 range.
+        /// Hashes ObjectId, the same as Equals.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ Convert.ToInt32(this.ObjectId);
+            return this.ObjectId.GetHashCode();
         }
 
         /// <summary>
