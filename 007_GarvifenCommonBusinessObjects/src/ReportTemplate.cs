@@ -60,10 +60,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            // This mixes in the reference-based base hash, so two separate instances with equal Id
-            // usually hash differently even though Equals calls them equal. Lookups in hashed
-            // collections can therefore miss a match.
-            return base.GetHashCode() ^ Convert.ToInt32(this.Id);
+            return this.Id.GetHashCode();
         }
 
         public override bool Equals(object obj)
