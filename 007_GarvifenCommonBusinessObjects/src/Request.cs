@@ -158,9 +158,8 @@ namespace Garvifen.Common.BusinessObjects
             if (obj is Request)
             {
                 Request temp = obj as Request;
-                // When either Id is missing the result is -1 in both directions, so the order is
-                // not consistent and sorting may differ from run to run.
-                if(!this.Id.HasValue || !temp.Id.HasValue) return -1;
+                // When either Id is missing, a request without an Id sorts first.
+                if(!this.Id.HasValue || !temp.Id.HasValue) return Nullable.Compare(this.Id, temp.Id);
                 return Id.Value.CompareTo(temp.Id.Value);
             }
             else
@@ -168,7 +167,7 @@ namespace Garvifen.Common.BusinessObjects
         }
 
         /// <summary>
-        /// Equality compares Id only; two requests without an Id count as equal. GetHashCode is not
+        /// Equality compares Id only; two requests without an Id count as equal. GetHashCode is
         /// overridden to match.
         /// </summary>
         public override bool Equals(object obj)
@@ -179,6 +178,11 @@ namespace Garvifen.Common.BusinessObjects
                 return false;
 
             return (this.Id == pObj.Id);
+        }
+
+        public override int GetHashCode()
+        {
+            return this.Id.GetHashCode();
         }
 
         /// <summary>
