@@ -34,10 +34,9 @@ namespace Garvifen.Common.BusinessObjects
             if (obj is RequestCategory)
             {
                 RequestCategory compObj = obj as RequestCategory;
-                // Any side with no id sorts first from this side's view, even when both are null,
-                // so the order is not symmetric.
+                // A side with no id sorts first; two null ids compare equal.
                 if (!_catId.HasValue || !compObj.CatId.HasValue)
-                    return -1;
+                    return Nullable.Compare(_catId, compObj.CatId);
 
                 return _catId.Value.CompareTo(compObj.CatId.Value);
             }
@@ -47,9 +46,7 @@ namespace Garvifen.Common.BusinessObjects
                     
         public override int GetHashCode()
         {
-            // Uses the object identity hash; a null id becomes 0 through Convert. Equal ids
-            // usually give different hashes.
-            return base.GetHashCode() ^ Convert.ToInt32(_catId);
+            return _catId.GetHashCode();
         }
 
         public override bool Equals(object obj)
