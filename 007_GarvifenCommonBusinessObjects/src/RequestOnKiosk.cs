@@ -60,9 +60,8 @@ namespace Garvifen.Common.BusinessObjects
             if (obj is RequestOnKiosk)
             {
                 RequestOnKiosk temp = obj as RequestOnKiosk;
-                // When either RequestId is missing the result is -1 in both directions, which
-                // breaks the symmetry that sorting expects.
-                if (!this.RequestId.HasValue || !temp.RequestId.HasValue) return -1;
+                // When either RequestId is missing, a missing one sorts first.
+                if (!this.RequestId.HasValue || !temp.RequestId.HasValue) return Nullable.Compare(this.RequestId, temp.RequestId);
                 return RequestId.Value.CompareTo(temp.RequestId.Value);
             }
             else
