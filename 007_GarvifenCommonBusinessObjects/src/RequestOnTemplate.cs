@@ -22,9 +22,8 @@ namespace Garvifen.Common.BusinessObjects
             if (obj is RequestOnTemplate)
             {
                 RequestOnTemplate temp = obj as RequestOnTemplate;
-                // A request without RequestId compares as -1 against any other, so sorting is
-                // unstable for templates that are not saved yet.
-                if (!this.RequestId.HasValue || !temp.RequestId.HasValue) return -1;
+                // A request without RequestId sorts first; two without one compare equal.
+                if (!this.RequestId.HasValue || !temp.RequestId.HasValue) return Nullable.Compare(this.RequestId, temp.RequestId);
                 return RequestId.Value.CompareTo(temp.RequestId.Value);
             }
             throw new ArgumentException("Object is not a RequestOnTemplate");
