@@ -60,12 +60,11 @@ namespace Garvifen.Common.BusinessObjects
 		}
 		
 		/// <summary>
-		/// The base hash is per instance, so two Roles that are Equal by name still hash
-		/// differently, and a role id outside the int range throws.
+		/// Hashes roleName, the same as Equals, so two Roles that are Equal by name hash alike.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode() ^ Convert.ToInt32(roleId);
+			return roleName == null ? 0 : roleName.GetHashCode();
 		}
 
 		/// <summary>
