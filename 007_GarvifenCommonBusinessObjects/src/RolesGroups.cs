@@ -76,8 +76,7 @@ namespace Garvifen.Common.BusinessObjects
         /// </summary>
         public override int GetHashCode()
         {
-            // Mixing in the per-instance base hash means equal groups do not share a hash code.
-            return base.GetHashCode() ^ Convert.ToInt32(RoleGroupId);
+            return RoleGroupId.GetHashCode();
         }
 
         /// <summary>
