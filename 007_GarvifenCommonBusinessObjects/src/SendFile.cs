@@ -91,9 +91,7 @@ namespace Garvifen.Common.BusinessObjects
         /// </summary>
         public override int GetHashCode()
         {
-            // Mixing in base.GetHashCode() ties the hash to the instance, so objects Equal by id
-            // differ in hash.
-            return base.GetHashCode() ^ Convert.ToInt32(send_file_id);
+            return send_file_id.GetHashCode();
         }
 
         /// <summary>
