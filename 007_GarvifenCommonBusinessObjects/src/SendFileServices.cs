@@ -73,9 +73,7 @@ namespace Garvifen.Common.BusinessObjects
         /// </summary>
         public override int GetHashCode()
         {
-            // The hash includes the instance hash, so equal services from two separate loads hash
-            // differently.
-            return base.GetHashCode() ^ Convert.ToInt32(serv_id);
+            return serv_id.GetHashCode();
         }
 
         /// <summary>
