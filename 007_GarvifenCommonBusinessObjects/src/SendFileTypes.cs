@@ -56,9 +56,7 @@ namespace Garvifen.Common.BusinessObjects
         /// </summary>
         public override int GetHashCode()
         {
-            // The per-instance base hash breaks the usual rule that equal objects share a hash
-            // code.
-            return base.GetHashCode() ^ Convert.ToInt32(send_type_id);
+            return send_type_id.GetHashCode();
         }
 
         /// <summary>
