@@ -60,7 +60,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ Convert.ToInt32(ServerId);
+            return ServerId.GetHashCode();
         }
 
         public override bool Equals(object obj)
