@@ -470,7 +470,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ Convert.ToInt32(ServiceID);
+            return ServiceID.GetHashCode();
         }
 
         /// <summary>
