@@ -152,10 +152,9 @@ namespace Garvifen.Common.BusinessObjects
             if (obj is ServiceBlackWhiteList)
             {
                 var obs = (ServiceBlackWhiteList)obj;
-                // An entry without an id always sorts as less than the other, even when both ids
-                // are null, so unsaved entries do not order consistently.
+                // An entry without an id sorts first; two without ids compare equal.
                 if (this.Id == null || obs.Id == null)
-                    return -1;
+                    return Nullable.Compare(this.Id, obs.Id);
                 return this.Id.Value.CompareTo(obs.Id.Value);
             }
 
@@ -164,7 +163,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ Convert.ToInt32(Id);
+            return this.Id.GetHashCode();
         }
 
         public override bool Equals(object obj)
