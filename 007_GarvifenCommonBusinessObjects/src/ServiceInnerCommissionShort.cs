@@ -81,10 +81,9 @@ namespace Garvifen.Common.BusinessObjects
 			if (obj is ServiceInnerCommissionShort)
 			{
 				ServiceInnerCommissionShort c = obj as ServiceInnerCommissionShort;
-				// Whenever either id is missing the result is -1, so a.CompareTo(b) and
-				// b.CompareTo(a) both give -1 and sorting order is unstable.
+				// Whenever either id is missing, a missing id sorts first.
 				if ((!commId.HasValue) || (!c.CommissionID.HasValue))
-					return -1;
+					return Nullable.Compare(commId, c.CommissionID);
 				// CommissionID is decimal? here, so the comparison boxes it; a value of another
 				// boxed type would throw.
 				return commId.Value.CompareTo(c.CommissionID);
@@ -94,12 +93,11 @@ namespace Garvifen.Common.BusinessObjects
 		}
 
 		/// <summary>
-		/// Uses the reference hash from object while Equals compares ids, so equal instances hash
-		/// differently.
+		/// Hashes the id, the same as Equals, so equal instances hash alike.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return commId.GetHashCode();
 		}
 
 		public override bool Equals(object obj)
