@@ -111,7 +111,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return this.profileId.GetHashCode();
         }
         /// <summary>
         /// Equality is by profileId only; names, parent and the commission list are ignored.
