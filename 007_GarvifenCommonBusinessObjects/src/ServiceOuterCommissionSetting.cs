@@ -57,7 +57,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return settingId.GetHashCode();
         }
         /// <summary>
         /// Equal when settingId matches, whatever the type, name and sort order hold.
