@@ -70,7 +70,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return (this.setting == null ? 0 : this.setting.GetHashCode()) ^ (this.profile == null ? 0 : this.profile.GetHashCode());
         }
         /// <summary>
         /// Identity is the pair of setting and profile; serviceId and the value are ignored, so
