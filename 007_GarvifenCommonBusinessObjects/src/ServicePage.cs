@@ -46,12 +46,12 @@ namespace Garvifen.Common.BusinessObjects
             throw new ArgumentException("Object is not a ServicePage");
         }
         /// <summary>
-        /// Mixes in the object-reference hash, so two equal pages usually hash differently and
-        /// hashed collections will not find one through the other.
+        /// Hashes pageId, the same as Equals, so hashed collections find one equal page through
+        /// the other.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ Convert.ToInt32(pageId);
+            return this.pageId.GetHashCode();
         }
         public override bool Equals(object obj)
         {
