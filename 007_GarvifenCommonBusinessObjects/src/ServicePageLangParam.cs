@@ -13,8 +13,7 @@ namespace Garvifen.Common.BusinessObjects
     public class ServicePageLangParam : IComparable
     {
         /// <summary>
-        /// Decimal key; GetHashCode passes it through Convert.ToInt32, which rounds fractions and
-        /// throws OverflowException for values beyond the int range.
+        /// Decimal key; GetHashCode hashes it directly.
         /// </summary>
         [DataMember]
         [ObjectsLogger(SearchKey = true)]
@@ -87,11 +86,11 @@ namespace Garvifen.Common.BusinessObjects
         }
 
         /// <summary>
-        /// Mixes in the object-reference hash, so equal instances usually hash differently.
+        /// Hashes langDictId, the same as Equals, so equal instances hash alike.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ Convert.ToInt32(langDictId);
+            return this.langDictId.GetHashCode();
         }
 
         /// <summary>
