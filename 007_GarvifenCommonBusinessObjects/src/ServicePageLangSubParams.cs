@@ -69,7 +69,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return this.langDictId.GetHashCode();
         }
 
         /// <summary>
