@@ -48,7 +48,7 @@ namespace Garvifen.Common.BusinessObjects
  
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ Convert.ToInt32(this.pageParamId);
+            return this.pageParamId.GetHashCode();
         }
  
         /// <summary>
