@@ -36,9 +36,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            // Equals compares names but the hash uses the id and the instance hash, so equal types
-            // may hash differently.
-            return base.GetHashCode() ^ Convert.ToInt32(ServTypeId);
+            return ServTypeName == null ? 0 : ServTypeName.GetHashCode();
         }
 
         public override bool Equals(object obj)
