@@ -51,9 +51,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            // Convert.ToInt32 of a null id gives 0, and the base hash keeps equal objects from
-            // sharing hash codes.
-            return base.GetHashCode() ^ Convert.ToInt32(ServiceCategoryId);
+            return ServiceCategoryId.GetHashCode();
         }
 
         public override bool Equals(object obj)
