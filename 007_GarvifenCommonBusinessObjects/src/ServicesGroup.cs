@@ -44,7 +44,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ groupId;
+            return this.GroupID.GetHashCode();
         }
 
         /// <summary>
