@@ -51,7 +51,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ Convert.ToInt32(this.Id);
+            return this.Id.GetHashCode();
         }
 
         /// <summary>
