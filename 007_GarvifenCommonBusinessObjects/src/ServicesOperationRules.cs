@@ -29,8 +29,8 @@ namespace Garvifen.Common.BusinessObjects
             var c = obj as ServicesOperationRules;
             if (c != null)
             {
-                // The comparison is on the id as text, ordinal, so 10 sorts before 9.
-                return string.Compare(ServiceId.ToString(), c.ServiceId.ToString(), StringComparison.Ordinal);
+                // The comparison is on the id as a number, so 9 sorts before 10.
+                return ServiceId.CompareTo(c.ServiceId);
             }
             throw new ArgumentException("Object is not a ServicesOperationRules");
         }
@@ -57,9 +57,9 @@ namespace Garvifen.Common.BusinessObjects
             if (obj is ServicesOperationRulesType)
             {
                 ServicesOperationRulesType c = obj as ServicesOperationRulesType;
-                // Same text ordering as the service rule: the id is compared as a string, so 10
-                // sorts before 2.
-                return string.Compare(RuleTypeId.ToString(), c.RuleTypeId.ToString(), StringComparison.Ordinal);
+                // Same ordering as the service rule: the id is compared as a number, so 2
+                // sorts before 10.
+                return RuleTypeId.CompareTo(c.RuleTypeId);
             }
             throw new ArgumentException("Object is not a ServicesOperationRulesType");
         }
