@@ -36,7 +36,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ System.Convert.ToInt32(SldKioskGroupTypeId);
+            return SldKioskGroupTypeId.GetHashCode();
         }
 
         /// <summary>
