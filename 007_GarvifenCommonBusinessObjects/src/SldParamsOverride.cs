@@ -26,7 +26,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ System.Convert.ToInt32(LangDictId);
+            return LangDictId.GetHashCode();
         }
 
         public int CompareTo(object obj)
