@@ -33,5 +33,10 @@ namespace Garvifen.Common.BusinessObjects
                 return false;
             return this.ActionTypeName == p.ActionTypeName;
         }
+
+        public override int GetHashCode()
+        {
+            return this.ActionTypeName == null ? 0 : this.ActionTypeName.GetHashCode();
+        }
     }
 }
