@@ -65,9 +65,8 @@ namespace Garvifen.Common.BusinessObjects.Survey
             if (obj is SurveyAnswer)
             {
                 SurveyAnswer other = obj as SurveyAnswer;
-                // Either AnswerID null gives -1 in both directions, so sorting by SortOrder needs
-                // its own comparer.
-                return this.AnswerID != null && other.AnswerID != null ? this.AnswerID.Value.CompareTo(other.AnswerID.Value) : -1;
+                // A null AnswerID sorts first; sorting by SortOrder needs its own comparer.
+                return this.AnswerID != null && other.AnswerID != null ? this.AnswerID.Value.CompareTo(other.AnswerID.Value) : Nullable.Compare(this.AnswerID, other.AnswerID);
             }
             else
                 throw new ArgumentException("Object is not a SurveyAnswer");
@@ -82,6 +81,11 @@ namespace Garvifen.Common.BusinessObjects.Survey
             SurveyAnswer objAsSurveyAnswer = obj as SurveyAnswer;
             if (objAsSurveyAnswer == null) return false;
             else return AnswerID.GetValueOrDefault() == objAsSurveyAnswer.AnswerID.GetValueOrDefault() && AnswerID.HasValue == objAsSurveyAnswer.AnswerID.HasValue;
+        }
+
+        public override int GetHashCode()
+        {
+            return AnswerID.GetHashCode();
         }
 
 
