@@ -92,9 +92,8 @@ namespace Garvifen.Common.BusinessObjects.Survey
             if (obj is SurveyQuestion)
             {
                 SurveyQuestion other = obj as SurveyQuestion;
-                // Either QuestionID null gives -1 both ways, so the order of unsaved questions is
-                // undefined.
-                return this.QuestionID != null && other.QuestionID != null ? this.QuestionID.Value.CompareTo(other.QuestionID.Value) : -1;
+                // A question with a null QuestionID sorts first.
+                return this.QuestionID != null && other.QuestionID != null ? this.QuestionID.Value.CompareTo(other.QuestionID.Value) : Nullable.Compare(this.QuestionID, other.QuestionID);
             }
             else
                 throw new ArgumentException("Object is not a SurveyQuestion");
@@ -109,6 +108,11 @@ namespace Garvifen.Common.BusinessObjects.Survey
             SurveyQuestion objAsSurveyQuestion = obj as SurveyQuestion;
             if (objAsSurveyQuestion == null) return false;
             else return QuestionID.GetValueOrDefault() == objAsSurveyQuestion.QuestionID.GetValueOrDefault() && QuestionID.HasValue == objAsSurveyQuestion.QuestionID.HasValue;
+        }
+
+        public override int GetHashCode()
+        {
+            return QuestionID.GetHashCode();
         }
 
     }
