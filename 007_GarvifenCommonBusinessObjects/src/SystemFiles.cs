@@ -78,8 +78,8 @@ namespace Garvifen.Common.BusinessObjects
         }
 
         /// <summary>
-        /// If either id is null this returns -1, even when both are null, so unsaved files sort
-        /// ahead of saved ones.
+        /// If either id is null, a null id sorts first and two null ids compare equal, so unsaved
+        /// files sort ahead of saved ones.
         /// </summary>
         public int CompareTo(object obj)
         {
@@ -87,7 +87,7 @@ namespace Garvifen.Common.BusinessObjects
             {
                 var p = obj as SystemFiles;
                 if (this.sysFileId == null || p.SysFileId == null)
-                    return -1;
+                    return Nullable.Compare(this.sysFileId, p.SysFileId);
                 else
                     return this.sysFileId.Value.CompareTo(p.SysFileId);
             }
@@ -97,7 +97,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return this.sysFileId.GetHashCode();
         }
 
         /// <summary>
@@ -267,7 +267,7 @@ namespace Garvifen.Common.BusinessObjects
         }
 
         /// <summary>
-        /// A null id on either side returns -1, so tasks without ids sort first.
+        /// A null id sorts first, and two null ids compare equal.
         /// </summary>
         public int CompareTo(object obj)
         {
@@ -275,7 +275,7 @@ namespace Garvifen.Common.BusinessObjects
             {
                 var p = obj as TaskList;
                 if (this._taskId == null || p._taskId == null)
-                    return -1;
+                    return Nullable.Compare(this._taskId, p._taskId);
                 else
                     return this._taskId.Value.CompareTo(p._taskId);
             }
@@ -285,7 +285,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return this._taskId.GetHashCode();
         }
 
         /// <summary>
