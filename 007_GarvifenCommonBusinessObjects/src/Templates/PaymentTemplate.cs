@@ -90,9 +90,8 @@ namespace Garvifen.Common.BusinessObjects.Templates
             if (obj is PaymentTemplate)
             {
                 PaymentTemplate other = obj as PaymentTemplate;
-                // When either Id is null the result is always -1, so two unsaved templates each
-                // compare as smaller than the other; sorting such lists gives no stable order.
-                return this.Id != null && other.Id != null ? this.Id.Value.CompareTo(other.Id.Value) : -1;
+                // When either Id is null, a template without an Id sorts first.
+                return this.Id != null && other.Id != null ? this.Id.Value.CompareTo(other.Id.Value) : Nullable.Compare(this.Id, other.Id);
             }
             else
                 throw new ArgumentException("Object is not a PaymentTemplate");
@@ -108,6 +107,11 @@ namespace Garvifen.Common.BusinessObjects.Templates
             PaymentTemplate objAsPayment = obj as PaymentTemplate;
             if (objAsPayment == null) return false;
             else return Id.GetValueOrDefault() == objAsPayment.Id.GetValueOrDefault() && Id.HasValue == objAsPayment.Id.HasValue;
+        }
+
+        public override int GetHashCode()
+        {
+            return Id.GetHashCode();
         }
 
 
