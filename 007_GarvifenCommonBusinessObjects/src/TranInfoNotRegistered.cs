@@ -163,7 +163,7 @@ namespace Garvifen.Common.BusinessObjects
 
         /// <summary>
         /// Identity is PayId alone, so two rows with the same payment compare equal even if other
-        /// fields differ. GetHashCode is not overridden, so hash-based collections will not group
+        /// fields differ. GetHashCode also uses PayId, so hash-based collections group
         /// equal instances.
         /// </summary>
         public override bool Equals(object obj)
@@ -172,6 +172,11 @@ namespace Garvifen.Common.BusinessObjects
             TranInfoNotRegistered ti = obj as TranInfoNotRegistered;
             if (ti == null) return false;
             return (PayId == ti.PayId);
+        }
+
+        public override int GetHashCode()
+        {
+            return PayId.GetHashCode();
         }
     }
 }
