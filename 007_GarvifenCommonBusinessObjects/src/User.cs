@@ -135,7 +135,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ Convert.ToInt32(userId);
+            return userId.GetHashCode();
         }
 
         public override bool Equals(object obj)
