@@ -49,7 +49,7 @@ namespace Garvifen.Common.BusinessObjects
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ Convert.ToInt32(MenuItem.MenuItemId);
+            return MenuItem.MenuItemId.GetHashCode();
         }
 
         public override bool Equals(object obj)
