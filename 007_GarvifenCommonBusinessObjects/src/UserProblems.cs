@@ -156,7 +156,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ Convert.ToInt32(ProblemId);
+            return this.ProblemId.GetHashCode();
         }
 
         public override bool Equals(object obj)
