@@ -52,7 +52,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ Convert.ToInt32(userTypeId);
+            return this.userTypeId.GetHashCode();
         }
 
         public override bool Equals(object obj)
