@@ -53,13 +53,12 @@ namespace Garvifen.Common.BusinessObjects
             else throw new ArgumentException("Object is not a VideoFile");
         }
         /// <summary>
-        /// Mixes in the reference-based base hash, so two instances with equal ids usually hash
-        /// differently and hash-based lookups by id will not match them.
+        /// Hashes the id, the same as Equals, so hash-based lookups by id match equal instances.
         /// </summary>
         public override int GetHashCode()
         {
-            // A null id converts to zero; an id outside the Int32 range throws OverflowException.
-            return (base.GetHashCode() ^ Convert.ToInt32(this.videoFileId));
+            // A null id hashes to zero.
+            return (this.videoFileId.GetHashCode());
         }
         /// <summary>
         /// Equality is by id only; two files with null ids compare equal.
