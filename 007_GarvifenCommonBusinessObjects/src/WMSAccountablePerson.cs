@@ -82,12 +82,12 @@ namespace Garvifen.Common.BusinessObjects
         }
 
         /// <summary>
-        /// ObjectId is folded into the hash, but Equals compares names, so two persons equal by
-        /// name can still hash differently.
+        /// The name is hashed, the same as Equals compares, so two persons equal by name hash
+        /// alike.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ Convert.ToInt32(this.accountablePersonId);
+            return this.accountablePersonName == null ? 0 : this.accountablePersonName.GetHashCode();
         }
         public override bool Equals(object obj)
         {
