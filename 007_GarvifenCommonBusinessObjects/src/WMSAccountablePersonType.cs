@@ -54,7 +54,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ Convert.ToInt32(this.accountablePersonTypeId);
+            return this.accountablePersonTypeName == null ? 0 : this.accountablePersonTypeName.GetHashCode();
         }
         public override bool Equals(object obj)
         {
@@ -71,7 +71,7 @@ namespace Garvifen.Common.BusinessObjects
                 return false;
             }
 
-            // Equality goes by name, while GetHashCode goes by id.
+            // Equality and GetHashCode go by name.
             return this.accountablePersonTypeName == other.AccountablePersonTypeName;
         }
 
