@@ -60,7 +60,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ Convert.ToInt32(this.LocationId);
+            return this.LocationId.GetHashCode();
         }
         public override bool Equals(object obj)
         {
