@@ -48,7 +48,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ Convert.ToInt32(this.LocationTypeId);
+            return this.locationTypeId.GetHashCode();
         }
 
         public override bool Equals(object obj)
