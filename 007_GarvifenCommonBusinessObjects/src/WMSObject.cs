@@ -43,11 +43,11 @@ namespace Garvifen.Common.BusinessObjects
         }
 
         /// <summary>
-        /// Convert.ToInt32 throws OverflowException for ids outside the Int32 range.
+        /// Hashes objectId, the same as Equals.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ Convert.ToInt32(this.ObjectId);
+            return this.objectId.GetHashCode();
         }
         public override bool Equals(object obj)
         {
