@@ -61,7 +61,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ Convert.ToInt32(this.objectModelId);
+            return this.objectModelId.GetHashCode();
         }
 
         public override bool Equals(object obj)
