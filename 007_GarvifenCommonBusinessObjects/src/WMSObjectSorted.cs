@@ -120,7 +120,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ Convert.ToInt32(this.ObjectId);
+            return (this.ObjectModel == null ? 0 : this.ObjectModel.GetHashCode()) ^ (this.ObjectType == null ? 0 : this.ObjectType.GetHashCode());
         }
         public override bool Equals(object obj)
         {
