@@ -48,7 +48,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ Convert.ToInt32(this.objectTypeId);
+            return this.objectTypeId.GetHashCode();
         }
         public override bool Equals(object obj)
         {
