@@ -54,12 +54,11 @@ namespace Garvifen.Common.BusinessObjects
             else throw new ArgumentException("Object is not a WeekDays");
         }
         /// <summary>
-        /// Includes the reference-based base hash, so equal ids usually give different hashes and
-        /// hash lookups fail to match them.
+        /// Hashes WeekDayId, the same as Equals, so hash lookups match equal ids.
         /// </summary>
         public override int GetHashCode()
         {
-            return (base.GetHashCode() ^ Convert.ToInt32(this.WeekDayId));
+            return (this.WeekDayId.GetHashCode());
         }
         /// <summary>
         /// Equality is by WeekDayId only.
