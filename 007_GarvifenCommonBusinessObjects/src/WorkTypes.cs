@@ -44,9 +44,7 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            // Per-instance base hash makes equal work types usually hash differently, so
-            // hash-based lookups miss.
-            return base.GetHashCode() ^ Convert.ToInt32(_workType);
+            return _workType.GetHashCode();
         }
 
         public int CompareTo(object obj)
