@@ -14,7 +14,7 @@ namespace Garvifen.AWP.CalleRen
         private List<PaymentReceipts> _paymentReceipts = new List<PaymentReceipts>();
 
         /// <summary>
-        /// The transaction grid under the name the loader (KioskTranInfo.9.cs) gives it.
+        /// The transaction grid under the name the loader (KioskTranInfo.Loading.cs) gives it.
         /// </summary>
         private GridControl TranInfoGridControl
         {

@@ -14,7 +14,7 @@ namespace Garvifen.AWP.CalleRen
 {
     /// <summary>
     /// Handlers that the designer of this form wires and that the form shares with the
-    /// transaction journal it was cloned from (KioskTranInfo.4.cs), adapted to this form's list
+    /// transaction journal it was cloned from (KioskTranInfo.Details.cs), adapted to this form's list
     /// and worker operations.
     /// </summary>
     public partial class KioskTranInfoSuspicious : BaseForm

@@ -46,7 +46,7 @@ namespace Garvifen.AWP.CalleRen
         // Left out of the build: the loader of another version of this form, by filter options and
         // user-specific history (GetServiceProviderById, GetKioskTranInfoByOptions,
         // GetUserSpecificHistory, which the server does not have). The form loads through
-        // WorkerReqData_DoWork (KioskTranInfo.9.cs).
+        // WorkerReqData_DoWork (KioskTranInfo.Loading.cs).
 #if false
         private void TranWorkerDoWork(object sender, DoWorkEventArgs e)
         {
