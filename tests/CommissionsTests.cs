@@ -25,7 +25,7 @@ using NUnit.Framework;
 namespace Program.Tests
 {
     /// <summary>
-    /// The gateway and commission screens (issue 12, jobs J32–J37) as the main menu opens them,
+    /// The gateway and commission screens as the main menu opens them,
     /// against the server stand-in: gateways and their libraries, gateway commissions, commission
     /// profiles, outer and inner commissions, limit profiles and payment templates.
     /// </summary>
@@ -92,7 +92,7 @@ namespace Program.Tests
             Assert.That(mainForm.MdiChildren.Length, Is.EqualTo(screens.Count));
         }
 
-        // J32: a gateway library is added on its screen, then two gateways using it are added on the
+        // A gateway library is added on its screen, then two gateways using it are added on the
         // gateways screen; both come back from the server and are listed.
         [Test]
         public void LibraryAndTwoGatewaysAreAdded()
@@ -129,7 +129,7 @@ namespace Program.Tests
             Assert.That(stored.All(g => g.Dll.AssemblyName == "Garvifen.Gateways.Energy" && g.Activated), Is.True);
         }
 
-        // J33: two commissions are added to the gateway's service on the gateway commissions screen
+        // Two commissions are added to the gateway's service on the gateway commissions screen
         // and come back from the server.
         [Test]
         public void TwoGatewayCommissionsAreAdded()
@@ -163,7 +163,7 @@ namespace Program.Tests
             Assert.That(Stored(client => client.GetGatewayCommissionList(InfoLevel.Normal)).All(c => c.GatewayId == 1 && c.ServiceID == 21), Is.True);
         }
 
-        // J34: a commission profile is added for a dealer on the profiles screen, and a commission
+        // A commission profile is added for a dealer on the profiles screen, and a commission
         // is set for a service of the profile; both come back from the server.
         [Test]
         public void ProfileWithACommissionIsAdded()
@@ -200,7 +200,7 @@ namespace Program.Tests
             Assert.That(commission.CommissionSum, Is.EqualTo(3m));
         }
 
-        // J34: on the outer commissions screen a commission is set for a service of the base
+        // On the outer commissions screen a commission is set for a service of the base
         // profile, and a child profile is added under it; both come back from the server.
         [Test]
         public void OuterCommissionIsSetAndChildProfileAdded()
@@ -229,7 +229,7 @@ namespace Program.Tests
             Assert.That(child.ParentProfileId, Is.EqualTo(1));
         }
 
-        // J35: an inner commission profile is added, and an inner commission of a service through
+        // An inner commission profile is added, and an inner commission of a service through
         // its gateway is added in the service's inner commissions (as the menu opens them).
         [Test]
         public void InnerProfileAndServiceInnerCommissionAreAdded()
@@ -253,7 +253,7 @@ namespace Program.Tests
             Pump(() => Rows<ServiceInnerCommission>(view).Count == 2);
         }
 
-        // J35: the inner commissions of a service and the history of its additional commission
+        // The inner commissions of a service and the history of its additional commission
         // open from the main menu for the service chosen first.
         [Test]
         public void MainMenuOpensTheInnerCommissionsOfAChosenService()
@@ -318,7 +318,7 @@ namespace Program.Tests
             timer.Start();
         }
 
-        // J36: a limit profile is added for a dealer, and limits of a service are set in it.
+        // A limit profile is added for a dealer, and limits of a service are set in it.
         [Test]
         public void LimitProfileWithServiceLimitsIsAdded()
         {
@@ -357,7 +357,7 @@ namespace Program.Tests
             Pump(() => services.RowCount == 1);
         }
 
-        // J37: two payment templates are added on the templates screen and come back from the server.
+        // Two payment templates are added on the templates screen and come back from the server.
         [Test]
         public void TwoPaymentTemplatesAreAdded()
         {
@@ -373,7 +373,7 @@ namespace Program.Tests
             Assert.That(Stored(client => client.GetPaymentTemplates()).Select(t => t.RecipientOkpo).Distinct().Single(), Is.EqualTo("12345678"));
         }
 
-        // J32: the gateway of a service is not linked while two of its account type mappings share
+        // The gateway of a service is not linked while two of its account type mappings share
         // an external value at different positions; the code's message says so.
         [Test]
         public void ServiceGatewayWithConflictingMappingPositionsIsRefused()

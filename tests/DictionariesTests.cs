@@ -22,7 +22,7 @@ using NUnit.Framework;
 namespace Program.Tests
 {
     /// <summary>
-    /// The dictionary screens (issue 14, jobs J43–J48) as the main menu opens them, against the
+    /// The dictionary screens as the main menu opens them, against the
     /// server stand-in: pay methods and pay-system authentication, account types, regions and
     /// cities, kiosk content, system dictionaries, charts and analytical reports.
     /// </summary>
@@ -102,7 +102,7 @@ namespace Program.Tests
             }
         }
 
-        // J43: two pay methods are added on the pay methods screen and come back from the server.
+        // Two pay methods are added on the pay methods screen and come back from the server.
         [Test]
         public void TwoPayMethodsAreAdded()
         {
@@ -127,7 +127,7 @@ namespace Program.Tests
             Assert.That(added.All(m => m.PayMethodTypeId == 2 && m.CommRate == 1.5m && m.NcpGateway.NcpGatewayId == 1 && m.IsActive), Is.True);
         }
 
-        // J43: an authentication of a pay system is added and the stored one is edited on the
+        // An authentication of a pay system is added and the stored one is edited on the
         // pay-system authentication screen.
         [Test]
         public void PaySystemAuthenticationIsAddedAndEdited()
@@ -156,7 +156,7 @@ namespace Program.Tests
             Assert.That(Stored(client => client.GetPaySystemAuthentication()).Single(a => a.PaySystemAuthenticationId == 1).FinSystemName, Is.EqualTo("Банк Центр"));
         }
 
-        // J43: a recipient of a pay system is activated on the recipients screen.
+        // A recipient of a pay system is activated on the recipients screen.
         [Test]
         public void PayRecipientIsActivated()
         {
@@ -172,7 +172,7 @@ namespace Program.Tests
             Assert.That(Stored(client => client.GetPsRecipients()).Single(r => r.PsRecipientId == 1).Activated, Is.True);
         }
 
-        // J44: two account types are added on the account types screen; each new one gets an id
+        // Two account types are added on the account types screen; each new one gets an id
         // of its own.
         [Test]
         public void TwoAccountTypesAreAdded()
@@ -194,7 +194,7 @@ namespace Program.Tests
             Assert.That(Stored(client => client.GetAccountTypes()).Select(t => t.AccNumTypeId), Is.EquivalentTo(new[] { 1, 2, 3 }));
         }
 
-        // J45: two services are linked to a region on the regions screen and come back.
+        // Two services are linked to a region on the regions screen and come back.
         [Test]
         public void TwoRegionServicesAreAdded()
         {
@@ -218,7 +218,7 @@ namespace Program.Tests
             Assert.That(added.All(r => r.Region.PlaceID == 2 && r.ServType.ServTypeId == 2 && r.ExternalButton.ButtonId == 1), Is.True);
         }
 
-        // J45: an external kiosk button is added from the regions screen and listed there.
+        // An external kiosk button is added from the regions screen and listed there.
         [Test]
         public void ExternalKioskButtonIsAdded()
         {
@@ -252,7 +252,7 @@ namespace Program.Tests
             Assert.That(new object[] { added.ButtonId, added.ButtonActive, added.ButtonDescription }, Is.EqualTo(new object[] { 2, true, "Кнопка интернет-провайдеров" }));
         }
 
-        // J45: a city left unmapped is mapped to a Bigmir city, chosen in the drop-down of its
+        // A city left unmapped is mapped to a Bigmir city, chosen in the drop-down of its
         // cell, and saved.
         [Test]
         public void CityIsMappedToBigmirCity()
@@ -274,7 +274,7 @@ namespace Program.Tests
             Assert.That(stored.Single(a => a.PlCityId == 2).BmCity.BmCityId, Is.EqualTo(1));
         }
 
-        // J46: a banner is added from the main menu; the playlist, survey profile and advertisement
+        // A banner is added from the main menu; the playlist, survey profile and advertisement
         // dialogs open from it as well and store what they add.
         [Test]
         public void KioskContentIsAddedFromTheMainMenu()
@@ -326,7 +326,7 @@ namespace Program.Tests
             Assert.That(Stored(client => client.GetAdsData()).Single().MultimediaInfo?.MultimediaId, Is.EqualTo(2m));
         }
 
-        // J46: a file for sending is added from the main menu through the dialog's own OK button.
+        // A file for sending is added from the main menu through the dialog's own OK button.
         [Test]
         public void FileForSendingIsAddedFromTheMainMenu()
         {
@@ -386,7 +386,7 @@ namespace Program.Tests
             Assert.That(inFront, Is.SameAs(bar));
         }
 
-        // J46: a banner without an image is refused with the code's message.
+        // A banner without an image is refused with the code's message.
         [Test]
         public void BannerWithoutAnImageIsRefused()
         {
@@ -404,7 +404,7 @@ namespace Program.Tests
             Assert.That(Stored(client => client.GetBanners()), Is.Empty);
         }
 
-        // J46: a playlist without dealers is refused with the code's message.
+        // A playlist without dealers is refused with the code's message.
         [Test]
         public void PlaylistWithoutDealersIsRefused()
         {
@@ -421,7 +421,7 @@ namespace Program.Tests
             Assert.That(Stored(client => client.GetPlayLists()), Is.Empty);
         }
 
-        // J47: a system param and a payment status are added from the main menu.
+        // A system param and a payment status are added from the main menu.
         [Test]
         public void SystemParamAndStatusAreAddedFromTheMainMenu()
         {
@@ -453,7 +453,7 @@ namespace Program.Tests
             Assert.That(added.All(c => c.StatusCodeID > 0 && c.SortOrder == 50 && c.StatusTimeDelay == 15), Is.True);
         }
 
-        // J47: a payment status without its sort order is refused with the code's message.
+        // A payment status without its sort order is refused with the code's message.
         [Test]
         public void StatusWithoutSortOrderIsRefused()
         {
@@ -467,7 +467,7 @@ namespace Program.Tests
             Assert.That(Stored(client => client.GetStatusCodes()).Any(c => c.StatusShortDescr == "Возвращен"), Is.False);
         }
 
-        // J47: the payment-details dictionary key is saved only once its confirmation is accepted.
+        // The payment-details dictionary key is saved only once its confirmation is accepted.
         [Test]
         public void PaymentDetailsKeyIsSavedOnlyWhenConfirmed()
         {
@@ -489,7 +489,7 @@ namespace Program.Tests
             Assert.That(Stored(client => client.GetPaymentDetailsDictionary()).Single().Uid, Is.EqualTo(1264));
         }
 
-        // J48: the turnover chart shows the points the server gives for the period.
+        // The turnover chart shows the points the server gives for the period.
         [Test]
         public void TurnoverChartShowsThePeriod()
         {
@@ -519,7 +519,7 @@ namespace Program.Tests
             Assert.That(((List<TranByServiceClass>)grid.DataSource).Select(r => r.ServId), Is.EqualTo(new[] { 21, 22 }));
         }
 
-        // J43: a pay method without its type is refused with the code's message.
+        // A pay method without its type is refused with the code's message.
         [Test]
         public void PayMethodWithoutTypeIsRefused()
         {

@@ -24,7 +24,7 @@ using NUnit.Framework;
 namespace Program.Tests
 {
     /// <summary>
-    /// The encashment screens (issue 9, jobs J19–J21) as the main menu opens them, against the
+    /// The encashment screens as the main menu opens them, against the
     /// server stand-in: the encashment journal, the kiosks due for encashment, the jammed-bill
     /// claims.
     /// </summary>
@@ -70,7 +70,7 @@ namespace Program.Tests
             Assert.That(mainForm.MdiChildren.Select(f => f.GetType()), Is.EquivalentTo(screens.Values));
         }
 
-        // J19: the encashment journal loads the encashments; comments given to two of them are
+        // The encashment journal loads the encashments; comments given to two of them are
         // kept by the server and come back with the reloaded journal.
         [Test]
         public void EncashmentJournalCommentsTwoEncashments()
@@ -89,7 +89,7 @@ namespace Program.Tests
             Pump(() => Rows<KioskEncashmentInfo>(view).Count(e => e.Comment != null && e.Comment.StartsWith("Пересчитать")) == 2);
         }
 
-        // J19: the collector of an encashment, one of the cashiers and collectors, is changed; the
+        // The collector of an encashment, one of the cashiers and collectors, is changed; the
         // journal shows the new one.
         [Test]
         public void EncashmentCollectorIsChanged()
@@ -219,7 +219,7 @@ namespace Program.Tests
             Assert.That(shown, Is.EquivalentTo(new[] { 5001L, 5002L }));
         }
 
-        // J20: the kiosks due for encashment load; limits given to two kiosks are kept by the
+        // The kiosks due for encashment load; limits given to two kiosks are kept by the
         // server and the reloaded list marks both kiosks as due.
         [Test]
         public void KiosksForEncashmentKeepTheLimitsOfTwoKiosks()
@@ -244,7 +244,7 @@ namespace Program.Tests
             Assert.That(Stored(client => client.GetKioskEncashmentLimit(102)).CashSum, Is.EqualTo(5000m));
         }
 
-        // J20: a double click on a kiosk's sum opens the banknotes of its bill acceptor as the
+        // A double click on a kiosk's sum opens the banknotes of its bill acceptor as the
         // server gives them.
         [Test]
         public void KioskSumOpensItsBanknotes()
@@ -262,7 +262,7 @@ namespace Program.Tests
             Pump(() => (shown.DataSource as List<BillsInfo>)?.Any(b => b.Denomination == 200 && b.BillCount == 4) == true);
         }
 
-        // J21: the claims of the period load; two claims are edited and the edits come back from
+        // The claims of the period load; two claims are edited and the edits come back from
         // the server.
         [Test]
         public void JamsBillsEditTwoClaimsOnTheServer()
@@ -285,7 +285,7 @@ namespace Program.Tests
             Assert.That(stored.Select(b => b.Decision), Is.EquivalentTo(new[] { "Вернуть клиенту: 5001", "Вернуть клиенту: 5002" }));
         }
 
-        // J21: the mail to the dealer of a claim goes to the dealer's contact addresses (drafted
+        // The mail to the dealer of a claim goes to the dealer's contact addresses (drafted
         // through the Outlook stand-in, which writes it to its outbox folder).
         [Test]
         public void JamsBillMailGoesToTheDealersContacts()
@@ -326,7 +326,7 @@ namespace Program.Tests
             Assert.That(message, Is.EqualTo("Нет контакта для отправки, сообщите менеджеру"));
         }
 
-        // J21: a compensating transaction is made for one of the filed claims (the stand-in's, of
+        // A compensating transaction is made for one of the filed claims (the stand-in's, of
         // 10 May); the claim is closed on the server with the new transaction's number.
         [Test]
         public void TransactionIsMadeForAClaimAndClosesIt()

@@ -21,7 +21,7 @@ using NUnit.Framework;
 namespace Program.Tests
 {
     /// <summary>
-    /// Jobs of the kiosk screens (issue 7): the kiosk list and its edit, copy and mass actions,
+    /// Jobs of the kiosk screens: the kiosk list and its edit, copy and mass actions,
     /// kiosk models, kiosk groups and lessors, opened as the main menu opens them and driven
     /// against the server stand-in.
     /// </summary>

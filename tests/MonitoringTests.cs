@@ -23,7 +23,7 @@ using NUnit.Framework;
 namespace Program.Tests
 {
     /// <summary>
-    /// The kiosk monitoring screens (issue 8, jobs J14–J18) as the main menu opens them, against
+    /// The kiosk monitoring screens as the main menu opens them, against
     /// the server stand-in: the kiosk monitor and its short view, availability and stability,
     /// the command journal and the device manager.
     /// </summary>
@@ -71,7 +71,7 @@ namespace Program.Tests
             Assert.That(mainForm.MdiChildren.Length, Is.EqualTo(screens.Count));
         }
 
-        // J14: the monitor shows the kiosks of the server; comments given to two of them in the
+        // The monitor shows the kiosks of the server; comments given to two of them in the
         // grid are kept by the server and come back in the reloaded list.
         [Test]
         public void MonitorKeepsTheCommentsOfTwoKiosks()
@@ -91,7 +91,7 @@ namespace Program.Tests
             Pump(() => Rows<KioskInfo>(view).Count(k => k.Comment != null && k.Comment.StartsWith("Проверен")) == 2);
         }
 
-        // J14: the planned encashment date given to the selected kiosks reaches the server, and
+        // The planned encashment date given to the selected kiosks reaches the server, and
         // clearing it takes it away again.
         [Test]
         public void PlannedEncashmentIsSetAndClearedForTheSelectedKiosks()
@@ -116,7 +116,7 @@ namespace Program.Tests
             Assert.That(StoredKiosk(101).PlannedEncashment, Is.EqualTo(new DateTime(2024, 6, 3)));
         }
 
-        // J14: the history of the selected kiosks lists their events; a deleted event, once
+        // The history of the selected kiosks lists their events; a deleted event, once
         // confirmed, leaves the server and the list.
         [Test]
         public void HistoryOfTheSelectedKiosksDeletesAnEvent()
@@ -141,7 +141,7 @@ namespace Program.Tests
             Assert.That(Stored(client => client.GetKioskStates(null, null, null, null)).Single().EventLogId, Is.EqualTo(1m));
         }
 
-        // J14: an encashment by the collector's conditions is refused for a kiosk that does not
+        // An encashment by the collector's conditions is refused for a kiosk that does not
         // need it, with the monitor's message; for one that does, the request is kept by the
         // server and its printed form opens.
         [Test]
@@ -176,7 +176,7 @@ namespace Program.Tests
             Assert.That(title, Does.StartWith(string.Format("Заявка на инкассацию на {0:d}", new DateTime(2024, 6, 4))));
         }
 
-        // J14: a task is set on the two selected kiosks for the executor ticked by name and comes back, with its
+        // A task is set on the two selected kiosks for the executor ticked by name and comes back, with its
         // names, in the list of tasks; without an executor the task master refuses it.
         [Test]
         public void TaskIsSetOnTheSelectedKiosksAndListed()
@@ -214,7 +214,7 @@ namespace Program.Tests
             Assert.That(rows.All(t => t.ExecutorName == "Петренко Иван" && t.StatusName == "Ждет выполнения" && t.WorkTypeDesc == "Замена бумаги"));
         }
 
-        // J14: the limits dialog refuses a work time that ends before it starts, and keeps the
+        // The limits dialog refuses a work time that ends before it starts, and keeps the
         // corrected work time and days of the kiosk.
         [Test]
         public void KioskLimitsRefuseAnEndBeforeTheStart()
@@ -254,7 +254,7 @@ namespace Program.Tests
             Assert.That(kiosk.WorkTimeLimit, Is.EqualTo(5000m));
         }
 
-        // J15: the short monitor shows the kiosks; the inspection of the focused kiosk, once
+        // The short monitor shows the kiosks; the inspection of the focused kiosk, once
         // confirmed, is dated by the server.
         [Test]
         public void ShortMonitorDatesTheInspectionOfTheFocusedKiosk()
@@ -273,7 +273,7 @@ namespace Program.Tests
             Assert.That(StoredKiosk(101).KioskInspectionDate, Is.Null);
         }
 
-        // J15: the short monitor's command dialog offers the commands of its role; one given to
+        // The short monitor's command dialog offers the commands of its role; one given to
         // the focused kiosk is queued by the server.
         [Test]
         public void ShortMonitorGivesACommandOfItsRole()
@@ -299,7 +299,7 @@ namespace Program.Tests
             Assert.That(command.CommandID, Is.EqualTo(offered[0]));
         }
 
-        // J16: the availability of the kiosks' devices for a period; the focused kiosk's link
+        // The availability of the kiosks' devices for a period; the focused kiosk's link
         // periods come from the server.
         [Test]
         public void DeviceAvailabilityShowsTheLinkPeriodsOfTheFocusedKiosk()
@@ -316,7 +316,7 @@ namespace Program.Tests
             Assert.That(Rows<KioskWorkingStates>(modem).Count(s => !s.State), Is.EqualTo(1));
         }
 
-        // J16: the working stability is refused without a start date or without kiosks, with the
+        // The working stability is refused without a start date or without kiosks, with the
         // form's messages, and shown for the kiosks given.
         [Test]
         public void WorkingStabilityNeedsTheKiosks()
@@ -339,7 +339,7 @@ namespace Program.Tests
             Assert.That(Rows<KioskWorkingStability>(view).Single(k => k.KioskId == 102).KPD, Is.EqualTo(81m));
         }
 
-        // J16: the link chart counts the kiosks on line at each change of state.
+        // The link chart counts the kiosks on line at each change of state.
         [Test]
         public void LinkChartCountsTheKiosksOnLine()
         {
@@ -373,7 +373,7 @@ namespace Program.Tests
                 Is.EqualTo(new[] { "Подготовка", "Отправка", "Исполняется", "Выполнена", "Ошибка" }));
         }
 
-        // J17: a command given from the journal to two kiosks is queued by the server and listed;
+        // A command given from the journal to two kiosks is queued by the server and listed;
         // a deleted command leaves the journal.
         [Test]
         public void CommandJournalListsTheGivenCommandsAndDeletesOne()
@@ -398,7 +398,7 @@ namespace Program.Tests
             Assert.That(Stored(client => client.GetKioskCommands(null, null, null, null, null, null, null, null)).Single().KioskID, Is.EqualTo(101));
         }
 
-        // J17: the fast recalculation of profiles is refused without a kiosk.
+        // The fast recalculation of profiles is refused without a kiosk.
         [Test]
         public void FastRecalculationRefusesWithoutAKiosk()
         {
@@ -410,7 +410,7 @@ namespace Program.Tests
             Assert.That(dialog.InProgress, Is.False);
         }
 
-        // J18: the device manager finds a kiosk of the server with its devices.
+        // The device manager finds a kiosk of the server with its devices.
         [Test]
         public void DeviceManagerFindsTheKiosk()
         {
@@ -426,7 +426,7 @@ namespace Program.Tests
             Assert.That(Rows<Kiosk>(view).Single().KioskAddress, Is.EqualTo("ул. Садовая, 1"));
         }
 
-        // J18: the device manager opened from the menu has its title, toolbar, filter panel beside
+        // The device manager opened from the menu has its title, toolbar, filter panel beside
         // the grid, and the grid's captioned columns.
         [Test]
         public void DeviceManagerOpensWithItsLayout()

@@ -29,7 +29,7 @@ namespace Program.Tests
 {
     /// <summary>
     /// The request, personal account and deposit, person, verification method and voucher screens
-    /// (issue 13, jobs J38–J42) as the main menu opens them, against the server stand-in.
+    /// as the main menu opens them, against the server stand-in.
     /// </summary>
     [Apartment(ApartmentState.STA)]
     public class RequestsTests
@@ -92,7 +92,7 @@ namespace Program.Tests
             Assert.That(mainForm.MdiChildren.Length, Is.EqualTo(screens.Count));
         }
 
-        // J38: a request on a terminal and a request on a payment template are added on the
+        // A request on a terminal and a request on a payment template are added on the
         // requests screen; both come back from the server and are listed with their status.
         [Test]
         public void KioskAndTemplateRequestsAreAdded()
@@ -129,7 +129,7 @@ namespace Program.Tests
             Assert.That(Stored(client => client.GetRequestTemplate(rows.Single(r => r.Type.Key == 3).Id.Value)).TemplateName, Is.EqualTo("Квартплата"));
         }
 
-        // J38: a new request is denied with a comment: the status, the comment and the user who
+        // A new request is denied with a comment: the status, the comment and the user who
         // denied it reach the server.
         [Test]
         public void RequestIsDeniedWithAComment()
@@ -172,7 +172,7 @@ namespace Program.Tests
             Assert.That(Stored(client => client.GetRequests(null, null, null, null, null, null, null)), Is.Empty);
         }
 
-        // J38: the service request dialog opens from the main menu for a new request; a terminal
+        // The service request dialog opens from the main menu for a new request; a terminal
         // the server doesn't know is refused with the code's question, and the request is saved
         // without it.
         [Test]
@@ -197,7 +197,7 @@ namespace Program.Tests
             Assert.That(stored.PhoneNumber, Is.EqualTo("+380501112233"));
         }
 
-        // J39: two personal accounts are added; a sum credited to one shows in its balance and in
+        // Two personal accounts are added; a sum credited to one shows in its balance and in
         // its history.
         [Test]
         public void TwoAccountsAreAddedAndCredited()
@@ -258,7 +258,7 @@ namespace Program.Tests
             Assert.That(Stored(client => client.GetPersonalAccountList()).Single().PersonalAccountOverdraft, Is.EqualTo(0m));
         }
 
-        // J39: the deposits of the gateways are listed, and the history of one shows only its
+        // The deposits of the gateways are listed, and the history of one shows only its
         // deposits in the chosen period.
         [Test]
         public void DepositHistoryOfAGatewayIsShown()
@@ -280,7 +280,7 @@ namespace Program.Tests
             });
         }
 
-        // J40: a person is merged into another by double click on the persons screen; the merged
+        // A person is merged into another by double click on the persons screen; the merged
         // record leaves the list and the merge is written to the persons log.
         [Test]
         public void PersonIsMergedAndLogged()
@@ -354,7 +354,7 @@ namespace Program.Tests
             Assert.That(Stored(client => client.GetPersonsLogs(null, null, null)), Is.Empty);
         }
 
-        // J41: two verification methods, with a logo for verification, are added and one is
+        // Two verification methods, with a logo for verification, are added and one is
         // renamed; they come back from the server.
         [Test]
         public void TwoVerificationMethodsAreAddedAndOneEdited()
@@ -386,7 +386,7 @@ namespace Program.Tests
             Assert.That(stored.All(v => v.MultimediaId == 1m && v.MultimediaInfo.MultimediaName == "verification_passport.png"), Is.True);
         }
 
-        // J41: a verification method takes its logo from the multimedia the server gives for it.
+        // A verification method takes its logo from the multimedia the server gives for it.
         [Test]
         public void VerificationMethodTakesItsLogoFromTheServersMultimedia()
         {
@@ -426,7 +426,7 @@ namespace Program.Tests
             Assert.That(Stored(client => client.GetVerifications()), Is.Empty);
         }
 
-        // J42: two vouchers of a service are added on the vouchers screen; the service's stock
+        // Two vouchers of a service are added on the vouchers screen; the service's stock
         // shows them, and the voucher journal lists both encrypted, and one is deleted there.
         [Test]
         public void TwoVouchersAreAddedAndOneDeleted()

@@ -24,7 +24,7 @@ using NUnit.Framework;
 namespace Program.Tests
 {
     /// <summary>
-    /// The service screens (issue 11, jobs J28–J31) as the main menu opens them, against the server
+    /// The service screens as the main menu opens them, against the server
     /// stand-in: reason templates, the service tree with its service and kiosk button dialogs,
     /// black/white lists, providers and the dialogs of groups, pages and recipients.
     /// </summary>
@@ -77,7 +77,7 @@ namespace Program.Tests
             Assert.That(mainForm.MdiChildren.Length, Is.EqualTo(screens.Count));
         }
 
-        // J28: two rewiring reasons are added and one renamed, a cancel reason is added; the
+        // Two rewiring reasons are added and one renamed, a cancel reason is added; the
         // lists come back from the server.
         [Test]
         public void ReasonTemplatesAreAddedAndRenamed()
@@ -104,7 +104,7 @@ namespace Program.Tests
             Assert.That(Stored(c => c.GetCancelReasons()).Single().CancelReasonName, Is.EqualTo("Отказ клиента"));
         }
 
-        // J28 rule: editing with no reason chosen is refused with the screen's message; an empty
+        // Editing with no reason chosen is refused with the screen's message; an empty
         // name is not taken by the dialog.
         [Test]
         public void ReasonEditNeedsAChosenReasonAndAName()
@@ -122,7 +122,7 @@ namespace Program.Tests
             Assert.That(Stored(c => c.GetRewiringReasons()), Is.Empty);
         }
 
-        // J29: two services are added through the service dialog and one renamed; the service tree
+        // Two services are added through the service dialog and one renamed; the service tree
         // shows them from the server.
         [Test]
         public void ServicesAreAddedAndEditedFromTheTree()
@@ -144,7 +144,7 @@ namespace Program.Tests
             Assert.That(stored.All(s => s.Provider.ProviderName == "Водоканал"), Is.True);
         }
 
-        // J29: a kiosk button is added with a service checked; the tree shows the service under it,
+        // A kiosk button is added with a service checked; the tree shows the service under it,
         // and a service taken out of use is marked so.
         [Test]
         public void KioskButtonHoldsItsServicesAndAServiceGoesOutOfUse()
@@ -178,7 +178,7 @@ namespace Program.Tests
             Assert.That(Stored(c => c.GetServiceInfo(service.ServiceID)).NotUse, Is.True);
         }
 
-        // J29: a pay method and a tech break added on the service's tabs are saved with the service
+        // A pay method and a tech break added on the service's tabs are saved with the service
         // and come back when the service is opened again.
         [Test]
         public void ServiceTabsAreSavedWithTheService()
@@ -207,7 +207,7 @@ namespace Program.Tests
             Assert.That(Rows<TechBreak>((ColumnView)Find<GridControl>(again, "gridControlTechBreaks").MainView).Single().Message, Is.EqualTo("Профилактика"));
         }
 
-        // J29 rules: a name taken by another service is reported by the name check, and a tech
+        // A name taken by another service is reported by the name check, and a tech
         // break that ends before it starts is refused with the dialog's message.
         [Test]
         public void TakenServiceNameAndWrongTechBreakDatesAreRefused()
@@ -236,7 +236,7 @@ namespace Program.Tests
             Assert.That(((List<TechBreak>)Field(form, "techBreaks")), Is.Empty);
         }
 
-        // J30: a black/white list is added for a service and a terminal, then edited; the list
+        // A black/white list is added for a service and a terminal, then edited; the list
         // screen shows it from the server.
         [Test]
         public void BlackWhiteListIsAddedAndEdited()
@@ -265,7 +265,7 @@ namespace Program.Tests
             Assert.That(list.Active, Is.True);
         }
 
-        // J30 rule: a list with no account number is not taken by the dialog; nothing reaches the server.
+        // A list with no account number is not taken by the dialog; nothing reaches the server.
         [Test]
         public void BlackWhiteListNeedsAnAccountNumber()
         {
@@ -280,7 +280,7 @@ namespace Program.Tests
             Assert.That(Stored(c => c.GetServiceBlackWhiteList((bool?)null)), Is.Empty);
         }
 
-        // J31 and the service dialogs without a list: a provider, a service group, a service page
+        // The service dialogs without a list: a provider, a service group, a service page
         // and a payment recipient are added from the main menu.
         [Test]
         public void MenuDialogsAddProviderGroupPageAndRecipient()
@@ -322,7 +322,7 @@ namespace Program.Tests
             Assert.That(Stored(c => c.GetServiceRecipients()).Single().AccountNumber, Is.EqualTo("UA00300001000000000000000001"));
         }
 
-        // J31 rule: the provider dialog's name check reports a name another provider has.
+        // The provider dialog's name check reports a name another provider has.
         [Test]
         public void TakenProviderNameIsReported()
         {

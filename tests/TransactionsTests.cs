@@ -23,7 +23,7 @@ using NUnit.Framework;
 namespace Program.Tests
 {
     /// <summary>
-    /// The transaction screens (issue 10, jobs J22–J27) as the main menu opens them, against the
+    /// The transaction screens as the main menu opens them, against the
     /// server stand-in: the journal, its short view, suspicious, not registered and non-cash
     /// payments, and the statistics.
     /// </summary>
@@ -74,7 +74,7 @@ namespace Program.Tests
             Assert.That(mainForm.MdiChildren.Length, Is.EqualTo(screens.Count));
         }
 
-        // J22: the transaction journal finds the payments of a period; the operator comments two
+        // The transaction journal finds the payments of a period; the operator comments two
         // of them and the comments come back from the server.
         [Test]
         public void JournalCommentsTwoPaymentsOnTheServer()
@@ -95,7 +95,7 @@ namespace Program.Tests
             Assert.That(Stored(client => client.GetPaymentComments(5002)).Single().Comment, Is.EqualTo("Проверено: 5002"));
         }
 
-        // J22: a click on a payment's comment opens its comments as the server keeps them.
+        // A click on a payment's comment opens its comments as the server keeps them.
         [Test]
         public void JournalCommentCellOpensTheCommentsOfThePayment()
         {
@@ -114,7 +114,7 @@ namespace Program.Tests
             Pump(() => Rows<PaymentComments>((ColumnView)comments.MainView).Any(c => c.PayId == 5002 && c.Comment == "Проверено"));
         }
 
-        // J22: the "№ Транзакции" column (bound to HasDocuments) shows the payment numbers, and the
+        // The "№ Транзакции" column (bound to HasDocuments) shows the payment numbers, and the
         // CSV export of the journal has them.
         [Test]
         public void JournalShowsTransactionNumbersInTheCsv()
@@ -131,7 +131,7 @@ namespace Program.Tests
             Assert.That(lines.Skip(1).Select(l => l.Split(',')[0]), Is.EquivalentTo(new[] { "5001", "5002", "5003" }));
         }
 
-        // J22: a status change from the journal's menu ("Ручной разбор") reaches the server and
+        // A status change from the journal's menu ("Ручной разбор") reaches the server and
         // the reloaded list shows the new status.
         [Test]
         public void ManualDisassemblyChangesTheStatusOfTheSelectedPayment()
@@ -287,7 +287,7 @@ namespace Program.Tests
             Assert.That(bill.NotPassedSum, Is.EqualTo(100m));
         }
 
-        // J23: the short journal finds a payment by its number; a payment without a receipt is
+        // The short journal finds a payment by its number; a payment without a receipt is
         // reported when its receipt is printed.
         [Test]
         public void ShortJournalFindsAPaymentAndReportsAMissingReceipt()
@@ -305,7 +305,7 @@ namespace Program.Tests
             Assert.That(message, Is.EqualTo("Чек не найден"));
         }
 
-        // J24: the suspicious transactions load, and a comment given to one is kept by the server.
+        // The suspicious transactions load, and a comment given to one is kept by the server.
         [Test]
         public void SuspiciousTransactionCommentIsKept()
         {
@@ -322,7 +322,7 @@ namespace Program.Tests
             Pump(() => Rows(view).Single(t => t.TranID == 5003).Comment == "Повторная оплата");
         }
 
-        // J25: the statistics take the transactions of the period.
+        // The statistics take the transactions of the period.
         [Test]
         public void StatisticsTakeTheTransactionsOfThePeriod()
         {
@@ -334,7 +334,7 @@ namespace Program.Tests
             Pump(() => (pivot.DataSource as List<KioskTransactionInfo>)?.Count == 3);
         }
 
-        // J25: the kiosk service statistics sum the payments by kiosk and service.
+        // The kiosk service statistics sum the payments by kiosk and service.
         [Test]
         public void KioskServiceStatisticsSumByKioskAndService()
         {
@@ -350,7 +350,7 @@ namespace Program.Tests
             Assert.That(rows.Sum(r => r.PaymentsCnt), Is.EqualTo(3));
         }
 
-        // J26: a transaction sent for registration leaves the not-registered list.
+        // A transaction sent for registration leaves the not-registered list.
         [Test]
         public void RegisteredTransactionLeavesTheNotRegisteredList()
         {
@@ -368,7 +368,7 @@ namespace Program.Tests
             Assert.That(Rows<TranInfoNotRegistered>(view).Single().PayId, Is.EqualTo(5003));
         }
 
-        // J27: the non-cash payments of the period are listed, and a double click opens the journal
+        // The non-cash payments of the period are listed, and a double click opens the journal
         // of that payment.
         [Test]
         public void NonCashPaymentOpensTheJournalOfItsPayment()
@@ -395,7 +395,7 @@ namespace Program.Tests
             Assert.That(shown, Is.EqualTo(5003));
         }
 
-        // J27: a new RRN given to a non-cash payment is shown by the reloaded list.
+        // A new RRN given to a non-cash payment is shown by the reloaded list.
         [Test]
         public void ChangedRrnIsShownAfterTheSearch()
         {
@@ -407,7 +407,7 @@ namespace Program.Tests
             Pump(() => Rows<NonCashPayments>(view).Single().ExtNcpId == "RRN999222");
         }
 
-        // J27: the status of a non-cash payment is changed to success.
+        // The status of a non-cash payment is changed to success.
         [Test]
         public void NonCashPaymentStatusChangesToSuccess()
         {
@@ -419,7 +419,7 @@ namespace Program.Tests
             Pump(() => Rows<NonCashPayments>(view).Single().NcpStatusId == (int)NcpStatuses.SuccessfullyChecked);
         }
 
-        // J27: a payment cancelled by the system is refunded to the client's card.
+        // A payment cancelled by the system is refunded to the client's card.
         [Test]
         public void RefundedNonCashPaymentShowsTheRefund()
         {

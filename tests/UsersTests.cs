@@ -24,7 +24,7 @@ using MenuItem = Garvifen.Common.BusinessObjects.MenuItem;
 namespace Program.Tests
 {
     /// <summary>
-    /// The screens of users and rights (issue 6, jobs J2–J9) as the main menu opens them, against
+    /// The screens of users and rights as the main menu opens them, against
     /// the server stand-in: my cabinet, users, security, the main-menu set-up, dealers, dealer
     /// contacts, companies and agreements.
     /// </summary>
@@ -72,7 +72,7 @@ namespace Program.Tests
             Assert.That(mainForm.MdiChildren.Length, Is.EqualTo(screens.Count));
         }
 
-        // J2: my cabinet shows the news, and the subscription to them is kept by the server.
+        // My cabinet shows the news, and the subscription to them is kept by the server.
         [Test]
         public void MyCabinetShowsNewsAndSubscribes()
         {
@@ -98,9 +98,9 @@ namespace Program.Tests
             Assert.That(Find<TextBox>(form, "textBoxCountTransactions").Text, Is.Empty);
         }
 
-        #region J3 Users
+        #region Users
 
-        // J3: two users are added through the user dialog and one of them is renamed; the list
+        // Two users are added through the user dialog and one of them is renamed; the list
         // shows what the server holds.
         [Test]
         public void UsersAreAddedAndEdited()
@@ -327,9 +327,9 @@ namespace Program.Tests
 
         #endregion
 
-        #region J4 Security
+        #region Security
 
-        // J4: a role with an operation, a role group and an operation are added from the main
+        // A role with an operation, a role group and an operation are added from the main
         // menu; the user-role matrix shows the roles of the users' groups.
         [Test]
         public void RolesGroupsAndOperationsAreAddedFromTheMenu()
@@ -404,9 +404,9 @@ namespace Program.Tests
 
         #endregion
 
-        #region J5 Main menu
+        #region Main menu
 
-        // J5: a menu item added under "Склад" shows in the main menu once it is rebuilt.
+        // A menu item added under "Склад" shows in the main menu once it is rebuilt.
         [Test]
         public void AddedMenuItemShowsInTheRebuiltMainMenu()
         {
@@ -456,9 +456,9 @@ namespace Program.Tests
 
         #endregion
 
-        #region J6 Dealers
+        #region Dealers
 
-        // J6: two dealers are added through the dealer dialog, one is renamed and then blocked.
+        // Two dealers are added through the dealer dialog, one is renamed and then blocked.
         [Test]
         public void DealersAreAddedEditedAndBlocked()
         {
@@ -545,9 +545,9 @@ namespace Program.Tests
 
         #endregion
 
-        #region J7 Dealer contacts
+        #region Dealer contacts
 
-        // J7: contacts of a dealer in two regions are added and one is edited.
+        // Contacts of a dealer in two regions are added and one is edited.
         [Test]
         public void DealerContactsAreAddedAndEdited()
         {
@@ -601,9 +601,9 @@ namespace Program.Tests
 
         #endregion
 
-        #region J8 Companies
+        #region Companies
 
-        // J8: a company and a company under it are added, and the first is renamed.
+        // A company and a company under it are added, and the first is renamed.
         [Test]
         public void CompaniesAreAddedAndEdited()
         {
@@ -632,9 +632,9 @@ namespace Program.Tests
 
         #endregion
 
-        #region J9 Agreements
+        #region Agreements
 
-        // J9: two agreements are added and one of them is edited; a fin system gets a pay system.
+        // Two agreements are added and one of them is edited; a fin system gets a pay system.
         [Test]
         public void AgreementsAreAddedAndEditedAndAPaySystemLinked()
         {
