@@ -353,3 +353,21 @@ namespace DevExpress.Utils
         }
     }
 }
+
+namespace DevExpress.Utils
+{
+    /// <summary>A saved layout is about to be loaded: tells its version, and a handler may refuse it.</summary>
+    public partial class LayoutAllowEventArgs : System.EventArgs
+    {
+        public LayoutAllowEventArgs(string previousVersion)
+        {
+            PreviousVersion = previousVersion;
+            Allow = true;
+        }
+
+        public string PreviousVersion { get; private set; }
+        public bool Allow { get; set; }
+    }
+
+    public delegate void LayoutAllowEventHandler(object sender, LayoutAllowEventArgs e);
+}

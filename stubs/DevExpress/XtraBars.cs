@@ -1632,3 +1632,18 @@ namespace DevExpress.XtraBars.ViewInfo
         internal ToolStripItem StripItem { get; private set; }
     }
 }
+
+namespace DevExpress.XtraBars
+{
+    /// <summary>The designer brackets its set-up with BeginInit/EndInit, which hold nothing to defer here.</summary>
+    public partial class PopupMenu : System.ComponentModel.ISupportInitialize
+    {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+    }
+}

@@ -498,3 +498,36 @@ namespace DevExpress.XtraEditors.Controls
 
     public delegate void BaseContainerValidateEditorEventHandler(object sender, BaseContainerValidateEditorEventArgs e);
 }
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public partial class ImageComboBoxItem
+    {
+        /// <summary>An item with no description, value or image; the caller sets them.</summary>
+        public ImageComboBoxItem()
+            : this(null, null, -1)
+        {
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors.Controls
+{
+    /// <summary>An item of a combo box that holds a value; the image combo box's items are such items.</summary>
+    public class ComboBoxItem
+    {
+        internal ComboBoxItem()
+        {
+        }
+
+        /// <summary>The value the item stands for.</summary>
+        public object Value
+        {
+            get { return ((ImageComboBoxItem)this).Value; }
+        }
+    }
+
+    public partial class ImageComboBoxItem : ComboBoxItem
+    {
+    }
+}

@@ -663,3 +663,12 @@ namespace DevExpress.XtraEditors.Repository
         public AppearanceObject LabelAppearance { get; private set; }
     }
 }
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public partial class RepositoryItemProgressBar
+    {
+        /// <summary>The lower bound of the position.</summary>
+        public int Minimum { get; set; }
+    }
+}

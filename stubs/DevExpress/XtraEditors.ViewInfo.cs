@@ -8,3 +8,12 @@ namespace DevExpress.XtraEditors.ViewInfo
     {
     }
 }
+
+namespace DevExpress.XtraEditors.ViewInfo
+{
+    /// <summary>The painting state of an in-place editor; holds the value it shows.</summary>
+    public partial class BaseEditViewInfo
+    {
+        public object EditValue { get; set; }
+    }
+}

@@ -287,3 +287,43 @@ namespace DevExpress.XtraEditors
         }
     }
 }
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>When a find panel searches; only held as a setting.</summary>
+    public enum FindMode { FindClick }
+}
+
+namespace DevExpress.XtraEditors
+{
+    public partial class TextEdit
+    {
+        /// <summary>Types the pressed key into the editor at the caret.</summary>
+        public void SendKey(object message, KeyPressEventArgs e)
+        {
+            if (!char.IsControl(e.KeyChar))
+                TextBox.SelectedText = e.KeyChar.ToString();
+        }
+    }
+
+    /// <summary>A text editor whose drop-down shows the text as a memo.</summary>
+    public partial class MemoExEdit : PopupBaseEdit
+    {
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    public partial class BaseEdit
+    {
+        /// <summary>
+        /// An editor takes a transparent colour (the library's controls pass theirs on to their
+        /// editors); the stand-in, whose editors are WinForms controls, then keeps the window colour.
+        /// </summary>
+        public override Color BackColor
+        {
+            get { return base.BackColor; }
+            set { base.BackColor = value.A < 255 ? SystemColors.Window : value; }
+        }
+    }
+}

@@ -775,3 +775,14 @@ namespace DevExpress.XtraGrid.Views.Layout
     {
     }
 }
+
+namespace DevExpress.XtraGrid
+{
+    public partial class GridGroupSummaryItem
+    {
+        public GridGroupSummaryItem()
+            : base(DevExpress.Data.SummaryItemType.None, null, null)
+        {
+        }
+    }
+}
