@@ -19,7 +19,7 @@ namespace Garvifen.AWP.CalleRen
             const int kioskRating3 = 3;
             const int kioskRating4 = 4;
 
-            #region Web-Iteratie VIII Task 2
+            #region Task status colours
 
             //    Статусы заданий:
             //  0- ждет выполнения (жёлтый),
@@ -42,7 +42,7 @@ namespace Garvifen.AWP.CalleRen
                 e.Appearance.BackColor = Color.Transparent;
             }
 
-            #endregion Web-Iteratie VIII Task 2
+            #endregion
 
             if (e.Column.Equals(colLastOnline))
             {
