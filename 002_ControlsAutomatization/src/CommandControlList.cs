@@ -23,7 +23,7 @@ namespace ControlsAutomatization
             this.cmdCheckedListBoxControl.ForceInitialize();
         }
 
-        List<Command> CommandDataSorce { get; set; }
+        List<Command> CommandDataSource { get; set; }
 
         /// <summary>
         /// Select-all checks or unchecks every item; the guard keeps each SetItemChecked from
@@ -76,8 +76,8 @@ namespace ControlsAutomatization
         /// </summary>
         public void LoadData(AdminServiceClient client)
         {
-            CommandDataSorce = client.GetCommandList();
-            this.Invoke(new Action(() => this.cmdCheckedListBoxControl.DataSource = CommandDataSorce));
+            CommandDataSource = client.GetCommandList();
+            this.Invoke(new Action(() => this.cmdCheckedListBoxControl.DataSource = CommandDataSource));
         }
 
 

@@ -309,13 +309,13 @@ namespace ControlsAutomatization
         {
             // Ids are joined with single spaces, so 12 and 7 give "12 7". The result is null when
             // nothing is selected.
-            string val = selectedDealers.Aggregate("", (current, service) => current + ((current.Length > 0 ? " " : "") + service.DealerID));
+            string val = selectedDealers.Aggregate("", (current, dealer) => current + ((current.Length > 0 ? " " : "") + dealer.DealerID));
             return string.IsNullOrEmpty(val) ? null : val;
         }
 
         public string GetReportValue(string paramName = null)
         {
-            string val = selectedDealers.Aggregate("", (current, service) => current + ((current.Length > 0 ? ", " : "") + service.DealerName));
+            string val = selectedDealers.Aggregate("", (current, dealer) => current + ((current.Length > 0 ? ", " : "") + dealer.DealerName));
             // Names are joined with ", ". An empty selection is reported as "Все".
             return string.IsNullOrEmpty(val) ? "Все" : val;
         }

@@ -268,7 +268,7 @@ namespace ControlsAutomatization
 
         public string GetReportValue(string paramName = null)
         {
-            string result = SelectedKioskDevices.Aggregate("", (current, service) => current + ((current.Length > 0) ? ", " : "") + service.Name);
+            string result = SelectedKioskDevices.Aggregate("", (current, device) => current + ((current.Length > 0) ? ", " : "") + device.Name);
             // Names are joined with ", "; with nothing checked the report shows "Все".
             return !string.IsNullOrEmpty(result) ? result : "Все";
         }

@@ -11,7 +11,7 @@ namespace ControlsAutomatization
     public partial class GatewayControlList : UserControl, ILoaderComponent, ICustomComponent
     {
         /// <summary>
-        /// Gateway picker for report screens. The chosen gateways are kept in checkedDealerList,
+        /// Gateway picker for report screens. The chosen gateways are kept in checkedGatewayList,
         /// not in the list box checks, so a choice survives re-filtering and is still returned when
         /// the filter hides it.
         /// </summary>
@@ -77,7 +77,7 @@ namespace ControlsAutomatization
 
         /// <summary>
         /// Rebuilds the visible rows from the text filter (case-insensitive substring of the name)
-        /// and the active switch, then restores checks from checkedDealerList. Rows are matched by
+        /// and the active switch, then restores checks from checkedGatewayList. Rows are matched by
         /// reference, so the entries must come from GatewayDataSource.
         /// </summary>
         private void RefreshData()
@@ -85,11 +85,11 @@ namespace ControlsAutomatization
             if (GatewayDataSource == null)
                 return;
             this.checkboxGateway.DataSource = GatewayDataSource.Where(o => (this.textEditFilter.EditValue == null || string.IsNullOrEmpty((string)this.textEditFilter.EditValue) || (o.GatewayName.ToLower().Contains(((string) this.textEditFilter.EditValue).ToLower()))) && (!this.checkEditActive.Checked || o.Activated == this.checkEditActive.Checked)).ToList();
-            if (checkedDealerList.Count > 0)
+            if (checkedGatewayList.Count > 0)
             {
                 for (int i = 0; i < ((List<Gateway>)checkboxGateway.DataSource).Count; i++)
                 {
-                    if (checkedDealerList.Contains(((List<Gateway>)checkboxGateway.DataSource)[i]))
+                    if (checkedGatewayList.Contains(((List<Gateway>)checkboxGateway.DataSource)[i]))
                     {
                         checkboxGateway.SetItemChecked(i, true);
                     }
@@ -129,7 +129,7 @@ namespace ControlsAutomatization
         }
 
         // выбранные шлюзы
-        private List<Gateway> checkedDealerList = new List<Gateway>();
+        private List<Gateway> checkedGatewayList = new List<Gateway>();
 
         /// <summary>
         /// Ids are separated by single spaces, for example "3 17 42". A token that is not a number
@@ -157,7 +157,7 @@ namespace ControlsAutomatization
                         Gateway found = this.GatewayDataSource.FirstOrDefault(q => gar.GatewayId == q.GatewayId);
                         if (found != null)
                         {
-                            checkedDealerList.Add(found);
+                            checkedGatewayList.Add(found);
                         }
                     }
 
@@ -172,28 +172,28 @@ namespace ControlsAutomatization
         /// </summary>
         public void Clear()
         {
-            checkedDealerList = new List<Gateway>();         
+            checkedGatewayList = new List<Gateway>();         
             RefreshData();
         }
 
         /// <summary>
-        /// Keeps checkedDealerList in step with each check change. This runs even while changing is
+        /// Keeps checkedGatewayList in step with each check change. This runs even while changing is
         /// set, so bulk loops still update the choice. Only the "select all" sync is skipped.
         /// </summary>
         private void checkboxGateway_ItemCheck(object sender, DevExpress.XtraEditors.Controls.ItemCheckEventArgs e)
         {
             if (e.State == CheckState.Checked)
             {
-                if (!checkedDealerList.Contains(((List<Gateway>)checkboxGateway.DataSource)[e.Index]))
+                if (!checkedGatewayList.Contains(((List<Gateway>)checkboxGateway.DataSource)[e.Index]))
                 {
-                    checkedDealerList.Add(((List<Gateway>)checkboxGateway.DataSource)[e.Index]);
+                    checkedGatewayList.Add(((List<Gateway>)checkboxGateway.DataSource)[e.Index]);
                 }
             }
             else if (e.State == CheckState.Unchecked)
             {
-                if (checkedDealerList.Contains(((List<Gateway>)checkboxGateway.DataSource)[e.Index]))
+                if (checkedGatewayList.Contains(((List<Gateway>)checkboxGateway.DataSource)[e.Index]))
                 {
-                    checkedDealerList.Remove(((List<Gateway>)checkboxGateway.DataSource)[e.Index]);
+                    checkedGatewayList.Remove(((List<Gateway>)checkboxGateway.DataSource)[e.Index]);
                 }
             }
 
@@ -264,7 +264,7 @@ namespace ControlsAutomatization
         /// <summary>
         /// The fetch runs on the calling thread and the binding is marshalled to the UI thread
         /// through Invoke. When there is only one gateway it is pre-checked, which adds it to
-        /// checkedDealerList before RefreshData restores checks.
+        /// checkedGatewayList before RefreshData restores checks.
         /// </summary>
         public void LoadData(AdminServiceClient client)
         {
@@ -296,7 +296,7 @@ namespace ControlsAutomatization
         /// </summary>
         public object GetValue(string paramName = null)
         {
-            string id = this.checkedDealerList.Aggregate("", (current, service) => current + (((current.Length > 0) ? " " : "") + service.GatewayId.ToString()));
+            string id = this.checkedGatewayList.Aggregate("", (current, gateway) => current + (((current.Length > 0) ? " " : "") + gateway.GatewayId.ToString()));
             if (!string.IsNullOrEmpty(id))
                 return id;
             return null;
@@ -308,7 +308,7 @@ namespace ControlsAutomatization
         /// </summary>
         public string GetReportValue(string paramName = null)
         {
-            string id = this.checkedDealerList.Aggregate("", (current, service) => current + (((current.Length > 0) ? ", " : "") + service.GatewayName));
+            string id = this.checkedGatewayList.Aggregate("", (current, gateway) => current + (((current.Length > 0) ? ", " : "") + gateway.GatewayName));
             if (!string.IsNullOrEmpty(id))
                 return id;
             return "Все";

@@ -16,7 +16,7 @@ namespace ControlsAutomatization
         /// </summary>
         bool changing;
         #region ILoaderComponent Members
-        private List<KioskStatus> KioskStateDataSorce { get; set; }
+        private List<KioskStatus> KioskStateDataSource { get; set; }
 
         public KioskStateControlList()
         {
@@ -75,13 +75,13 @@ namespace ControlsAutomatization
         /// </summary>
         public void LoadData(AdminServiceClient client)
         {
-            KioskStateDataSorce = client.GetKioskStatusList();
+            KioskStateDataSource = client.GetKioskStatusList();
             this.Invoke(new Action(() =>
             {
-                kioskStateCLBC.DataSource = KioskStateDataSorce;
+                kioskStateCLBC.DataSource = KioskStateDataSource;
                 // Pre-ticks the status with ID 0 when the list has one; with no such status
                 // nothing is ticked.
-                var item = KioskStateDataSorce.FirstOrDefault(o => o.StatusID == 0);
+                var item = KioskStateDataSource.FirstOrDefault(o => o.StatusID == 0);
                 if (item != null)
                 {
                     int ind = kioskStateCLBC.FindItem(item);

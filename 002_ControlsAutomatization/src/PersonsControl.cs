@@ -8,12 +8,12 @@ namespace ControlsAutomatization
 {
     public partial class PersonsControl : UserControl
     {
-        List<WMSAccountablePerson> dealerListTmp = new List<WMSAccountablePerson>();
+        List<WMSAccountablePerson> personList = new List<WMSAccountablePerson>();
         /// <summary>
         /// Checks made by the user, kept across filtering, because rebuilding the data source drops
         /// the list's own check state.
         /// </summary>
-        List<WMSAccountablePerson> checkedDealerList = new List<WMSAccountablePerson>();
+        List<WMSAccountablePerson> checkedPersonList = new List<WMSAccountablePerson>();
         public PersonsControl()
         {
             InitializeComponent();
@@ -25,7 +25,7 @@ namespace ControlsAutomatization
                 this.checkboxDealers.DataSource = value;
                 // The full list is kept apart from the data source so the name filter and the
                 // active switch can narrow it and widen it again.
-                this.dealerListTmp = value;
+                this.personList = value;
                 if ((((List<WMSAccountablePerson>)this.checkboxDealers.DataSource)).Count == 1)
                 {
                     this.checkboxDealers.SetItemChecked(0, true);
@@ -69,7 +69,7 @@ namespace ControlsAutomatization
         }
         /// <summary>
         /// Ticks or clears only the rows now shown after filtering; hidden people keep their state
-        /// in checkedDealerList.
+        /// in checkedPersonList.
         /// </summary>
         private void CheckedChanged(object sender, EventArgs e)
         {
@@ -127,18 +127,18 @@ namespace ControlsAutomatization
 
             // Name match ignores case; an empty or null filter keeps every name. With the active
             // box unticked, inactive people are kept too.
-            this.checkboxDealers.DataSource = dealerListTmp.Where(o => 
+            this.checkboxDealers.DataSource = personList.Where(o => 
                 (this.textEditFilter.EditValue == null || String.IsNullOrEmpty((String)this.textEditFilter.EditValue) ||
                 o.AccountablePersonName.ToLower().Contains(((String)this.textEditFilter.EditValue).ToLower())) &&
                 (!checkEditActive.Checked || o.Active == checkEditActive.Checked)).ToList();
 
             // Restores checks by object reference, so this works only while the items come from
             // the same list instance passed to AccountPersonDataSource.
-            if (checkedDealerList.Count > 0)
+            if (checkedPersonList.Count > 0)
             {
                 for (int i = 0; i < (((List<WMSAccountablePerson>)this.checkboxDealers.DataSource)).Count; i++)
                 {
-                    if (checkedDealerList.Contains((((List<WMSAccountablePerson>)this.checkboxDealers.DataSource))[i]))
+                    if (checkedPersonList.Contains((((List<WMSAccountablePerson>)this.checkboxDealers.DataSource))[i]))
                         this.checkboxDealers.SetItemChecked(i, true);
                 }
             }
@@ -157,17 +157,17 @@ namespace ControlsAutomatization
         {
             if (e.State == CheckState.Checked)
             {
-                if (!checkedDealerList.Contains((((List<WMSAccountablePerson>)this.checkboxDealers.DataSource))[e.Index]))
+                if (!checkedPersonList.Contains((((List<WMSAccountablePerson>)this.checkboxDealers.DataSource))[e.Index]))
                 {
-                    checkedDealerList.Add((((List<WMSAccountablePerson>)this.checkboxDealers.DataSource))[e.Index]);
+                    checkedPersonList.Add((((List<WMSAccountablePerson>)this.checkboxDealers.DataSource))[e.Index]);
                 }
             }
             else
                 if (e.State == CheckState.Unchecked)
                 {
-                    if (checkedDealerList.Contains((((List<WMSAccountablePerson>)this.checkboxDealers.DataSource))[e.Index]))
+                    if (checkedPersonList.Contains((((List<WMSAccountablePerson>)this.checkboxDealers.DataSource))[e.Index]))
                     {
-                        checkedDealerList.Remove((((List<WMSAccountablePerson>)this.checkboxDealers.DataSource))[e.Index]);
+                        checkedPersonList.Remove((((List<WMSAccountablePerson>)this.checkboxDealers.DataSource))[e.Index]);
                     }
                 }
         }

@@ -39,7 +39,7 @@ namespace ControlsAutomatization
             }
         }
 
-        List<PlayList> PlaylistStateDataSorce { get; set; }
+        List<PlayList> PlaylistDataSource { get; set; }
 
         public void SelectedPlaylists(List<PlayList> selectedPlaylists)
         {
@@ -117,9 +117,9 @@ namespace ControlsAutomatization
 
         public void LoadData(AdminServiceClient client)
         {
-            PlaylistStateDataSorce = client.GetPlayLists();
+            PlaylistDataSource = client.GetPlayLists();
 
-            ShowData(PlaylistStateDataSorce);
+            ShowData(PlaylistDataSource);
         }
 
         #endregion
@@ -191,10 +191,10 @@ namespace ControlsAutomatization
             // requires the control handle to exist.
             Invoke(new Action(() =>
             {
-                PlaylistStateDataSorce = list;
+                PlaylistDataSource = list;
                 // DisplayMember and ValueMember set in the designer expect PlayList items with
                 // PlaylistName and PlaylistId.
-                playlistCLBC.DataSource = PlaylistStateDataSorce;
+                playlistCLBC.DataSource = PlaylistDataSource;
             }));
         }
 

@@ -19,7 +19,7 @@ namespace ControlsAutomatization
         public bool ProvChecked = true;
         public bool ServChecked;
         public bool ServGroupChecked;
-        List<Service> ServiceDataSorce = new List<Service>(); 
+        List<Service> ServiceDataSource = new List<Service>(); 
         /// <summary>
         /// Checked services kept across refilters. Each rebuild of the service list re-ticks the
         /// rows found in this list with List.Contains. GetValue and GetReportValue read from it,
@@ -30,7 +30,7 @@ namespace ControlsAutomatization
         /// Checked providers kept across refilters, in the same way as checkedServiceList.
         /// </summary>
         private List<Provider> checkedProviderList = new List<Provider>();
-        List<Provider> ProviderDataSorce { get; set; }
+        List<Provider> ProviderDataSource { get; set; }
         List<FinSystems> finSystemses = new List<FinSystems>();
         public List<ServicesGroups> SelectedServicesGroups { get { return servicesGroupsControl1.SelectedServicesGroups; } }
         public ProvServGroupsControlList()
@@ -185,11 +185,11 @@ namespace ControlsAutomatization
         /// </summary>
         private void RefreshData()
         {
-            if (ProviderDataSorce == null)
+            if (ProviderDataSource == null)
                 return;
             if (checkServ.Checked)
             {
-                checkboxService.DataSource = ServiceDataSorce.Where(
+                checkboxService.DataSource = ServiceDataSource.Where(
                                                     o => ((textEditFilter.EditValue == null || string.IsNullOrEmpty((string)textEditFilter.EditValue))?true:o.ServiceID.ToString().Contains(((string)textEditFilter.EditValue).ToLower())
                                                           || o.ServiceName.ToLower().Contains(((string)textEditFilter.EditValue).ToLower()))
                                                           && (checkEditActive.Checked ? ((o.NotUse != checkEditActive.Checked))  : true)
@@ -207,7 +207,7 @@ namespace ControlsAutomatization
             }
             else if (checkProv.Checked)
             {
-                checkboxProvider.DataSource = ProviderDataSorce.Where(
+                checkboxProvider.DataSource = ProviderDataSource.Where(
                                                                         o => ( (textEditFilter.EditValue == null || string.IsNullOrEmpty((string)textEditFilter.EditValue)) ? true : o.ProviderName.ToLower().Contains(((string)textEditFilter.EditValue).ToLower()))
                                                                         && (!checkEditActive.Checked || o.Activated == checkEditActive.Checked)
                                                         ).ToList();
@@ -295,7 +295,7 @@ namespace ControlsAutomatization
 
         /// <summary>
         /// Keeps checkedProviderList in step with the row that was ticked or unticked. e.Index
-        /// refers to the current filtered DataSource, not to ProviderDataSorce. The Contains checks
+        /// refers to the current filtered DataSource, not to ProviderDataSource. The Contains checks
         /// keep the list free of duplicates.
         /// </summary>
         private void checkboxProvider_ItemCheck(object sender, DevExpress.XtraEditors.Controls.ItemCheckEventArgs e)
@@ -362,8 +362,8 @@ namespace ControlsAutomatization
         public void LoadData(AdminServiceClient client)
         {
             finSystemses = client.GetFinSystems();
-            ProviderDataSorce = client.GetProvidersList();
-            ServiceDataSorce = client.GetServicesList();
+            ProviderDataSource = client.GetProvidersList();
+            ServiceDataSource = client.GetServicesList();
             servicesGroupsControl1.LoadData(client);
             this.Invoke(new Action(() =>
                                           {
@@ -371,7 +371,7 @@ namespace ControlsAutomatization
                                               {
                                                   FinSystems.Properties.Items.AddRange(finSystemses);
                                               }
-                                              checkboxProvider.DataSource = ProviderDataSorce;
+                                              checkboxProvider.DataSource = ProviderDataSource;
                                               // A list with a single entry is pre-ticked, so a
                                               // report has a value without user action.
                                               if ((checkboxProvider.DataSource as List<Provider>).Count == 1) checkboxProvider.SetItemChecked(0, true);
@@ -380,7 +380,7 @@ namespace ControlsAutomatization
                                               // list so that both lists are filtered regardless of
                                               // the starting mode.
                                               RefreshData();
-                                              checkboxService.DataSource = ServiceDataSorce;
+                                              checkboxService.DataSource = ServiceDataSource;
                                               if ((checkboxService.DataSource as List<Service>).Count == 1) checkboxService.SetItemChecked(0, true);
                                               RefreshData();
                                           })
@@ -411,7 +411,7 @@ namespace ControlsAutomatization
             switch (paramName)
             {
                 case "Provider":
-                    string provIds = checkedProviderList.Aggregate("", (current, service) => current + ((current.Length > 0 ? " " : "") + service.ProviderID));
+                    string provIds = checkedProviderList.Aggregate("", (current, provider) => current + ((current.Length > 0 ? " " : "") + provider.ProviderID));
                     result = !string.IsNullOrEmpty(provIds) ? provIds : null;
                     break;
                 case "Service":
@@ -467,7 +467,7 @@ namespace ControlsAutomatization
             switch (paramName)
             {
                 case "Provider":
-                    string provNames = checkedProviderList.Aggregate("", (current, service) => current + ((current.Length > 0 ? " " : "") + service.ProviderName));
+                    string provNames = checkedProviderList.Aggregate("", (current, provider) => current + ((current.Length > 0 ? " " : "") + provider.ProviderName));
                     result = string.IsNullOrEmpty(provNames)?"Все":provNames;
                     break;
                 case "Service":
@@ -479,7 +479,7 @@ namespace ControlsAutomatization
                     result = string.IsNullOrEmpty(kgIds) ? "Все" : kgIds;
                     break;
                 default:
-                    string provIds = checkedProviderList.Aggregate("", (current, service) => current + ((current.Length > 0 ? ", " : "") + service.ProviderName));
+                    string provIds = checkedProviderList.Aggregate("", (current, provider) => current + ((current.Length > 0 ? ", " : "") + provider.ProviderName));
                     provIds = string.IsNullOrEmpty(provIds) ? "Все" : provIds;
                     string servNames1 = checkedServiceList.Aggregate("", (current, service) => current + ((current.Length > 0 ? ", " : "") + service.ServiceName));
                     servNames1 = string.IsNullOrEmpty(servNames1) ? "Все" : servNames1;
@@ -504,7 +504,7 @@ namespace ControlsAutomatization
         /// </summary>
         private void FinSystems_SelectedValueChanged(object sender, EventArgs e)
         {
-            checkboxService.DataSource = ServiceDataSorce.Where(
+            checkboxService.DataSource = ServiceDataSource.Where(
                                                     o =>
                                                     (((textEditFilter.EditValue == null || string.IsNullOrEmpty((string) textEditFilter.EditValue)) || o.ServiceID.ToString().Contains(((string) textEditFilter.EditValue).ToLower())
                                                      || o.ServiceName.ToLower().Contains(((string) textEditFilter.EditValue).ToLower()))
@@ -529,7 +529,7 @@ namespace ControlsAutomatization
             if (e.Button.Kind == ButtonPredefines.Delete)
             {
                 FinSystems.EditValue = null;
-                checkboxService.DataSource = ServiceDataSorce.Where(
+                checkboxService.DataSource = ServiceDataSource.Where(
                                                     o => ((textEditFilter.EditValue == null || string.IsNullOrEmpty((string)textEditFilter.EditValue)) ? true : o.ServiceID.ToString().Contains(((string)textEditFilter.EditValue).ToLower())
                                                           || o.ServiceName.ToLower().Contains(((string)textEditFilter.EditValue).ToLower()))
                                                           && (checkEditActive.Checked ? ((o.NotUse != checkEditActive.Checked)) : true)

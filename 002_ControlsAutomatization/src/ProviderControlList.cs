@@ -10,7 +10,7 @@ namespace ControlsAutomatization
 {
     public partial class ProviderControlList : UserControl, ILoaderComponent, ICustomComponent
     {
-        List<Provider> ProviderDataSorce = new List<Provider>();
+        List<Provider> ProviderDataSource = new List<Provider>();
         public ProviderControlList()
         {
             InitializeComponent();
@@ -23,13 +23,13 @@ namespace ControlsAutomatization
 
         public void LoadData(Garvifen.AppServer.AdminService.AdminServiceClient client)
         {
-            ProviderDataSorce = client.GetProvidersList();
+            ProviderDataSource = client.GetProvidersList();
             // GetProvidersList runs on the calling thread, which may be a loader thread; binding
             // must happen on the UI thread.
             this.Invoke(new Action(
                 () =>
                 {
-                    checkboxProvider.DataSource = ProviderDataSorce;
+                    checkboxProvider.DataSource = ProviderDataSource;
                     // With exactly one provider, that provider is preselected.
                     if (((List<Provider>)checkboxProvider.DataSource).Count == 1)
                     {
@@ -61,7 +61,7 @@ namespace ControlsAutomatization
         {
             // Joins ids with single spaces, for example ids 4 and 9 give "4 9". Null when nothing
             // is selected, which callers treat as no restriction.
-            string val = checkedDealerList.Aggregate("", (current, service) => current + ((current.Length > 0 ? " " : "") + service.ProviderID.ToString()));
+            string val = checkedProviderList.Aggregate("", (current, provider) => current + ((current.Length > 0 ? " " : "") + provider.ProviderID.ToString()));
             if (!string.IsNullOrEmpty(val)) return val;
             else return null;
         }
@@ -70,7 +70,7 @@ namespace ControlsAutomatization
         {
             // Joins names with ", " for display; with no selection it returns the fixed "all"
             // caption.
-            string val = checkedDealerList.Aggregate("", (current, service) => current + ((current.Length > 0 ? ", " : "") + service.ProviderName));
+            string val = checkedProviderList.Aggregate("", (current, provider) => current + ((current.Length > 0 ? ", " : "") + provider.ProviderName));
             if (!string.IsNullOrEmpty(val)) return val;
             else return "Все";
         }
@@ -124,20 +124,20 @@ namespace ControlsAutomatization
             // Filtering is a case-insensitive substring match on ProviderName. When the active box
             // is checked, only activated providers are kept; when unchecked, all providers are
             // kept.
-            checkboxProvider.DataSource = ProviderDataSorce.Where
+            checkboxProvider.DataSource = ProviderDataSource.Where
                      (o =>
                          (this.textEditFilter.EditValue == null || String.IsNullOrEmpty((string)this.textEditFilter.EditValue) || o.ProviderName.ToLower().Contains(((string)this.textEditFilter.EditValue).ToLower())) &&
                          (!this.checkEditActive.Checked || o.Activated == this.checkEditActive.Checked)
                       ).ToList();
 
             // Re-applies the remembered selection by reference equality, because replacing
-            // DataSource rebuilds the list and drops every check mark. checkedDealerList is never
+            // DataSource rebuilds the list and drops every check mark. checkedProviderList is never
             // cleared by filtering, so hidden providers stay selected.
-            if (checkedDealerList.Count > 0)
+            if (checkedProviderList.Count > 0)
             {
                 for (int i = 0; i < ((List<Provider>)checkboxProvider.DataSource).Count; i++)
                 {
-                    if (checkedDealerList.Contains(((List<Provider>)checkboxProvider.DataSource)[i]))
+                    if (checkedProviderList.Contains(((List<Provider>)checkboxProvider.DataSource)[i]))
                     {
                         checkboxProvider.SetItemChecked(i, true);
                     }
@@ -169,7 +169,7 @@ namespace ControlsAutomatization
             }
         }
 
-        List<Provider> checkedDealerList = new List<Provider>();
+        List<Provider> checkedProviderList = new List<Provider>();
 
         /// <summary>
         /// Fires for each item state change, including programmatic SetItemChecked calls. The
@@ -181,11 +181,11 @@ namespace ControlsAutomatization
             List<Provider> items = (List<Provider>)checkboxProvider.DataSource;
             if (e.State == CheckState.Checked)
             {
-                if (!checkedDealerList.Contains(items[e.Index]))
-                    checkedDealerList.Add(items[e.Index]);
+                if (!checkedProviderList.Contains(items[e.Index]))
+                    checkedProviderList.Add(items[e.Index]);
             }
-            else if (e.State == CheckState.Unchecked && checkedDealerList.Contains(items[e.Index]))
-                checkedDealerList.Remove(items[e.Index]);
+            else if (e.State == CheckState.Unchecked && checkedProviderList.Contains(items[e.Index]))
+                checkedProviderList.Remove(items[e.Index]);
 
             // Without this guard, setting checkProviderAll.Checked would run CheckedProvAll and
             // re-check or uncheck every visible item.

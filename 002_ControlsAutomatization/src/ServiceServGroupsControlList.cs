@@ -30,7 +30,7 @@ namespace ControlsAutomatization
         /// Checked services across filter changes; the visible list alone loses checks when it is
         /// rebuilt.
         /// </summary>
-        private List<Service> checkedDealerList = new List<Service>();
+        private List<Service> checkedServiceList = new List<Service>();
 
         public bool IsFinSchemeVisible
         {
@@ -90,7 +90,7 @@ namespace ControlsAutomatization
             // nothing is checked.
             if (paramName == "Service")
             {
-                var selectquery = checkedDealerList.ToList().Aggregate("",
+                var selectquery = checkedServiceList.ToList().Aggregate("",
                     (current, s) => current + ((current.Length > 0) ? " " : "") + s.ServiceID);
                 if (!string.IsNullOrEmpty(selectquery))
                     return selectquery;
@@ -122,7 +122,7 @@ namespace ControlsAutomatization
             // empty string.
             if (paramName == "Service")
             {
-                var selectAllquery = checkedDealerList.ToList().Aggregate("",
+                var selectAllquery = checkedServiceList.ToList().Aggregate("",
                  (current, service) =>
                   current + ((current.Length > 0) ? " " : "") + service.ServiceName);
                 if (!string.IsNullOrEmpty(selectAllquery))
@@ -140,7 +140,7 @@ namespace ControlsAutomatization
                 return "Все";
             }
             {
-                var selectAllquery = checkedDealerList.ToList().Aggregate("",
+                var selectAllquery = checkedServiceList.ToList().Aggregate("",
                  (current, service) =>
                   current + ((current.Length > 0) ? " " : "") + service.ServiceName);
              var selectAllqueryGroups = SelectedServicesGroups.ToList().Aggregate("",
@@ -185,8 +185,8 @@ namespace ControlsAutomatization
             get { return GetValue("Service") as string; }
         }
 
-        private List<Service> ServiceDataSorce { get; set; }
-        private List<ServicesGroups> ServiceGroupsDataSorce { get; set; }
+        private List<Service> ServiceDataSource { get; set; }
+        private List<ServicesGroups> ServiceGroupsDataSource { get; set; }
 
         public List<ServicesGroups> SelectedServicesGroups
         {
@@ -285,13 +285,13 @@ namespace ControlsAutomatization
 
         private void RefreshData()
         {
-            if (ServiceDataSorce == null)
+            if (ServiceDataSource == null)
                 return;
             // A service passes when the filter text is empty or appears in its ID or lower-cased
             // name, and, while "in use" is checked, when NotUse is false. Only the name is
             // lower-cased, so filter "AB" matches name "xab" but an ID filter works only with
             // digits.
-            checkboxService.DataSource = ServiceDataSorce.Where(
+            checkboxService.DataSource = ServiceDataSource.Where(
                 o => (textEditFilter.EditValue == null || String.IsNullOrEmpty((string)textEditFilter.EditValue) ||
                       (o.ServiceID.ToString().Contains(((string)textEditFilter.EditValue).ToLower()))
                       || ((o.ServiceName.ToLower().Contains(((string)textEditFilter.EditValue).ToLower()))))
@@ -299,13 +299,13 @@ namespace ControlsAutomatization
                 ).ToList();
 
             // The filtered DataSource is a new list whose items start unchecked, so services
-            // remembered in checkedDealerList are re-checked here; items filtered out stay in
-            // checkedDealerList and are still sent to the server.
-            if (checkedDealerList.Count > 0)
+            // remembered in checkedServiceList are re-checked here; items filtered out stay in
+            // checkedServiceList and are still sent to the server.
+            if (checkedServiceList.Count > 0)
             {
                 for (var i = 0; i < ((List<Service>)checkboxService.DataSource).Count; i++)
                 {
-                    if (checkedDealerList.Contains(((List<Service>)checkboxService.DataSource)[i]))
+                    if (checkedServiceList.Contains(((List<Service>)checkboxService.DataSource)[i]))
                     {
                         checkboxService.SetItemChecked(i, true);
                     }
@@ -355,8 +355,8 @@ namespace ControlsAutomatization
 
         public void ShowData(List<Service> services, List<ServicesGroups> groups)
         {
-            ServiceDataSorce = services;
-            ServiceGroupsDataSorce = groups;
+            ServiceDataSource = services;
+            ServiceGroupsDataSource = groups;
 
             // Invoke marshals the UI updates onto the control's thread, since LoadData may run on
             // a worker thread; the control's handle must exist by then.
@@ -383,21 +383,21 @@ namespace ControlsAutomatization
             
             if (e.State == CheckState.Checked)
             {
-                if (!checkedDealerList.Contains(((List<Service>)checkboxService.DataSource)[e.Index]))
+                if (!checkedServiceList.Contains(((List<Service>)checkboxService.DataSource)[e.Index]))
                 {
-                    checkedDealerList.Add(((List<Service>)checkboxService.DataSource)[e.Index]);
+                    checkedServiceList.Add(((List<Service>)checkboxService.DataSource)[e.Index]);
                 }
             }
 
             else if (e.State == CheckState.Unchecked)
             {
-                if (checkedDealerList.Contains(((List<Service>)checkboxService.DataSource)[e.Index]))
+                if (checkedServiceList.Contains(((List<Service>)checkboxService.DataSource)[e.Index]))
                 {
-                    checkedDealerList.Remove(((List<Service>)checkboxService.DataSource)[e.Index]);
+                    checkedServiceList.Remove(((List<Service>)checkboxService.DataSource)[e.Index]);
                 }
             }
 
-            // The list update above runs even during a bulk change, so checkedDealerList stays in
+            // The list update above runs even during a bulk change, so checkedServiceList stays in
             // step; only the recount of "select all" is skipped, because CheckedServiceAll is
             // already driving it.
             if (changing)
@@ -463,18 +463,18 @@ namespace ControlsAutomatization
             // Same filter as RefreshData plus an exact match on the chosen fin. scheme; a later
             // RefreshData call from the text or in-use filter replaces this list and drops the
             // scheme condition.
-            checkboxService.DataSource = ServiceDataSorce.Where(
+            checkboxService.DataSource = ServiceDataSource.Where(
                 o => (textEditFilter.EditValue == null || String.IsNullOrEmpty((string) textEditFilter.EditValue) ||
                       (o.ServiceID.ToString().Contains(((string) textEditFilter.EditValue).ToLower()))
                       || ((o.ServiceName.ToLower().Contains(((string) textEditFilter.EditValue).ToLower()))))
                      && (!checkEditActive.Checked || o.NotUse != checkEditActive.Checked) &&  object.Equals(o.FinSystem, FinSystems.EditValue)
                 ).ToList();
 
-            if (checkedDealerList.Count > 0)
+            if (checkedServiceList.Count > 0)
             {
                 for (var i = 0; i < ((List<Service>)checkboxService.DataSource).Count; i++)
                 {
-                    if (checkedDealerList.Contains(((List<Service>)checkboxService.DataSource)[i]))
+                    if (checkedServiceList.Contains(((List<Service>)checkboxService.DataSource)[i]))
                     {
                         checkboxService.SetItemChecked(i, true);
                     }

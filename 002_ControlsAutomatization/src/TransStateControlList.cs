@@ -22,7 +22,7 @@ namespace ControlsAutomatization
             checkboxState.ForceInitialize();
         }
 
-        List<StatusCode> TransStateDataSorce { get; set; }
+        List<StatusCode> TransStateDataSource { get; set; }
 
         /// <summary>
         /// Checks or unchecks every item in the current data source, which may be the filtered list
@@ -73,10 +73,10 @@ namespace ControlsAutomatization
         /// </summary>
         public void LoadData(AdminServiceClient client)
         {
-            TransStateDataSorce = client.GetStatusCodes().OrderBy(q => q.StatusShortDescr).ToList();
+            TransStateDataSource = client.GetStatusCodes().OrderBy(q => q.StatusShortDescr).ToList();
             Invoke(new Action(() =>
             {
-                checkboxState.DataSource = TransStateDataSorce;
+                checkboxState.DataSource = TransStateDataSource;
             }));
         }
 
@@ -157,10 +157,10 @@ namespace ControlsAutomatization
 
         public void ShowData(List<StatusCode> list)
         {
-            TransStateDataSorce = list;
+            TransStateDataSource = list;
             Invoke(new Action(() =>
             {
-                checkboxState.DataSource = TransStateDataSorce;
+                checkboxState.DataSource = TransStateDataSource;
             }));
         }
 
@@ -181,10 +181,10 @@ namespace ControlsAutomatization
         /// </summary>
         private void RefreshData()
         {
-            if (TransStateDataSorce == null)
+            if (TransStateDataSource == null)
                 return;
             checkboxState.DataSource =
-                TransStateDataSorce.Where(o => textEditFilter.EditValue == null || (string.IsNullOrEmpty((string)textEditFilter.EditValue)) || o.StatusShortDescr.ToLower().Contains(((string)textEditFilter.EditValue).ToLower())).ToList();
+                TransStateDataSource.Where(o => textEditFilter.EditValue == null || (string.IsNullOrEmpty((string)textEditFilter.EditValue)) || o.StatusShortDescr.ToLower().Contains(((string)textEditFilter.EditValue).ToLower())).ToList();
 
         }
 

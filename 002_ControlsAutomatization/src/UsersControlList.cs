@@ -17,7 +17,7 @@ namespace ControlsAutomatization
     public partial class UsersControlList : UserControl, ILoaderComponent, ICustomComponent
     {
         private List<User> UsersDataSource = new List<User>();
-        private List<User> checkedDealerList = new List<User>();
+        private List<User> checkedUserList = new List<User>();
 
         public UsersControlList()
         {
@@ -66,7 +66,7 @@ namespace ControlsAutomatization
         /// <summary>
         /// Rebuilds the visible list from UsersDataSource by type, name substring
         /// (case-insensitive) and active state. A new DataSource clears the item checks, so they
-        /// are restored from checkedDealerList.
+        /// are restored from checkedUserList.
         /// </summary>
         private void RefreshData()
         {
@@ -85,13 +85,13 @@ namespace ControlsAutomatization
                     return false;
                 }).ToList();
 
-            // Users hidden by the filter stay in checkedDealerList, so they are still returned and
+            // Users hidden by the filter stay in checkedUserList, so they are still returned and
             // are checked again when they reappear.
-            if (checkedDealerList.Count > 0)
+            if (checkedUserList.Count > 0)
             {
                 for (int i = 0; i < (checkboxDealers.DataSource as List<User>).Count; i++)
                 {
-                    if (checkedDealerList.Contains((checkboxDealers.DataSource as List<User>)[i]))
+                    if (checkedUserList.Contains((checkboxDealers.DataSource as List<User>)[i]))
                         checkboxDealers.SetItemChecked(i, true);
                 }
             }
@@ -123,7 +123,7 @@ namespace ControlsAutomatization
         }
 
         /// <summary>
-        /// Keeps checkedDealerList in step with the visible list, then recomputes whether every
+        /// Keeps checkedUserList in step with the visible list, then recomputes whether every
         /// visible item is checked.
         /// </summary>
         private void checkboxDealers_ItemCheck(object sender, DevExpress.XtraEditors.Controls.ItemCheckEventArgs e)
@@ -132,13 +132,13 @@ namespace ControlsAutomatization
             // restored checks are recorded too.
             if (e.State == CheckState.Checked)
             {
-                if (!checkedDealerList.Contains((checkboxDealers.DataSource as List<User>)[e.Index]))
-                    checkedDealerList.Add((checkboxDealers.DataSource as List<User>)[e.Index]);
+                if (!checkedUserList.Contains((checkboxDealers.DataSource as List<User>)[e.Index]))
+                    checkedUserList.Add((checkboxDealers.DataSource as List<User>)[e.Index]);
             }
             else if (e.State == CheckState.Unchecked)
             {
-                if (checkedDealerList.Contains((checkboxDealers.DataSource as List<User>)[e.Index]))
-                    checkedDealerList.Remove((checkboxDealers.DataSource as List<User>)[e.Index]);
+                if (checkedUserList.Contains((checkboxDealers.DataSource as List<User>)[e.Index]))
+                    checkedUserList.Remove((checkboxDealers.DataSource as List<User>)[e.Index]);
             }
 
             // While changing is set, skip the recount: the bulk loop already decides the
@@ -226,8 +226,8 @@ namespace ControlsAutomatization
         /// </summary>
         public object GetValue(string paramName = null)
         {
-            var checksString = checkedDealerList.Aggregate<User, string>("", (current, service) =>
-                current + ((current.Length > 0) ? " " : "") + service.UserID);
+            var checksString = checkedUserList.Aggregate<User, string>("", (current, user) =>
+                current + ((current.Length > 0) ? " " : "") + user.UserID);
             return string.IsNullOrEmpty(checksString) ? null : checksString;
 
         }
@@ -237,8 +237,8 @@ namespace ControlsAutomatization
         /// </summary>
         public string GetReportValue(string paramName = null)
         {
-            var checksString = checkedDealerList.Aggregate<User, string>("", (current, service) =>
-                current + ((current.Length > 0) ? " " : "") + service.UserName);
+            var checksString = checkedUserList.Aggregate<User, string>("", (current, user) =>
+                current + ((current.Length > 0) ? " " : "") + user.UserName);
             return string.IsNullOrEmpty(checksString) ? "Все" : checksString;
         }
         /// <summary>
@@ -247,7 +247,7 @@ namespace ControlsAutomatization
         /// </summary>
         public List<User> GetUsers()
         {
-            return this.checkedDealerList;
+            return this.checkedUserList;
         }
         public List <RepParamDict> RepParams { get; set; }
         public string Users
@@ -264,7 +264,7 @@ namespace ControlsAutomatization
             {
                 // The selection is filled before DataSource is set, so RefreshData checks the
                 // chosen user in the new list.
-                checkedDealerList = UsersDataSource.Where(x => x.UserID == selectedUserId).ToList();
+                checkedUserList = UsersDataSource.Where(x => x.UserID == selectedUserId).ToList();
                 imageComboBoxEditUserType.Properties.Items.AddRange(userTypes);
                 checkboxDealers.DataSource = UsersDataSource;
                 if ((checkboxDealers.DataSource as List<User>).Count == 1)

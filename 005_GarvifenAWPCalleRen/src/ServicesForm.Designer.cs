@@ -640,7 +640,7 @@ namespace Garvifen.AWP.CalleRen
 			this.serviceCategoriesList1.Margin = new System.Windows.Forms.Padding(4);
 			this.serviceCategoriesList1.Name = "serviceCategoriesList1";
 			this.serviceCategoriesList1.RepParams = null;
-			this.serviceCategoriesList1.SelectedGatewaysIdStr = null;
+			this.serviceCategoriesList1.SelectedServiceCategoriesIdStr = null;
 			this.serviceCategoriesList1.Size = new System.Drawing.Size(234, 131);
 			this.serviceCategoriesList1.TabIndex = 0;
 			// 

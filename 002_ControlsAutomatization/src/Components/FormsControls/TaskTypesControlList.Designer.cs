@@ -25,7 +25,7 @@ namespace ControlsAutomatization.Components.FormsControls
             cmdCheckedListBoxControl.ForceInitialize();
         }
         
-        private List<Garvifen.Common.BusinessObjects.TaskTypes> TaskTypesDataSorce { get; set; }
+        private List<Garvifen.Common.BusinessObjects.TaskTypes> TaskTypesDataSource { get; set; }
 
         #region ILoaderComponent members
         /// <summary>
@@ -39,11 +39,11 @@ namespace ControlsAutomatization.Components.FormsControls
         /// <param name="client">Интерфейс доступа к серверу приложения</param>
         public void LoadData(AdminServiceClient client)
         {
-            TaskTypesDataSorce = client.GetTaskTypes();
+            TaskTypesDataSource = client.GetTaskTypes();
 
             Invoke(new Action(()=>{
-                cmdCheckedListBoxControl.DataSource = TaskTypesDataSorce;
-                var tt = TaskTypesDataSorce.FirstOrDefault((o)=>{return o.TaskTypeId == 6;});
+                cmdCheckedListBoxControl.DataSource = TaskTypesDataSource;
+                var tt = TaskTypesDataSource.FirstOrDefault((o)=>{return o.TaskTypeId == 6;});
                 if(tt != null) 
                 {
                     var taskTypeIndex = cmdCheckedListBoxControl.FindItem(tt);
@@ -51,7 +51,7 @@ namespace ControlsAutomatization.Components.FormsControls
                         cmdCheckedListBoxControl.SetItemChecked(taskTypeIndex, true);
                 }
 
-                tt = TaskTypesDataSorce.FirstOrDefault((o)=>{return o.TaskTypeId == 7;});
+                tt = TaskTypesDataSource.FirstOrDefault((o)=>{return o.TaskTypeId == 7;});
                 if(tt != null) 
                 {
                     var taskTypeIndex = cmdCheckedListBoxControl.FindItem(tt);
@@ -59,7 +59,7 @@ namespace ControlsAutomatization.Components.FormsControls
                         cmdCheckedListBoxControl.SetItemChecked(taskTypeIndex, true);
                 }
                 
-                tt = TaskTypesDataSorce.FirstOrDefault((o)=>{return o.TaskTypeId == 8;});
+                tt = TaskTypesDataSource.FirstOrDefault((o)=>{return o.TaskTypeId == 8;});
                 if(tt != null) 
                 {
                     var taskTypeIndex = cmdCheckedListBoxControl.FindItem(tt);

@@ -112,7 +112,7 @@ namespace ControlsAutomatization.Components.FormsControls.List
             // 12 and 40 give "12 40". The SelectedKioskDealersIdStr setter parses this same format
             // back.
             string ids = selectedDealers.Aggregate("",
-                (current, service) => current + ((current.Length > 0 ? " " : "") + service.DealerID));
+                (current, dealer) => current + ((current.Length > 0 ? " " : "") + dealer.DealerID));
 
             if (!string.IsNullOrEmpty(ids))
             {
@@ -127,7 +127,7 @@ namespace ControlsAutomatization.Components.FormsControls.List
         public string GetReportValue(string paramName = null)
         {
             string result = selectedDealers.Aggregate("",
-                (current, service) => current + ((current.Length > 0 ? ", " : "") + service.DealerName));
+                (current, dealer) => current + ((current.Length > 0 ? ", " : "") + dealer.DealerName));
 
             if (!string.IsNullOrEmpty(result))
             {

@@ -32,20 +32,20 @@ panelControl1.Visible = value;
 }
 }
 
-private List<FinSystems> PlaylistStateDataSorce { get; set; }
+private List<FinSystems> FinSystemsDataSource { get; set; }
 
-public void SelectedPlaylists(List<FinSystems> selectedPlaylists)
+public void SelectedFinSystems(List<FinSystems> selectedFinSystems)
 {
 // A null or empty list, or an unloaded list, leaves the current checks untouched rather than
 // clearing them.
-if (selectedPlaylists == null || selectedPlaylists.Count == 0 || finsystemsCLBC.ItemCount == 0) return;
+if (selectedFinSystems == null || selectedFinSystems.Count == 0 || finsystemsCLBC.ItemCount == 0) return;
 
 finsystemsCLBC.UnCheckAll();
 
 for (int i = 0; i < finsystemsCLBC.ItemCount; i++)
 {
 if (finsystemsCLBC.GetItem(i) != null &&
-selectedPlaylists.Contains(finsystemsCLBC.GetItem(i) as FinSystems))
+selectedFinSystems.Contains(finsystemsCLBC.GetItem(i) as FinSystems))
 {
 finsystemsCLBC.SetItemChecked(i, true);
 }
@@ -69,9 +69,9 @@ public bool AutoLoadingData { get; set; }
 public void LoadData(Garvifen.AppServer.AdminService.AdminServiceClient client)
 {
 // The loaded list becomes the data source, so later loops rely on it being a List<FinSystems>.
-PlaylistStateDataSorce = client.GetFinSystems();
+FinSystemsDataSource = client.GetFinSystems();
 
-ShowData(PlaylistStateDataSorce);
+ShowData(FinSystemsDataSource);
 }
 
 #endregion
@@ -90,12 +90,12 @@ RepParams = client.GetRepParamDict(RepName);
 
 public object GetValue(string paramName = null)
 {
-string playlistIds = "";
+string finSystemIds = "";
 
 // Unless "select all" is ticked, the value is the space-separated IDs of checked items, e.g. "3 7
 // 12".
 if (!finsystemAllCE.Checked)
-playlistIds = finsystemsCLBC.CheckedItems.Cast<object>().Aggregate(playlistIds,
+finSystemIds = finsystemsCLBC.CheckedItems.Cast<object>().Aggregate(finSystemIds,
 (current, checkedItem) =>
 current + ((current.Length > 0 ? " " : "") + ((FinSystems)checkedItem).FinSystemId));
 else
@@ -105,24 +105,24 @@ else
 for (int i = 0; i < (finsystemsCLBC.DataSource as List<FinSystems>).Count; i++)
 {
 if (!finsystemsCLBC.GetItemChecked(i))
-playlistIds += ((playlistIds.Length > 0 ? " " : "") +
+finSystemIds += ((finSystemIds.Length > 0 ? " " : "") +
 ((finsystemsCLBC.GetItem(i) as FinSystems).FinSystemId));
 }
 }
 
 // An empty ID string is returned as null, so the parameter carries no filter value.
-if (!string.IsNullOrEmpty(playlistIds))
-return playlistIds;
+if (!string.IsNullOrEmpty(finSystemIds))
+return finSystemIds;
 else
 return null;
 }
 
 public string GetReportValue(string paramName = null)
 {
-string playlistNames = "";
+string finSystemNames = "";
 
 if (!finsystemAllCE.Checked)
-playlistNames = finsystemsCLBC.CheckedItems.Cast<object>().Aggregate(playlistNames,
+finSystemNames = finsystemsCLBC.CheckedItems.Cast<object>().Aggregate(finSystemNames,
 (current, checkedItem) => current +
 ((current.Length > 0 ? " " : "") +
 ((FinSystems)checkedItem).FinSystemName));
@@ -131,13 +131,13 @@ else
 for (int i = 0; i < (finsystemsCLBC.DataSource as List<FinSystems>).Count; i++)
 {
 if (!finsystemsCLBC.GetItemChecked(i))
-playlistNames += ((playlistNames.Length > 0 ? " " : "") +
+finSystemNames += ((finSystemNames.Length > 0 ? " " : "") +
 ((finsystemsCLBC.GetItem(i) as FinSystems).FinSystemName));
 }
 }
 
 // An empty name list is reported as "Все".
-if (!string.IsNullOrEmpty(playlistNames)) return playlistNames;
+if (!string.IsNullOrEmpty(finSystemNames)) return finSystemNames;
 else return "Все";
 }
 
@@ -151,8 +151,8 @@ public void ShowData(List<FinSystems> list)
 // thread.
 Invoke((Action)delegate
 {
-PlaylistStateDataSorce = list;
-finsystemsCLBC.DataSource = PlaylistStateDataSorce;
+FinSystemsDataSource = list;
+finsystemsCLBC.DataSource = FinSystemsDataSource;
 });
 }
 

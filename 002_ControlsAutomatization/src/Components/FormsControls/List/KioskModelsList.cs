@@ -34,18 +34,18 @@ panelControl1.Visible = value;
 
 private List<KioskModel> KioskModels { get; set; }
 
-public void SelectedPlaylists(List<KioskModel> servicesCategorieses)
+public void SelectedKioskModels(List<KioskModel> selectedKioskModels)
 {
 // A null or empty list, or an unloaded list, leaves the current checks unchanged instead of
 // clearing them.
-if (servicesCategorieses == null || servicesCategorieses.Count == 0 || KioskModelsCLBC.ItemCount == 0) return;
+if (selectedKioskModels == null || selectedKioskModels.Count == 0 || KioskModelsCLBC.ItemCount == 0) return;
 
 KioskModelsCLBC.UnCheckAll();
 
 for (int i = 0; i < KioskModelsCLBC.ItemCount; i++)
 {
 if (KioskModelsCLBC.GetItem(i) != null &&
-servicesCategorieses.Contains(KioskModelsCLBC.GetItem(i) as KioskModel))
+selectedKioskModels.Contains(KioskModelsCLBC.GetItem(i) as KioskModel))
 {
 KioskModelsCLBC.SetItemChecked(i, true);
 }
@@ -55,7 +55,7 @@ KioskModelsCLBC.SetItemChecked(i, true);
 /// <summary>
 /// Returns an empty list, never null, when no model is checked.
 /// </summary>
-public List<KioskModel> GetSelectedPlaylists()
+public List<KioskModel> GetSelectedKioskModels()
 {
 return (KioskModelsCLBC.CheckedItems.Count != 0
 ? KioskModelsCLBC.CheckedItems.Cast<KioskModel>().ToList()

@@ -16,7 +16,7 @@ namespace ControlsAutomatization.Components.FormsControls.List
         /// handler's writes to the other control do not bounce back into it.
         /// </summary>
         private bool changing;
-        List<KioskTaskStatus> KioskTaskStatusesDataSorce { get; set; }
+        List<KioskTaskStatus> KioskTaskStatusesDataSource { get; set; }
 
         public KioskTaskStatusesControlList()
         {
@@ -31,11 +31,11 @@ namespace ControlsAutomatization.Components.FormsControls.List
         {
             // Runs on the calling thread; only the binding is marshalled to the UI thread through
             // Invoke, so this control's handle must already exist.
-            KioskTaskStatusesDataSorce = client.GetKioskTaskStatuses();
+            KioskTaskStatusesDataSource = client.GetKioskTaskStatuses();
             
             Invoke(new Action(() =>
             {
-                kioskTaskCheckedListBoxControl.DataSource = KioskTaskStatusesDataSorce;
+                kioskTaskCheckedListBoxControl.DataSource = KioskTaskStatusesDataSource;
             }));
         }
         #endregion

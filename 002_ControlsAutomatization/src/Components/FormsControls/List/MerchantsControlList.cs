@@ -18,7 +18,7 @@ namespace ControlsAutomatization.Components.FormsControls.List
         /// Selections that survive name filtering. ItemCheck keeps it current, and GetValue and
         /// GetReportValue read only this list, never the visible items.
         /// </summary>
-        private List<Merchants> checkedDealerList = new List<Merchants>();
+        private List<Merchants> checkedMerchantList = new List<Merchants>();
 
         #endregion
 
@@ -40,7 +40,7 @@ namespace ControlsAutomatization.Components.FormsControls.List
             if (((CheckEdit)sender).Checked)
             {
                 // Acts only on the items the current filter shows; hidden merchants keep their
-                // state in checkedDealerList.
+                // state in checkedMerchantList.
                 for (int i = 0; i < ((List<Merchants>)checkboxDealers.DataSource).Count; i++)
                 {
                     checkboxDealers.SetItemChecked(i, true);
@@ -58,7 +58,7 @@ namespace ControlsAutomatization.Components.FormsControls.List
 
         /// <summary>
         /// Rebinds to the merchants whose name contains the filter text, ignoring case, then checks
-        /// again the visible ones already in checkedDealerList, since rebinding clears the check
+        /// again the visible ones already in checkedMerchantList, since rebinding clears the check
         /// marks. A null or empty filter shows everyone.
         /// </summary>
         private void RefreshData()
@@ -69,13 +69,13 @@ namespace ControlsAutomatization.Components.FormsControls.List
                          string.IsNullOrEmpty((string)textEditFilter.EditValue) ||
                          o.MerchantName.ToLower().Contains(((string)textEditFilter.EditValue).ToLower()))
                     .ToList();
-            if (checkedDealerList.Count > 0)
+            if (checkedMerchantList.Count > 0)
             {
                 for (int i = 0; i < ((List<Merchants>)checkboxDealers.DataSource).Count; i++)
                 {
                     // Contains uses Merchants equality; without an override it matches only the
                     // same instances that came from MerchantsDataSource.
-                    if (checkedDealerList.Contains(((List<Merchants>)checkboxDealers.DataSource)[i]))
+                    if (checkedMerchantList.Contains(((List<Merchants>)checkboxDealers.DataSource)[i]))
                     {
                         checkboxDealers.SetItemChecked(i, true);
                     }
@@ -109,22 +109,22 @@ namespace ControlsAutomatization.Components.FormsControls.List
 
         private void checkboxDealers_ItemCheck(object sender, DevExpress.XtraEditors.Controls.ItemCheckEventArgs e)
         {
-            // Updates checkedDealerList before the guard, because items checked by select-all or
+            // Updates checkedMerchantList before the guard, because items checked by select-all or
             // by RefreshData must still be recorded while changing is true.
             if (e.State == CheckState.Checked)
             {
-                // Guard keeps checkedDealerList free of duplicates, so each selected ID is sent
+                // Guard keeps checkedMerchantList free of duplicates, so each selected ID is sent
                 // once.
-                if (!checkedDealerList.Contains(((List<Merchants>) checkboxDealers.DataSource)[e.Index]))
+                if (!checkedMerchantList.Contains(((List<Merchants>) checkboxDealers.DataSource)[e.Index]))
                 {
-                    checkedDealerList.Add(((List<Merchants>) checkboxDealers.DataSource)[e.Index]);
+                    checkedMerchantList.Add(((List<Merchants>) checkboxDealers.DataSource)[e.Index]);
                 }
             }
             else if(e.State == CheckState.Unchecked)
             {
-                if (checkedDealerList.Contains(((List<Merchants>) checkboxDealers.DataSource)[e.Index]))
+                if (checkedMerchantList.Contains(((List<Merchants>) checkboxDealers.DataSource)[e.Index]))
                 {
-                    checkedDealerList.Remove(((List<Merchants>)checkboxDealers.DataSource)[e.Index]);
+                    checkedMerchantList.Remove(((List<Merchants>)checkboxDealers.DataSource)[e.Index]);
                 }
             }
 
@@ -189,7 +189,7 @@ namespace ControlsAutomatization.Components.FormsControls.List
             MerchantsDataSource = client.GetMerchants();
             Invoke(new Action(() =>
         {
-            // A sole merchant is pre-checked. The ItemCheck event records it in checkedDealerList,
+            // A sole merchant is pre-checked. The ItemCheck event records it in checkedMerchantList,
             // which lets it survive the RefreshData rebind that follows.
             checkboxDealers.DataSource = MerchantsDataSource;
 
@@ -224,17 +224,17 @@ namespace ControlsAutomatization.Components.FormsControls.List
         /// </summary>
         public object GetValue(string paramName = null)
         {
-            string caption = checkedDealerList.Aggregate("",
-                    (current, service) =>
-                    current + ((current.Length > 0) ? " " : "") + service.MerchantId);
+            string caption = checkedMerchantList.Aggregate("",
+                    (current, merchant) =>
+                    current + ((current.Length > 0) ? " " : "") + merchant.MerchantId);
             return !string.IsNullOrEmpty(caption) ? caption : null;
         }
 
         public string GetReportValue(string paramName = null)
         {
-            string caption = checkedDealerList.Aggregate("",
-                    (current, service) =>
-                    current + ((current.Length > 0) ? " " : "") + service.MerchantName);
+            string caption = checkedMerchantList.Aggregate("",
+                    (current, merchant) =>
+                    current + ((current.Length > 0) ? " " : "") + merchant.MerchantName);
             // No selection shows as "Все" on the report.
             return !string.IsNullOrEmpty(caption) ? caption : "Все";
         }

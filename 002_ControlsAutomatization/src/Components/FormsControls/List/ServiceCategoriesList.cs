@@ -7,7 +7,7 @@ using Garvifen.Common.BusinessObjects;
 namespace ControlsAutomatization.Components.FormsControls.List {
     public partial class ServiceCategoriesList : System.Windows.Forms.UserControl, ILoaderComponent, ICustomComponent {
         private bool changing;
-        private List<ServicesCategories> checkedDealerList = new List<ServicesCategories>();
+        private List<ServicesCategories> checkedServiceCategoryList = new List<ServicesCategories>();
 
         public ServiceCategoriesList() {
             InitializeComponent();
@@ -27,7 +27,7 @@ namespace ControlsAutomatization.Components.FormsControls.List {
         private List<ServicesCategories> ServicesCategorieses { get; set; }
 
 
-        public void SelectedPlaylists(List<ServicesCategories> servicesCategorieses) {
+        public void SelectedServiceCategories(List<ServicesCategories> servicesCategorieses) {
             // An empty selection or an unloaded list leaves the current checks as they are.
             if (servicesCategorieses == null || servicesCategorieses.Count == 0 || ServicesCategoriesCLBC.ItemCount == 0) {
                 return;
@@ -40,25 +40,25 @@ namespace ControlsAutomatization.Components.FormsControls.List {
             }
         }
 
-        public string SelectedGatewaysIdStr {
+        public string SelectedServiceCategoriesIdStr {
             get { return GetValue() as string; }
             set {
                 if (!string.IsNullOrEmpty(value)) {
                     // The value is a space-separated ID list, e.g. "3 7" adds categories 3 and 7;
                     // each must parse as decimal or Convert.ToDecimal throws.
-                    foreach (ServicesCategories gar in value.Trim().Split(new char[] { System.Convert.ToChar(" ") }).Select(id => new ServicesCategories {
+                    foreach (ServicesCategories category in value.Trim().Split(new char[] { System.Convert.ToChar(" ") }).Select(id => new ServicesCategories {
                         ServiceCategoryId = System.Convert.ToDecimal(id)
                     }).ToList()) {
                         // IDs not found in the loaded list add null entries; ServicesCategorieses
                         // must already be loaded or this throws.
-                        checkedDealerList.Add(ServicesCategorieses.FirstOrDefault(q => gar.ServiceCategoryId == q.ServiceCategoryId));
+                        checkedServiceCategoryList.Add(ServicesCategorieses.FirstOrDefault(q => category.ServiceCategoryId == q.ServiceCategoryId));
                     }
                     ShowData(ServicesCategorieses);
                 }
             }
         }
 
-        public List<ServicesCategories> GetSelectedPlaylists() {
+        public List<ServicesCategories> GetSelectedServiceCategories() {
             if (ServicesCategoriesCLBC.CheckedItems.Count != 0) {
                 return ServicesCategoriesCLBC.CheckedItems.Cast<ServicesCategories>().ToList();
             }
@@ -128,9 +128,9 @@ namespace ControlsAutomatization.Components.FormsControls.List {
                 ServicesCategoriesCLBC.DataSource = ServicesCategorieses;
                 // Entries are matched with Contains, so restoring depends on how
                 // ServicesCategories defines equality.
-                if (checkedDealerList.Count > 0 && checkedDealerList != null) {
+                if (checkedServiceCategoryList.Count > 0 && checkedServiceCategoryList != null) {
                     for (int i = 0; i < ((List<ServicesCategories>)ServicesCategoriesCLBC.DataSource).Count; i++) {
-                        if (checkedDealerList.Contains(((List<ServicesCategories>)ServicesCategoriesCLBC.DataSource)[i])) {
+                        if (checkedServiceCategoryList.Contains(((List<ServicesCategories>)ServicesCategoriesCLBC.DataSource)[i])) {
                             ServicesCategoriesCLBC.SetItemChecked(i, true);
                         }
                     }
@@ -164,7 +164,7 @@ namespace ControlsAutomatization.Components.FormsControls.List {
 
         public void Clear() {
             // Clearing the restored selection makes ShowData uncheck every item.
-            checkedDealerList = new List<ServicesCategories>();
+            checkedServiceCategoryList = new List<ServicesCategories>();
             ShowData(ServicesCategorieses);
         }
 

@@ -22,7 +22,7 @@ namespace ControlsAutomatization.Components.FormsControls.List
         /// The full list from the service. DataSource holds only the filtered copy, so this one
         /// must stay unfiltered.
         /// </summary>
-        private List<ServicePage> ServicePageDataSorce = new List<ServicePage>(); 
+        private List<ServicePage> ServicePageDataSource = new List<ServicePage>(); 
 
         public ServicePageControl()
         {
@@ -34,16 +34,16 @@ namespace ControlsAutomatization.Components.FormsControls.List
             // The filter is a case-insensitive substring match on PageName, and a null or empty
             // filter shows every page. A new list is bound each time, so check marks are lost and
             // must be restored below.
-            checkboxProvider.DataSource = ServicePageDataSorce.Where(o => textEditFilter.EditValue == null ||
+            checkboxProvider.DataSource = ServicePageDataSource.Where(o => textEditFilter.EditValue == null ||
                     string.IsNullOrEmpty((string)textEditFilter.EditValue) ||
                     o.PageName.ToLower().Contains((((string)textEditFilter.EditValue)).ToLower())).ToList();
             // Checks are restored through List.Contains, which uses ServicePage's Equals, so
             // restoring depends on how ServicePage defines equality.
-            if (checkedDealerList.Count > 0)
+            if (checkedServicePageList.Count > 0)
             {
                 for (int i = 0; i < ((List<ServicePage>)checkboxProvider.DataSource).Count; i++)
                 {
-                    if (checkedDealerList.Contains((((List<ServicePage>)checkboxProvider.DataSource)[i])))
+                    if (checkedServicePageList.Contains((((List<ServicePage>)checkboxProvider.DataSource)[i])))
                     {
                         checkboxProvider.SetItemChecked(i, true);
                     }
@@ -79,17 +79,17 @@ namespace ControlsAutomatization.Components.FormsControls.List
 
         private void checkboxProvider_ItemCheck(object sender, DevExpress.XtraEditors.Controls.ItemCheckEventArgs e)
         {
-            // checkedDealerList keeps the selection across filtering, so pages hidden by the
+            // checkedServicePageList keeps the selection across filtering, so pages hidden by the
             // filter stay selected. The Indeterminate state leaves the list unchanged.
             if (e.State == CheckState.Checked)
             {
-                if (!checkedDealerList.Contains(((List<ServicePage>)checkboxProvider.DataSource)[e.Index]))
-                    checkedDealerList.Add(((List<ServicePage>)checkboxProvider.DataSource)[e.Index]);
+                if (!checkedServicePageList.Contains(((List<ServicePage>)checkboxProvider.DataSource)[e.Index]))
+                    checkedServicePageList.Add(((List<ServicePage>)checkboxProvider.DataSource)[e.Index]);
             }
             else if (e.State == CheckState.Unchecked)
             {
-                if (checkedDealerList.Contains(((List<ServicePage>)checkboxProvider.DataSource)[e.Index]))
-                    checkedDealerList.Remove(((List<ServicePage>)checkboxProvider.DataSource)[e.Index]);
+                if (checkedServicePageList.Contains(((List<ServicePage>)checkboxProvider.DataSource)[e.Index]))
+                    checkedServicePageList.Remove(((List<ServicePage>)checkboxProvider.DataSource)[e.Index]);
             }
 
             // The selection list above is still updated while changing is set, so select-all and
@@ -109,7 +109,7 @@ namespace ControlsAutomatization.Components.FormsControls.List
             changing = false;
         }
 
-        private List<ServicePage> checkedDealerList = new List<ServicePage>();
+        private List<ServicePage> checkedServicePageList = new List<ServicePage>();
         
         #endregion
 
@@ -154,12 +154,12 @@ namespace ControlsAutomatization.Components.FormsControls.List
         public void LoadData(AdminServiceClient client)
         {
 
-            ServicePageDataSorce = client.GetServicePage();
+            ServicePageDataSource = client.GetServicePage();
             // The service call runs on the calling thread, and only the binding is marshalled to
             // the UI thread.
             Invoke(new Action(() =>
                 {
-                    checkboxProvider.DataSource = ServicePageDataSorce;
+                    checkboxProvider.DataSource = ServicePageDataSource;
                     // A single page is checked automatically.
                     if (((List<ServicePage>)checkboxProvider.DataSource).Count == 1)
                     {
@@ -183,15 +183,15 @@ namespace ControlsAutomatization.Components.FormsControls.List
         {
             // The ids are joined with spaces in the order they were checked, for example pages 3
             // then 7 give "3 7". The result is null when nothing is checked.
-            string res = checkedDealerList.Aggregate("", (current, service) => current + ((current.Length > 0 ? " " : "")
-                + (service.PageId.ToString())));
+            string res = checkedServicePageList.Aggregate("", (current, page) => current + ((current.Length > 0 ? " " : "")
+                + (page.PageId.ToString())));
             return (!string.IsNullOrEmpty(res)) ? res : null;
         }
 
         public string GetReportValue(string paramName = null)
         {
-            string res = checkedDealerList.Aggregate("", (current, service) => current + ((current.Length > 0 ? ", " : "")
-                + (service.PageName)));
+            string res = checkedServicePageList.Aggregate("", (current, page) => current + ((current.Length > 0 ? ", " : "")
+                + (page.PageName)));
             // "Все" is shown when nothing is checked.
             return (!string.IsNullOrEmpty(res)) ? res : "Все";
         }

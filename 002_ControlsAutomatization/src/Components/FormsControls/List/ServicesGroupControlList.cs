@@ -13,7 +13,7 @@ namespace ControlsAutomatization.Components.FormsControls.List
         /// Stops cmdAllCheckEdit and the item checks from triggering each other endlessly.
         /// </summary>
         private bool changing;
-        private List<ServicesGroup> ServicesGroupDataSorce { get; set; }
+        private List<ServicesGroup> ServicesGroupDataSource { get; set; }
 
         public bool AutoLoadingData { get; set; }
 
@@ -25,12 +25,12 @@ namespace ControlsAutomatization.Components.FormsControls.List
 
         public void LoadData(AdminServiceClient client)
         {
-            ServicesGroupDataSorce = client.GetServiceGroupsList();
+            ServicesGroupDataSource = client.GetServiceGroupsList();
             // The service call runs on the calling thread, and only the DataSource assignment is
             // marshalled to the UI thread.
             Invoke(new Action(() =>
             {
-                cmdCheckedListBoxControl.DataSource = ServicesGroupDataSorce;
+                cmdCheckedListBoxControl.DataSource = ServicesGroupDataSource;
             }));
         }
 

@@ -24,7 +24,7 @@ namespace ControlsAutomatization.Components.FormsControls.List
             cmdCheckedListBoxControl.ForceInitialize();
         }
 
-        private List<TaskStatus> TaskStatusesDataSorce { get; set; }
+        private List<TaskStatus> TaskStatusesDataSource { get; set; }
         private bool changing;
 
         public bool AutoLoadingData { get; set; }
@@ -35,13 +35,13 @@ namespace ControlsAutomatization.Components.FormsControls.List
         /// </summary>
         public void LoadData(AdminServiceClient client)
         {
-            TaskStatusesDataSorce = client.GetTaskStatuses();
+            TaskStatusesDataSource = client.GetTaskStatuses();
             Invoke(new System.Action(delegate
             {
-                cmdCheckedListBoxControl.DataSource = TaskStatusesDataSorce;
+                cmdCheckedListBoxControl.DataSource = TaskStatusesDataSource;
                 // Status id 3 starts checked, and exclude mode is turned on, so by default the
                 // filter means every status except this one.
-                var st = TaskStatusesDataSorce.FirstOrDefault((TaskStatus o) => o.TaskStatusId == 3);
+                var st = TaskStatusesDataSource.FirstOrDefault((TaskStatus o) => o.TaskStatusId == 3);
 
                 if (st != null)
                 {

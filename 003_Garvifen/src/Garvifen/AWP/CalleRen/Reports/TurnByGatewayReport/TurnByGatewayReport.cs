@@ -291,7 +291,7 @@ namespace Garvifen.AWP.CalleRen.Reports.TurnByGatewayReport
             }
             if (!string.IsNullOrEmpty(template.ServCategoryIds))
             {
-                serviceCategoriesList1.SelectedGatewaysIdStr = template.ServCategoryIds;
+                serviceCategoriesList1.SelectedServiceCategoriesIdStr = template.ServCategoryIds;
             }
         }
     }
