@@ -257,7 +257,7 @@ namespace ControlsAutomatization
 				// string stays null.
 				if (checkEditUseNFCReader.Checked)
 				{
-					strParams = string.Format("use_nfc_reader=1");
+					strParams = "use_nfc_reader=1";
 				}
 			}
 			else if (selectedCommand == CommandType.UpdateResourceHedear)
@@ -266,7 +266,7 @@ namespace ControlsAutomatization
 				// null.
 				if (checkEditDefaultResources.Checked)
 				{
-					strParams = string.Format("set_ui_resources_to_default=1");
+					strParams = "set_ui_resources_to_default=1";
 				}
 			}
 			else if (selectedCommand == CommandType.UpdateKioskTime)
@@ -339,11 +339,11 @@ namespace ControlsAutomatization
 						multimediaForVerifications = client.GetMultimediaForVerification();
 						var encashmentors = new List<User>();
 						var kioskSkins = client.GetKioskSkins();
-						updateVersionArgs = client.GetCommandArgs(34);//CommandTypes.UpdateVersion
+						updateVersionArgs = client.GetCommandArgs((int)CommandType.UpdateVersion);
 
                         // The two user lists are joined as they are, without removing duplicates.
-                        encashmentors.AddRange(client.GetUsers(false, 2));
-						encashmentors.AddRange(client.GetUsers(false, 4));
+                        encashmentors.AddRange(client.GetUsers(false, UserType.Kassir));
+						encashmentors.AddRange(client.GetUsers(false, UserType.Encashmentor));
 						// Controls are filled on the UI thread, because this code runs inside
 						// LoadData.
 						Helpers.InvokeMethod(this, () =>
@@ -376,48 +376,48 @@ namespace ControlsAutomatization
 			var index = CommandType.None;
 			// A settings page is chosen only when exactly one command is selected. Its CommandId
 			// decides which page.
-			if (Commands.SelectedItems.Count == 1 && selectedCommand.CommandId == 8)
+			if (Commands.SelectedItems.Count == 1 && selectedCommand.CommandId == (int)CommandType.Log)
 			{
 				index = CommandType.Log;
 				// The log address defaults to the current user's mail, or empty when there is no
 				// user.
 				buttonEdit1.Text = this.userContext.User == null ? null : this.userContext.User.Mail;
 			}
-			else if (Commands.SelectedItems.Count == 1 && selectedCommand.CommandId == 9)
+			else if (Commands.SelectedItems.Count == 1 && selectedCommand.CommandId == (int)CommandType.Video)
 				index = CommandMaster.CommandType.Video;
-			else if (Commands.SelectedItems.Count == 1 && selectedCommand.CommandId == 17)
+			else if (Commands.SelectedItems.Count == 1 && selectedCommand.CommandId == (int)CommandType.Encashment)
 				index = CommandType.Encashment;
-			else if (Commands.SelectedItems.Count == 1 && selectedCommand.CommandId == 20)
+			else if (Commands.SelectedItems.Count == 1 && selectedCommand.CommandId == (int)CommandType.Reregistration)
 				index = CommandType.Reregistration;
-			else if (Commands.SelectedItems.Count == 1 && selectedCommand.CommandId == 21)
+			else if (Commands.SelectedItems.Count == 1 && selectedCommand.CommandId == (int)CommandType.ExuceteQuery)
 				index = CommandType.ExuceteQuery;
-			else if (Commands.SelectedItems.Count == 1 && selectedCommand.CommandId == 24)
+			else if (Commands.SelectedItems.Count == 1 && selectedCommand.CommandId == (int)CommandType.ChangeSkin)
 				index = CommandType.ChangeSkin;
-			else if (Commands.SelectedItems.Count == 1 && selectedCommand.CommandId == 25)
+			else if (Commands.SelectedItems.Count == 1 && selectedCommand.CommandId == (int)CommandType.ChangeLanguage)
 				index = CommandType.ChangeLanguage;
-			else if (Commands.SelectedItems.Count == 1 && selectedCommand.CommandId == 26)
+			else if (Commands.SelectedItems.Count == 1 && selectedCommand.CommandId == (int)CommandType.UnlockTerminal)
 				index = CommandType.UnlockTerminal;
-			else if (Commands.SelectedItems.Count == 1 && selectedCommand.CommandId == 29)
+			else if (Commands.SelectedItems.Count == 1 && selectedCommand.CommandId == (int)CommandType.UpdateConfiguration)
 				index = CommandType.UpdateConfiguration;
-			else if (Commands.SelectedItems.Count == 1 && selectedCommand.CommandId == 23)
+			else if (Commands.SelectedItems.Count == 1 && selectedCommand.CommandId == (int)CommandType.RoutingSetting)
 			{
 				index = CommandType.RoutingSetting;
 				// The routing check box starts from the value read for a single kiosk in mode 0.
 				checkEditRouteSetting.EditValue = _checkRouteSetting;
 			}
-			else if (Commands.SelectedItems.Count == 1 && selectedCommand.CommandId == 32)
+			else if (Commands.SelectedItems.Count == 1 && selectedCommand.CommandId == (int)CommandType.UpdateMultimedia)
 				index = CommandType.UpdateMultimedia;
-			else if (Commands.SelectedItems.Count == 1 && selectedCommand.CommandId == 18)
+			else if (Commands.SelectedItems.Count == 1 && selectedCommand.CommandId == (int)CommandType.KioskShutdown)
 				index = CommandType.KioskShutdown;
-			else if (Commands.SelectedItems.Count == 1 && selectedCommand.CommandId == 37)
+			else if (Commands.SelectedItems.Count == 1 && selectedCommand.CommandId == (int)CommandType.UpdateResourceHedear)
 				index = CommandType.UpdateResourceHedear;
-			else if (Commands.SelectedItems.Count == 1 && selectedCommand.CommandId == 38)
+			else if (Commands.SelectedItems.Count == 1 && selectedCommand.CommandId == (int)CommandType.UpdateNFCConfiguration)
 				index = CommandType.UpdateNFCConfiguration;
-			else if (Commands.SelectedItems.Count == 1 && selectedCommand.CommandId == 39)
+			else if (Commands.SelectedItems.Count == 1 && selectedCommand.CommandId == (int)CommandType.RestartPrinter)
 				index = CommandType.RestartPrinter;
-			else if (Commands.SelectedItems.Count == 1 && selectedCommand.CommandId == 41)
+			else if (Commands.SelectedItems.Count == 1 && selectedCommand.CommandId == (int)CommandType.UpdateKioskTime)
 				index = CommandType.UpdateKioskTime;
-			else if (Commands.SelectedItems.Count == 1 && selectedCommand.CommandId == 34)
+			else if (Commands.SelectedItems.Count == 1 && selectedCommand.CommandId == (int)CommandType.UpdateVersion)
 				index = CommandType.UpdateVersion;
 
 			SelectPage(index);

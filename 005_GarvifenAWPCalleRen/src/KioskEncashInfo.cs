@@ -238,8 +238,8 @@ namespace Garvifen.AWP.CalleRen
         {
             // Rows already saved have a BillsId and are deleted on the server, then reloaded;
             // unsaved new rows are only removed from the grid. Nothing is deleted while _statusID
-            // is 3.
-            if (encBillsRealGV.RowCount > 0 && e.KeyCode == Keys.Delete && _statusID != 3)
+            // is Closed.
+            if (encBillsRealGV.RowCount > 0 && e.KeyCode == Keys.Delete && _statusID != (int)EncashmentStatus.Closed)
             {
                 var billsId = encBillsRealGV.GetRowCellValue(encBillsRealGV.FocusedRowHandle, colBillsId) as decimal?;
                 if (billsId.HasValue)
@@ -960,8 +960,8 @@ namespace Garvifen.AWP.CalleRen
             LoadData(client =>
             {
                 var encashmentors = new List<User>();
-                encashmentors.AddRange(client.GetUsers(false, (int) UserType.Kassir));
-                encashmentors.AddRange(client.GetUsers(false, (int) UserType.Encashmentor));
+                encashmentors.AddRange(client.GetUsers(false, UserType.Kassir));
+                encashmentors.AddRange(client.GetUsers(false, UserType.Encashmentor));
                 Helpers.InvokeMethod(this, () => SelectEncashmentor(encashmentors));
             }, encWorker);
         }

@@ -17,6 +17,7 @@ using Garvifen.AppServer.AdminService;
 using ControlsAutomatization.Components;
 using System.Security.AccessControl;
 using System.Security.Principal;
+using Garvifen.AWP.CalleRen.Comm;
 
 namespace Garvifen.AWP.CalleRen
 {
@@ -186,9 +187,9 @@ namespace Garvifen.AWP.CalleRen
             var cancelForm = new Forms.Main.Admin.CancelPaymentForm();
             if (cancelForm.ShowDialog() == DialogResult.OK)
             {
-                // The leading number selects the background operation. Cancel uses 6 with the
+                // The leading value selects the background operation. Cancel passes the
                 // transaction ID and the operator's comment.
-                searchControl1.RunWorkerAsync(this, new object[] { 6, CurrentTranInfo.TranID, cancelForm.Comment
+                searchControl1.RunWorkerAsync(this, new object[] { (int)CalleRenDataLoader.CancelPayment, CurrentTranInfo.TranID, cancelForm.Comment
                 });
             }
         }
@@ -198,8 +199,8 @@ namespace Garvifen.AWP.CalleRen
             if (CurrentTranInfo == null)
                 return;
 
-            // Voucher code request uses operation 7 and needs only the transaction ID.
-            searchControl1.RunWorkerAsync(this, new object[] { 7, CurrentTranInfo.TranID });
+            // The voucher code request needs only the transaction ID.
+            searchControl1.RunWorkerAsync(this, new object[] { (int)CalleRenDataLoader.GetVoucherCodes, CurrentTranInfo.TranID });
         }
         
         private void MemoEdit1Enter(object sender, EventArgs e)

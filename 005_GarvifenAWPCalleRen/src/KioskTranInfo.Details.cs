@@ -17,6 +17,7 @@ namespace Garvifen.AWP.CalleRen {
     using ControlsAutomatization.Forms;
     using ControlsAutomatization.Components;
     using Garvifen.Common.BusinessObjects;
+    using Garvifen.AWP.CalleRen.Comm;
     using DevExpress.XtraGrid.Views.BandedGrid;
 
     public partial class KioskTranInfo : BaseForm {
@@ -214,8 +215,8 @@ namespace Garvifen.AWP.CalleRen {
         private string FindPlace(string placeCode) => _cities.FirstOrDefault(o => o.Key.Equals(placeCode)).Value ?? placeCode;
 
         private void BarButtonItem1ItemClick(object sender, ItemClickEventArgs e) {
-            // Starts background job 8 on the search control with no further arguments.
-            searchControl1.RunWorkerAsync(this, new object[] { 8 });
+            // Starts the background job on the search control with no further arguments.
+            searchControl1.RunWorkerAsync(this, new object[] { (int)CalleRenDataLoader.ReloadPersonalAccountBalance });
         }
 
         private void BarButtonItemUnBlockItemClick(object sender, ItemClickEventArgs e) {
@@ -224,8 +225,8 @@ namespace Garvifen.AWP.CalleRen {
             if (info == null)
                 return;
             if (XtraMessageBox.Show("Разблокировать ваучер ?", "Разблокировка ваучера", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK) {
-                // Background job 9 unblocks the voucher of the current transaction by its id.
-                searchControl1.RunWorkerAsync(this, new object[] { 9, info.TranID });
+                // The background job unblocks the voucher of the current transaction by its id.
+                searchControl1.RunWorkerAsync(this, new object[] { (int)CalleRenDataLoader.UnBlockVoucher, info.TranID });
             }
         }
 
@@ -319,17 +320,17 @@ namespace Garvifen.AWP.CalleRen {
                     if (DialogResult.OK == f.ShowDialog()) {
                         // The single-row case comments CurrentTranInfo, which is taken to be the
                         // selected row.
-                        searchControl1.RunWorkerAsync(this, new object[] { 5, CurrentTranInfo.TranID, f.Comment });
+                        searchControl1.RunWorkerAsync(this, new object[] { (int)CalleRenDataLoader.ModifyPaymentComment, CurrentTranInfo.TranID, f.Comment });
                     }
                 }
             } else {
-                // With several rows selected, one comment is asked for once and job 5 is started
-                // separately for each selected transaction.
+                // With several rows selected, one comment is asked for once and the comment job is
+                // started separately for each selected transaction.
                 var list = Helpers.GetSelectedRows<KioskTransactionInfo>(bandedGridView1);
                 using (var f = new ModifyPayCommentForm()) {
                     if (DialogResult.OK == f.ShowDialog()) {
                         foreach (var o in list) {
-                            searchControl1.RunWorkerAsync(this, new object[] { 5, o.TranID, f.Comment });
+                            searchControl1.RunWorkerAsync(this, new object[] { (int)CalleRenDataLoader.ModifyPaymentComment, o.TranID, f.Comment });
                         }
                     }
                 }

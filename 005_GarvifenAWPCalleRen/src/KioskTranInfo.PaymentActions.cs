@@ -28,6 +28,7 @@ using Garvifen.Common.Tools;
 using Garvifen.Common.BusinessObjects.Filters;
 using System.Globalization;
 using ControlsAutomatization.Forms;
+using Garvifen.AWP.CalleRen.Comm;
 
 
 namespace Garvifen.AWP.CalleRen
@@ -48,19 +49,19 @@ namespace Garvifen.AWP.CalleRen
                 // The financial system of the first selected row is sent for the whole batch.
                 int? finSysId = allInfos.Select(q => q.FinSystem.FinSystemId).FirstOrDefault();
                 // The first element of the argument array is the operation code dispatched by the
-                // search control's worker; 10 prints receipts.
-                searchControl1.RunWorkerAsync(this, new object[] { 10, payIds, finSysId, firstTranId });
+                // search control's worker.
+                searchControl1.RunWorkerAsync(this, new object[] { (int)CalleRenDataLoader.GetReceipt, payIds, finSysId, firstTranId });
             }
         }
 
         private void tranStatePopupContainerEdit_Popup(object sender, EventArgs e)
         {
-            searchControl1.RunWorkerAsync(this, new object[] { 2, CurrentTranInfo.TranID });
+            searchControl1.RunWorkerAsync(this, new object[] { (int)CalleRenDataLoader.GetKioskTranHistory, CurrentTranInfo.TranID });
         }
 
         private void tranSummPopupContainerEdit_Popup(object sender, EventArgs e)
         {
-            searchControl1.RunWorkerAsync(this, new object[] { 1, CurrentTranInfo.TranID });
+            searchControl1.RunWorkerAsync(this, new object[] { (int)CalleRenDataLoader.GetTranBillsInfo, CurrentTranInfo.TranID });
         }
 
         private void tranAttrGrid_Popup(object sender, EventArgs e)
@@ -169,7 +170,7 @@ namespace Garvifen.AWP.CalleRen
                                        "Внимание",
                                        MessageBoxButtons.OKCancel,
                                        MessageBoxIcon.Question) == DialogResult.OK)
-                searchControl1.RunWorkerAsync(this, new object[] { 14, payIds});
+                searchControl1.RunWorkerAsync(this, new object[] { (int)CalleRenDataLoader.Sendpayment, payIds});
             }
             else
             {
@@ -177,7 +178,7 @@ namespace Garvifen.AWP.CalleRen
                                       "Внимание",
                                       MessageBoxButtons.OKCancel,
                                       MessageBoxIcon.Question) == DialogResult.OK)
-                    searchControl1.RunWorkerAsync(this, new object[] { 14, payIds });
+                    searchControl1.RunWorkerAsync(this, new object[] { (int)CalleRenDataLoader.Sendpayment, payIds });
             }
         }
 
@@ -197,7 +198,7 @@ namespace Garvifen.AWP.CalleRen
                     {
                         // Gateway and service are optional in the form; their IDs are passed as
                         // null when none was chosen.
-                        searchControl1.RunWorkerAsync(this, new object[] { 15, paymentData.TranID,
+                        searchControl1.RunWorkerAsync(this, new object[] { (int)CalleRenDataLoader.SetPaymentIsProcessed, paymentData.TranID,
                             frm.Gateway != null ? frm.Gateway.GatewayId : (int?)null, frm.GatewayTranId, frm.GatewayTranDate,
                             frm.Service != null ? frm.Service.ServiceID : (int?)null });
                     }
@@ -215,13 +216,13 @@ namespace Garvifen.AWP.CalleRen
                         using (var frm = new ChangeGatewayInfoForm(tran))
                         {
                             if (frm.ShowDialog() == DialogResult.OK)
-                                searchControl1.RunWorkerAsync(this, new object[] { 15, tran.TranID,
+                                searchControl1.RunWorkerAsync(this, new object[] { (int)CalleRenDataLoader.SetPaymentIsProcessed, tran.TranID,
                                                               frm.Gateway != null ? frm.Gateway.GatewayId : (int?)null, frm.GatewayTranId, frm.GatewayTranDate,
                                                               frm.Service != null ? frm.Service.ServiceID : (int?)null});
                         }
                     }
                     else
-                        searchControl1.RunWorkerAsync(this, new object[] { 15, tran.TranID,
+                        searchControl1.RunWorkerAsync(this, new object[] { (int)CalleRenDataLoader.SetPaymentIsProcessed, tran.TranID,
                                                       tran.Gateway != null ? tran.Gateway.GatewayId : (int?)null, tran.GatewayTranId, tran.GatewayDate,
                                                       tran.Service != null ? tran.Service.ServiceID : (int?)null});
                 }
@@ -238,7 +239,7 @@ namespace Garvifen.AWP.CalleRen
                 "Перевести в статус",
                 MessageBoxButtons.OKCancel,
                 MessageBoxIcon.Question) == DialogResult.OK)
-                searchControl1.RunWorkerAsync(this, new object[] { 16, payIds });
+                searchControl1.RunWorkerAsync(this, new object[] { (int)CalleRenDataLoader.SetPaymentInCriticalError, payIds });
         }
 
         private void barButtonItem3_ItemClick(object sender, ItemClickEventArgs e)
@@ -336,7 +337,7 @@ namespace Garvifen.AWP.CalleRen
                                           
                         // The edited text from the form is what gets saved, under the dictionary
                         // name in _systemParamDictName.
-                        searchControl1.RunWorkerAsync(this, new object[] { 17, CurrentTranInfo.TranID,_systemParamDictName,frm.MessageText });
+                        searchControl1.RunWorkerAsync(this, new object[] { (int)CalleRenDataLoader.ChangePaymentCounters, CurrentTranInfo.TranID,_systemParamDictName,frm.MessageText });
                     }
                 }
             }
@@ -400,7 +401,7 @@ namespace Garvifen.AWP.CalleRen
                         List.Description = frm.MessageText + Environment.NewLine;
                         List.Description += "Инициатор : ";
 
-                        searchControl1.RunWorkerAsync(this, new object[] { 18, List });
+                        searchControl1.RunWorkerAsync(this, new object[] { (int)CalleRenDataLoader.ModifyServiceBlackWhiteList, List });
                     }
             }
         }

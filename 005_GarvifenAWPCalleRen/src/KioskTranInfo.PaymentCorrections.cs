@@ -17,6 +17,7 @@ using DevExpress.XtraGrid.Columns.Serialization;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraPivotGrid;
 using Garvifen.AppServer.AdminService;
+using Garvifen.AWP.CalleRen.Comm;
 using Garvifen.AWP.CalleRen.Forms.Prev;
 using Garvifen.Common.BusinessObjects;
 using Garvifen.Common.Enums;
@@ -44,7 +45,7 @@ namespace Garvifen.AWP.CalleRen
                                         MessageBoxButtons.OKCancel, MessageBoxIcon.Question)
                         == System.Windows.Forms.DialogResult.OK)
                 {
-                    searchControl1.RunWorkerAsync(this, new object[] { 21, CurrentTranInfo.TranID });
+                    searchControl1.RunWorkerAsync(this, new object[] { (int)CalleRenDataLoader.ChangePaymentRegStatus, CurrentTranInfo.TranID });
                 }
             }
             else
@@ -53,7 +54,7 @@ namespace Garvifen.AWP.CalleRen
                                         MessageBoxButtons.OKCancel, MessageBoxIcon.Question)
                         == System.Windows.Forms.DialogResult.OK)
                 {
-                    searchControl1.RunWorkerAsync(this, new object[] { 22, tranlist });
+                    searchControl1.RunWorkerAsync(this, new object[] { (int)CalleRenDataLoader.ChangePaymentListRegStatus, tranlist });
                 }
             }
         }
@@ -70,7 +71,7 @@ namespace Garvifen.AWP.CalleRen
                     // The new pay-system date and the pay-system id are both taken from the dialog
                     // and sent with the transaction id in one worker call. Their order in the
                     // array is what the worker reads.
-                    searchControl1.RunWorkerAsync(this, new object[] { 23, CurrentTranInfo.TranID, frm.PaySystemDate, frm.PaySystemId });
+                    searchControl1.RunWorkerAsync(this, new object[] { (int)CalleRenDataLoader.ChangePaySystemData, CurrentTranInfo.TranID, frm.PaySystemDate, frm.PaySystemId });
                 }
             }
         }
@@ -86,7 +87,7 @@ namespace Garvifen.AWP.CalleRen
                 {
                     // Only the transaction id and the chosen subprovider id are sent. Nothing is
                     // sent when the dialog is cancelled.
-                    searchControl1.RunWorkerAsync(this, new object[] { 24, CurrentTranInfo.TranID, frm.SubProviderId });
+                    searchControl1.RunWorkerAsync(this, new object[] { (int)CalleRenDataLoader.ChangePaySubproviderId, CurrentTranInfo.TranID, frm.SubProviderId });
                 }
             }
         }
@@ -95,7 +96,7 @@ namespace Garvifen.AWP.CalleRen
         {
             if (CurrentTranInfo == null)
             {
-                XtraMessageBox.Show(string.Format("Не выбрана транзакция, которую нужно скопировать!"), "Внимание", MessageBoxButtons.OK);
+                XtraMessageBox.Show("Не выбрана транзакция, которую нужно скопировать!", "Внимание", MessageBoxButtons.OK);
                 return;
             }
 
@@ -189,7 +190,7 @@ namespace Garvifen.AWP.CalleRen
                 if (System.Windows.Forms.DialogResult.OK == frm.ShowDialog())
                 {
                     // The date is sent exactly as entered in the dialog, local time included.
-                    searchControl1.RunWorkerAsync(this, new object[] { 26, CurrentTranInfo.TranID, frm.Date });
+                    searchControl1.RunWorkerAsync(this, new object[] { (int)CalleRenDataLoader.ChangeGatewayDate, CurrentTranInfo.TranID, frm.Date });
                 }
             }
         }
@@ -273,7 +274,7 @@ namespace Garvifen.AWP.CalleRen
         {
             if (CurrentTranInfo == null)
             {
-                XtraMessageBox.Show(string.Format("Не выбрана транзакция, которую нужно верифицировать!"), "Внимание", MessageBoxButtons.OK);
+                XtraMessageBox.Show("Не выбрана транзакция, которую нужно верифицировать!", "Внимание", MessageBoxButtons.OK);
                 return;
             }
             // The id comes from the focused row, while the guard above checks CurrentTranInfo.
@@ -470,7 +471,7 @@ namespace Garvifen.AWP.CalleRen
         {
             if (CurrentTranInfo == null)
             {
-                XtraMessageBox.Show(string.Format("Не выбрана транзакция!"), "Внимание", MessageBoxButtons.OK);
+                XtraMessageBox.Show("Не выбрана транзакция!", "Внимание", MessageBoxButtons.OK);
                 return;
             }
             // Only the current transaction is sent; multi-selection is ignored here.

@@ -37,7 +37,7 @@ namespace Garvifen.AWP.CalleRen
                 f.MessageText = CurrentTranInfo.Comment;
                     
                 if (DialogResult.OK == f.ShowDialog())
-                    searchControl1.RunWorkerAsync(this, new object[] {5, CurrentTranInfo.TranID, f.MessageText});
+                    searchControl1.RunWorkerAsync(this, new object[] {(int)Actions.UPDATE_COMMENT, CurrentTranInfo.TranID, f.MessageText});
             }
         }
          

@@ -163,10 +163,11 @@ namespace Garvifen.AWP.CalleRen
                                      BeginInvoke(new Action(() => tranHistoryGrid.DataSource = _tranHistoryData));
                                      break;
 
-                                 // Cases 3 and 5 to 8 each change data on the server, then reload
-                                 // the suspicious list with the current filter fields. The grid
-                                 // therefore always shows server state after the change.
-                                 case 3:
+                                 // TRAN_REWIRING, UPDATE_COMMENT and cases 6 to 8 each change data
+                                 // on the server, then reload the suspicious list with the current
+                                 // filter fields. The grid therefore always shows server state
+                                 // after the change.
+                                 case (int)Actions.TRAN_REWIRING:
                                      client.RewriteSuspiciousPayments(((object[])(e.Argument as BWParams).Argument)[1] as List<Garvifen.Common.BusinessObjects.Payment>);
                                      _tranInfoData =
                                          client.GetKioskTranInfoSuspicious(_dealerIdarr, _kioskGroupsIdarr, _kioskIdarr, _cassIdarr);
@@ -176,14 +177,14 @@ namespace Garvifen.AWP.CalleRen
                                      BeginInvoke(new Action(() => Helpers.UpdateGrid(TranGrid, _tranInfoData, null, true, true)));
                                      break;
                                      
-                                 case 4:
+                                 case (int)Actions.LOAD_TRANINFO:
                                      _tranInfoData =
                                          client.GetKioskTranInfoSuspicious(_dealerIdarr, _kioskGroupsIdarr, _kioskIdarr, _cassIdarr);
                                      if (!InvokeRequired) return;
                                      BeginInvoke(new Action(() => Helpers.UpdateGrid(TranGrid, _tranInfoData, null, true, true)));
                                      break;
 
-                                 case 5:
+                                 case (int)Actions.UPDATE_COMMENT:
                                      client.ModifyPaymentComment((long)((object[])(e.Argument as BWParams).Argument)[1],
                                          ((object[])(e.Argument as BWParams).Argument)[2] as string);
                                      _tranInfoData =

@@ -357,8 +357,7 @@ namespace Garvifen.AWP.CalleRen
                 schoose += (schoose.Length > 0 ? " " : "") + tranInfo.TranID;
 
 
-                var tmp = new Payment { PayID = tranInfo.TranID, KioskID = tranInfo.KioskID };
-                doubles.Add(tmp);
+                doubles.Add(new Payment { PayID = tranInfo.TranID, KioskID = tranInfo.KioskID });
 
                 var ttempDate = tranInfo.OpenDate;
                 // The cast assumes OpenDate holds a value whenever the comparison is true; a null
