@@ -104,16 +104,16 @@ namespace Garvifen.AWP.CalleRen
                     if (lastOnline != null && DateTime.Compare((DateTime) lastOnline, (DateTime) offlineTime) > 0 &&
                         (int) printerEventType == 1 &&
                         (int) billValidatorEventType == 1 &&
-                        (int) dataBaseEventType == (int) 1 &&
-                        (int) deviceEventType == (int) 1 &&
+                        (int) dataBaseEventType == 1 &&
+                        (int) deviceEventType == 1 &&
                         !notSatisfaction)
                     {
                         toolTip = "Терминал работает";
                     }
                     else if (DateTime.Compare((DateTime) lastOnline, (DateTime) offlineTime) > 0 &&
                         (int) billValidatorEventType == 1 &&
-                        (int) dataBaseEventType == (int) 1 &&
-                        (int) deviceEventType == (int) 1)
+                        (int) dataBaseEventType == 1 &&
+                        (int) deviceEventType == 1)
                     {
                         // State strings carry a code in square brackets. The human-readable text
                         // starts three characters after the first ']', so the code and the
@@ -155,13 +155,13 @@ namespace Garvifen.AWP.CalleRen
                             msg += (msg.Length > 0 ? ", " : "") +
                                    "Терминал использует больше трафика чем остальные терминалы";
                         }
-                        if ((int) dataBaseEventType != (int) 1)
+                        if ((int) dataBaseEventType != 1)
                         {
                             string s = kioskInfo.DataBaseState;
                             msg += (msg.Length > 0 ? ", " : "") +
                                    s.Substring(s.IndexOf("]", StringComparison.Ordinal) + 3, s.Length - s.IndexOf("]", StringComparison.Ordinal) - 3).Trim();
                         }
-                        if ((int) deviceEventType != (int) 1)
+                        if ((int) deviceEventType != 1)
                         {
                             string s = kioskInfo.DeviceState;
                             msg += (msg.Length > 0 ? ", " : "") +

@@ -82,13 +82,10 @@ namespace Garvifen.AWP.CalleRen
             // closing the dialog before the save finishes; the form closes only when the save
             // returns an identifier.
             DialogResult = DialogResult.None;
-            string name = textBoxOperationName.Text.Trim();
-            string descriptrion = textBoxOperationDescription.Text.Trim();
-
             _newOperation = new Operation
             {
-                OperationName = name,
-                OperationDescription = descriptrion
+                OperationName = textBoxOperationName.Text.Trim(),
+                OperationDescription = textBoxOperationDescription.Text.Trim()
             };
 
             // Only Edit mode carries the existing ID, so the server can tell an update from an

@@ -77,8 +77,7 @@ namespace Garvifen.Common.BusinessObjects
 				var secondsFrom2008 = (now.ToUniversalTime() - nonceFrom2008);
 				// Rounds to the nearest second, and throws OverflowException once the value passes
 				// the uint range.
-				var strangenumber = Convert.ToUInt32(secondsFrom2008.TotalSeconds);
-				var result = kioskPart | strangenumber;
+				var result = kioskPart | Convert.ToUInt32(secondsFrom2008.TotalSeconds);
 
 				lastOpenPaymentDate = now;
 

@@ -318,12 +318,10 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Payments.ServiceForms
                                                                 // ["a", "b"] because empty entries are dropped. If
                                                                 // no parameter has a value, the control keeps its
                                                                 // previous ExtParams.
-                                                                var test = _paramsList.FirstOrDefault(q => !String.IsNullOrEmpty(q.ExtParams));
-                                                                var test2 = test != null ? test.ExtParams : null;
-                                                                if (test2 != null)
+                                                                var extParams = _paramsList.FirstOrDefault(q => !String.IsNullOrEmpty(q.ExtParams))?.ExtParams;
+                                                                if (extParams != null)
                                                                 {
-                                                                    var paramsString = test2.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
-                                                                    paramsControl.ExtParams = paramsString;
+                                                                    paramsControl.ExtParams = extParams.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
                                                                 }
                                                                 // In Modify mode the saved parameters are shown
                                                                 // instead of the fetched ones, whichever gateway is

@@ -95,7 +95,7 @@ namespace Garvifen.AWP.CalleRen.Reports.TurnByCityReport
             kioskGroupsNamearr = kioskGroupsNamearr == "" ? "Все" : kioskGroupsNamearr;
 
             // Argument 1 selects the report load branch in reportWorker_DoWork.
-            searchControl1.RunWorkerAsync(this, (object)new object[] { 1 });
+            searchControl1.RunWorkerAsync(this, new object[] { 1 });
         }
 
         private void reportWorker_DoWork(object sender, DoWorkEventArgs e)
