@@ -346,7 +346,7 @@ namespace Program.Tests
             var role = Stored(client => client.GetRoleRightsList(InfoLevel.All)).Single(r => r.RoleName == "Кассир");
             Assert.That(role.Operations.Single().OperationName, Is.EqualTo("ViewPayments"));
 
-            Drive<ModifyRolesGroups>("Ok", dialog => Find<ButtonEdit>(dialog, "textBoxPLName").Text = "Кассиры");
+            Drive<ModifyRolesGroups>("Ok", dialog => Find<ButtonEdit>(dialog, "textBoxRoleGroupName").Text = "Кассиры");
             ClickMenu(mainForm, "Добавить группу ролей");
             Assert.That(Stored(client => client.GetRolesGroups(InfoLevel.Stat)).Select(g => g.RoleGroupName), Does.Contain("Кассиры"));
 
@@ -395,7 +395,7 @@ namespace Program.Tests
             // A name of spaces is no name either.
             message = null;
             AnswerMessage(DialogResult.OK, text => message = text);
-            Find<ButtonEdit>(dialog, "textBoxPLName").Text = "   ";
+            Find<ButtonEdit>(dialog, "textBoxRoleGroupName").Text = "   ";
             Find<SimpleButton>(dialog, "Ok").PerformClick();
             Pump(() => message != null);
             Assert.That(message, Is.EqualTo("Задайте название списка воспроизведения"));

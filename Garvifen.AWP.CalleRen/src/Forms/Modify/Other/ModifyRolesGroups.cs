@@ -22,15 +22,15 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Other
 
         private System.ComponentModel.IContainer components;
         private PanelControl panelControl2;
-        private MarqueeProgressBarControl mdPLProgress;
+        private MarqueeProgressBarControl mdRoleGroupProgress;
         private SimpleButton Ok;
         private SimpleButton Cancel;
         private GridView gridView1;
         private XtraTabPage xtraTabPageGeneral;
-        private LabelControl labelPLName;
-        private ButtonEdit textBoxPLName;
-        private LabelControl labelPlaylistDescription;
-        private MemoEdit textBoxPlaylistDescription;
+        private LabelControl labelRoleGroupName;
+        private ButtonEdit textBoxRoleGroupName;
+        private LabelControl labelRoleGroupDescription;
+        private MemoEdit textBoxRoleGroupDescription;
         private XtraTabControl xtraTabControlMain;
 
         public ModifyRolesGroups() : this(null, FormMode.Add)
@@ -66,9 +66,9 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Other
             // Add mode, or a null group, leaves both fields empty.
             if (FormMode != FormMode.Add && _rolesGroups != null)
             {
-                textBoxPLName.EditValue = _rolesGroups.RoleGroupName;
+                textBoxRoleGroupName.EditValue = _rolesGroups.RoleGroupName;
 
-                textBoxPlaylistDescription.EditValue = _rolesGroups.RoleGroupDescr;
+                textBoxRoleGroupDescription.EditValue = _rolesGroups.RoleGroupDescr;
                 
             }
         }
@@ -88,24 +88,24 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Other
 
                     this.InvokeMethod(() => { DialogResult = DialogResult.OK; });
                 }
-            }, new Control[] { mdPLProgress, Ok, Cancel });
+            }, new Control[] { mdRoleGroupProgress, Ok, Cancel });
         }
 
         private void Ok_Click(object sender, EventArgs e)
         {
             // A null, empty or whitespace-only name is rejected here.
-            if (!string.IsNullOrWhiteSpace(textBoxPLName.EditValue as string))
+            if (!string.IsNullOrWhiteSpace(textBoxRoleGroupName.EditValue as string))
             {
-                _newrolesGroups.RoleGroupName = ((string)textBoxPLName.EditValue).Trim();
+                _newrolesGroups.RoleGroupName = ((string)textBoxRoleGroupName.EditValue).Trim();
 
-                _newrolesGroups.RoleGroupDescr = textBoxPlaylistDescription.EditValue as string;
+                _newrolesGroups.RoleGroupDescr = textBoxRoleGroupDescription.EditValue as string;
 
                 // -1 is the id for a group that doesn't exist yet. Edit mode overwrites it with
                 // the existing id, which needs _rolesGroups to be non-null.
                 _newrolesGroups.RoleGroupId = -1;
                 if (FormMode == FormMode.Edit) _newrolesGroups.RoleGroupId = _rolesGroups.RoleGroupId;
               
-                mdPLProgress.Visible = true;
+                mdRoleGroupProgress.Visible = true;
                 Ok.Enabled = false;
                 Cancel.Enabled = false;
 
@@ -130,23 +130,23 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Other
         {
             var serializableAppearanceObject1 = new SerializableAppearanceObject();
             this.panelControl2 = new PanelControl();
-            this.mdPLProgress = new MarqueeProgressBarControl();
+            this.mdRoleGroupProgress = new MarqueeProgressBarControl();
             this.Ok = new SimpleButton();
             this.Cancel = new SimpleButton();
             this.gridView1 = new GridView();
             this.xtraTabPageGeneral = new XtraTabPage();
-            this.labelPLName = new LabelControl();
-            this.textBoxPLName = new ButtonEdit();
-            this.labelPlaylistDescription = new LabelControl();
-            this.textBoxPlaylistDescription = new MemoEdit();
+            this.labelRoleGroupName = new LabelControl();
+            this.textBoxRoleGroupName = new ButtonEdit();
+            this.labelRoleGroupDescription = new LabelControl();
+            this.textBoxRoleGroupDescription = new MemoEdit();
             this.xtraTabControlMain = new XtraTabControl();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).BeginInit();
             this.panelControl2.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.mdPLProgress.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mdRoleGroupProgress.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
             this.xtraTabPageGeneral.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.textBoxPLName.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.textBoxPlaylistDescription.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBoxRoleGroupName.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBoxRoleGroupDescription.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.xtraTabControlMain)).BeginInit();
             this.xtraTabControlMain.SuspendLayout();
             this.SuspendLayout();
@@ -156,7 +156,7 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Other
             this.panelControl2.Appearance.BackColor = Color.Transparent;
             this.panelControl2.Appearance.Options.UseBackColor = true;
             this.panelControl2.BorderStyle = BorderStyles.NoBorder;
-            this.panelControl2.Controls.Add(this.mdPLProgress);
+            this.panelControl2.Controls.Add(this.mdRoleGroupProgress);
             this.panelControl2.Controls.Add(this.Ok);
             this.panelControl2.Controls.Add(this.Cancel);
             this.panelControl2.Dock = DockStyle.Bottom;
@@ -165,14 +165,14 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Other
             this.panelControl2.Size = new Size(555, 45);
             this.panelControl2.TabIndex = 47;
             // 
-            // mdPLProgress
+            // mdRoleGroupProgress
             // 
-            this.mdPLProgress.EditValue = 0;
-            this.mdPLProgress.Location = new Point(12, 10);
-            this.mdPLProgress.Name = "mdPLProgress";
-            this.mdPLProgress.Size = new Size(166, 21);
-            this.mdPLProgress.TabIndex = 36;
-            this.mdPLProgress.Visible = false;
+            this.mdRoleGroupProgress.EditValue = 0;
+            this.mdRoleGroupProgress.Location = new Point(12, 10);
+            this.mdRoleGroupProgress.Name = "mdRoleGroupProgress";
+            this.mdRoleGroupProgress.Size = new Size(166, 21);
+            this.mdRoleGroupProgress.TabIndex = 36;
+            this.mdRoleGroupProgress.Visible = false;
             // 
             // Ok
             // 
@@ -200,55 +200,55 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Other
             // 
             // xtraTabPageGeneral
             // 
-            this.xtraTabPageGeneral.Controls.Add(this.labelPLName);
-            this.xtraTabPageGeneral.Controls.Add(this.textBoxPLName);
-            this.xtraTabPageGeneral.Controls.Add(this.labelPlaylistDescription);
-            this.xtraTabPageGeneral.Controls.Add(this.textBoxPlaylistDescription);
+            this.xtraTabPageGeneral.Controls.Add(this.labelRoleGroupName);
+            this.xtraTabPageGeneral.Controls.Add(this.textBoxRoleGroupName);
+            this.xtraTabPageGeneral.Controls.Add(this.labelRoleGroupDescription);
+            this.xtraTabPageGeneral.Controls.Add(this.textBoxRoleGroupDescription);
             this.xtraTabPageGeneral.Name = "xtraTabPageGeneral";
             this.xtraTabPageGeneral.Size = new Size(549, 266);
             this.xtraTabPageGeneral.Text = "Основные";
             // 
-            // labelPLName
+            // labelRoleGroupName
             // 
-            this.labelPLName.Location = new Point(11, 11);
-            this.labelPLName.Name = "labelPLName";
-            this.labelPLName.Size = new Size(48, 13);
-            this.labelPLName.TabIndex = 6;
-            this.labelPLName.Text = "Название";
+            this.labelRoleGroupName.Location = new Point(11, 11);
+            this.labelRoleGroupName.Name = "labelRoleGroupName";
+            this.labelRoleGroupName.Size = new Size(48, 13);
+            this.labelRoleGroupName.TabIndex = 6;
+            this.labelRoleGroupName.Text = "Название";
             // 
-            // textBoxPLName
+            // textBoxRoleGroupName
             // 
-            this.textBoxPLName.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-            this.textBoxPLName.Location = new Point(11, 30);
-            this.textBoxPLName.Name = "textBoxPLName";
-            this.textBoxPLName.Properties.AllowNullInput = DefaultBoolean.True;
-            this.textBoxPLName.Properties.Buttons.AddRange(new EditorButton[]
+            this.textBoxRoleGroupName.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+            this.textBoxRoleGroupName.Location = new Point(11, 30);
+            this.textBoxRoleGroupName.Name = "textBoxRoleGroupName";
+            this.textBoxRoleGroupName.Properties.AllowNullInput = DefaultBoolean.True;
+            this.textBoxRoleGroupName.Properties.Buttons.AddRange(new EditorButton[]
             {
                 new EditorButton(ButtonPredefines.Left, "", -1, true, false, false, ImageLocation.MiddleLeft, null,
                     new KeyShortcut(Keys.None), serializableAppearanceObject1, "Проверить уникальность названия роли", null, null, false)
             });
-            this.textBoxPLName.Properties.MaxLength = 40;
-            this.textBoxPLName.Size = new Size(531, 20);
-            this.textBoxPLName.TabIndex = 0;
+            this.textBoxRoleGroupName.Properties.MaxLength = 40;
+            this.textBoxRoleGroupName.Size = new Size(531, 20);
+            this.textBoxRoleGroupName.TabIndex = 0;
             // 
-            // labelPlaylistDescription
+            // labelRoleGroupDescription
             // 
-            this.labelPlaylistDescription.Anchor = AnchorStyles.Left;
-            this.labelPlaylistDescription.Location = new Point(11, 56);
-            this.labelPlaylistDescription.Name = "labelPlaylistDescription";
-            this.labelPlaylistDescription.Size = new Size(49, 13);
-            this.labelPlaylistDescription.TabIndex = 43;
-            this.labelPlaylistDescription.Text = "Описание";
+            this.labelRoleGroupDescription.Anchor = AnchorStyles.Left;
+            this.labelRoleGroupDescription.Location = new Point(11, 56);
+            this.labelRoleGroupDescription.Name = "labelRoleGroupDescription";
+            this.labelRoleGroupDescription.Size = new Size(49, 13);
+            this.labelRoleGroupDescription.TabIndex = 43;
+            this.labelRoleGroupDescription.Text = "Описание";
             // 
-            // textBoxPlaylistDescription
+            // textBoxRoleGroupDescription
             // 
-            this.textBoxPlaylistDescription.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            this.textBoxPlaylistDescription.Location = new Point(11, 75);
-            this.textBoxPlaylistDescription.Name = "textBoxPlaylistDescription";
-            this.textBoxPlaylistDescription.Properties.AllowNullInput = DefaultBoolean.True;
-            this.textBoxPlaylistDescription.Properties.MaxLength = 100;
-            this.textBoxPlaylistDescription.Size = new Size(531, 179);
-            this.textBoxPlaylistDescription.TabIndex = 42;
+            this.textBoxRoleGroupDescription.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            this.textBoxRoleGroupDescription.Location = new Point(11, 75);
+            this.textBoxRoleGroupDescription.Name = "textBoxRoleGroupDescription";
+            this.textBoxRoleGroupDescription.Properties.AllowNullInput = DefaultBoolean.True;
+            this.textBoxRoleGroupDescription.Properties.MaxLength = 100;
+            this.textBoxRoleGroupDescription.Size = new Size(531, 179);
+            this.textBoxRoleGroupDescription.TabIndex = 42;
             // 
             // xtraTabControlMain
             // 
@@ -279,12 +279,12 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Other
             this.Text = "ModifyRolesGroups";
             ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).EndInit();
             this.panelControl2.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.mdPLProgress.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mdRoleGroupProgress.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
             this.xtraTabPageGeneral.ResumeLayout(false);
             this.xtraTabPageGeneral.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.textBoxPLName.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.textBoxPlaylistDescription.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBoxRoleGroupName.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBoxRoleGroupDescription.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.xtraTabControlMain)).EndInit();
             this.xtraTabControlMain.ResumeLayout(false);
             this.ResumeLayout(false);
