@@ -86,7 +86,10 @@ namespace Program.Tests
             foreach (var screen in screens)
             {
                 ClickMenuItem(mainForm, screen.Key);
-                Pump(() => mainForm.MdiChildren.Any(f => f.GetType() == screen.Value));
+                // Each screen loads before the next opens: the server stand-in's net.tcp listener
+                // under Mono can lose a connection that comes in while another one closes.
+                Pump(() => mainForm.MdiChildren.Any(f => f.GetType() == screen.Value)
+                    && mainForm.MdiChildren.OfType<BaseForm>().All(f => !f.InProgress));
             }
             Assert.That(mainForm.MdiChildren.Length, Is.EqualTo(screens.Count));
 
