@@ -86,10 +86,7 @@ namespace Program.Tests
             foreach (var screen in screens)
             {
                 ClickMenuItem(mainForm, screen.Key);
-                // Each screen loads before the next opens: the server stand-in's net.tcp listener
-                // under Mono can lose a connection that comes in while another one closes.
-                Pump(() => mainForm.MdiChildren.Any(f => f.GetType() == screen.Value)
-                    && mainForm.MdiChildren.OfType<BaseForm>().All(f => !f.InProgress));
+                Pump(() => mainForm.MdiChildren.Any(f => f.GetType() == screen.Value));
             }
             Assert.That(mainForm.MdiChildren.Length, Is.EqualTo(screens.Count));
 

@@ -73,6 +73,7 @@ namespace AppServer
                 MaxConcurrentInstances = 1000
             });
             host.Open();
+            MonoListener.Mend(host);
             return host;
         }
     }
