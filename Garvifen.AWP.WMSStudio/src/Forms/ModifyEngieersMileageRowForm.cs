@@ -261,6 +261,11 @@ namespace Garvifen.AWP.WMSStudio.Forms
                 {
                     type = workTypesEdit.WorkTypeUse.Value;
                 }
+                // A row whose components were already moved is saved without moving them again.
+                if (EngineerMileageRow.IsUseComponent)
+                {
+                    type = 0;
+                }
                 
                 
             }
@@ -294,10 +299,7 @@ namespace Garvifen.AWP.WMSStudio.Forms
 
                 EngineerMileageRow.TimeOccured = (DateTime?)DateEditFrom.EditValue;
                 // Используется компонент при снятии и установке
-                if (comboObjectTypeOutOf.Enabled || comboObjectTypeInstalled.Enabled)
-                {
-                    EngineerMileageRow.IsUseComponent = true;
-                }
+                bool isUseComponent = comboObjectTypeOutOf.Enabled || comboObjectTypeInstalled.Enabled;
                
                 if (comboObjectTypeOutOf.SelectedItem != null)
                 {
@@ -310,6 +312,7 @@ namespace Garvifen.AWP.WMSStudio.Forms
                 var objectsToOut = new List<WMSObject>();
                 var objectsToInstalled = new List<WMSObject>();
                 var wmsObjectsBank = new List<WMSObjectShort>();
+                var transferUsers = type == 6 ? usersControl.GetUsers() : null;
                 // Location 1 is used for objects written in as removed and for the current user's
                 // objects being discarded.
                 var loc = WMSLoc.FirstOrDefault(q => q.LocationId == 1);
@@ -418,42 +421,42 @@ namespace Garvifen.AWP.WMSStudio.Forms
                         return;
                     }
                     var user = users.FirstOrDefault();
-                    // This LoadData call does not wait for its result. The outer LoadData on line
-                    // 386 is started right after it, so the save can run before this callback has
-                    // added anything to objectsToInstalled. In that case the relocation for type 6
-                    // is skipped, because its list is empty.
-                    LoadData(client =>
-                    {
-                        wmsObjectsBank = client.GetWmsObjectsByUser(6, user.UserID);
-                      
-                        Helpers.InvokeMethod(this, () =>
-                        {
-                            // Type 6 looks in the selected user's stock at location 6 for the
-                            // model chosen as removed (ObjectModelIdWriteOff), not the installed
-                            // one. The object then moves to location 1 under the current user.
-                            var findWmsObject =
-                               wmsObjectsBank.FindAll(q => q.WmsObjectModelId == EngineerMileageRow.ObjectModelIdWriteOff).
-                               FirstOrDefault();
-                            if (findWmsObject == null)
-                            {
-                                XtraMessageBox.Show(@"Нет доступного оборудования для списания");
-                                return;
-                            }
-                            WMSObject wmsObjectIn = new WMSObject
-                            {
-                                ObjectId = findWmsObject.WmsObjectId,
-                                Location = WMSLoc.FirstOrDefault(q => q.LocationId == 1),
-                                ObjectPerson = new WMSAccountablePerson { AccountablePersonId = UserContext.User.UserID },
-                                Comment = memoComment.Text
-                            };
-                            objectsToInstalled.Add(wmsObjectIn);
-                        });
-                    },menuItemsProgress,buttonOK,buttonCancel,menuItemsProgress);
+                    // The selected user's stock at location 6 is looked up in the save call below,
+                    // before the row is written.
                    
                 }
                 LoadData(client =>
                 {
-                    // The row is saved first, because the returned id i links the discarded
+                    if (type == 6)
+                    {
+                        wmsObjectsBank = client.GetWmsObjectsByUser(6, transferUsers.FirstOrDefault().UserID);
+                        // Type 6 looks in the selected user's stock at location 6 for the
+                        // model chosen as removed (ObjectModelIdWriteOff), not the installed
+                        // one. The object then moves to location 1 under the current user.
+                        var findWmsObject =
+                           wmsObjectsBank.FindAll(q => q.WmsObjectModelId == EngineerMileageRow.ObjectModelIdWriteOff).
+                           FirstOrDefault();
+                        if (findWmsObject == null)
+                        {
+                            Helpers.InvokeMethod(this, () =>
+                            {
+                                XtraMessageBox.Show(@"Нет доступного оборудования для списания");
+                            });
+                            return;
+                        }
+                        objectsToInstalled.Add(new WMSObject
+                        {
+                            ObjectId = findWmsObject.WmsObjectId,
+                            Location = WMSLoc.FirstOrDefault(q => q.LocationId == 1),
+                            ObjectPerson = new WMSAccountablePerson { AccountablePersonId = UserContext.User.UserID },
+                            Comment = EngineerMileageRow.Comment
+                        });
+                    }
+                    if (isUseComponent)
+                    {
+                        EngineerMileageRow.IsUseComponent = true;
+                    }
+                    // The row is saved before the inventory calls, because the returned id i links the discarded
                     // objects on lines 400 and 408. The inventory calls after it run only after
                     // the row write has returned.
                     int? i = client.ModifyEngineersMileageRows(EngineerMileageRow);
