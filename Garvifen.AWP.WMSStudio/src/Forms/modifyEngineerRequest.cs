@@ -112,6 +112,11 @@ namespace Garvifen.AWP.WMSStudio.Forms
             // check below rejects all of these.
             int.TryParse(textCount.Text, out count);
             ResultRequest.Count = count;
+            if (comboObject.SelectedIndex < 0)
+            {
+                MessageBox.Show("Выберите устройство");
+                return;
+            }
             ResultRequest.ObjectModelId =
                 (int)
                 ((WMSObjectModel) comboObject.Properties.Items[comboObject.SelectedIndex].Value).ObjectModelId;
@@ -127,8 +132,8 @@ namespace Garvifen.AWP.WMSStudio.Forms
                          {
                              client.ModifyEngineersRequest(ResultRequest);
                              if (InvokeRequired) BeginInvoke(new Action(RefreshData));                             
+                             BeginInvoke(new Action(() => DialogResult = System.Windows.Forms.DialogResult.OK));
                          }, menuItemsProgress, buttonOK, buttonCancel, menuItemsProgress);            
-            DialogResult = System.Windows.Forms.DialogResult.OK;
         }
 
         protected override void Dispose(bool disposing)
