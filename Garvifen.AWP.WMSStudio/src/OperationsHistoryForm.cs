@@ -95,14 +95,13 @@ namespace Garvifen.AWP.WMSStudio
 
                         if (!InvokeRequired) return;
 
-                           // The removed row is the one focused when this delegate runs on the UI
-                           // thread, not the one whose id was sent; if focus moved while the
-                           // cancel ran, a different row leaves the list.
+                           // The removed row is the one whose id was sent, whatever row is
+                           // focused when this delegate runs on the UI thread.
                            BeginInvoke(new Action(() =>
                            {
-                               // GetDataSourceRowIndex maps the view row handle, which changes
-                               // with sorting and grouping, to the index in _operationsList.
-                               _operationsList.RemoveAt(_operationsList.IndexOf(_operationsList[gridView.GetDataSourceRowIndex(gridView.FocusedRowHandle)]));
+                               // The entry is found by its operation id, which does not change
+                               // with sorting and grouping.
+                               _operationsList.RemoveAll(op => op.Operation_id == (decimal)((object[])(e.Argument as BWParams).Argument)[1]);
                                 RefreshData();
       
                            }
