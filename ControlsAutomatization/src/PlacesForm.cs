@@ -82,12 +82,15 @@ namespace Garvifen.AWP.WMSStudio
 
         /// <summary>
         /// Reads the settings section from the application's .config file, found by file name in
-        /// the current directory. DTD processing is prohibited while the file is parsed. If the
+        /// the current directory, else next to the executable. DTD processing is prohibited while
+        /// the file is parsed. If the
         /// section is absent, indexing [0] yields null and the call throws.
         /// </summary>
         public IDictionary GetCallerenSettings()
         {
             var filename = Path.GetFileName(Application.ExecutablePath) + ".config";
+            if (!File.Exists(filename))
+                filename = Application.ExecutablePath + ".config";
 
             var doc = new XmlDocument();
             doc.Load(new XmlTextReader(filename) { DtdProcessing = DtdProcessing.Prohibit });
@@ -399,7 +402,8 @@ namespace Garvifen.AWP.WMSStudio
                     case 1:
                     case 2:
                     case 3:
-                        _placeId = client.ModifyPlace((Place)e[1]);
+                        var savedPlace = (Place)e[1];
+                        _placeId = client.ModifyPlace(savedPlace);
 
                         if (InvokeRequired)
                             BeginInvoke(new Action(
@@ -407,12 +411,15 @@ namespace Garvifen.AWP.WMSStudio
                                 {
                                     if (_placeId != null)
                                     {
-                                        _newPlace.PlaceID = _placeId.Value;
-                                        _places.Add(_newPlace);
+                                        if ((int)e[0] == 3)
+                                        {
+                                            savedPlace.PlaceID = _placeId.Value;
+                                            _places.Add(savedPlace);
+                                        }
 
                                         RefreshData();
 
-                                        treeListPlaces.SetFocusedNode(treeListPlaces.FindNodeByKeyID(_newPlace.PlaceID));
+                                        treeListPlaces.SetFocusedNode(treeListPlaces.FindNodeByKeyID(savedPlace.PlaceID));
                                     }
                                 }));
                         break;
