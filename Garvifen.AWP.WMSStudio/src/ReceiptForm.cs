@@ -137,6 +137,7 @@ namespace Garvifen.AWP.WMSStudio
 
             // One record is created per unit. For example, a quantity of 3 adds three WMSObject
             // entries sharing the model, person and location.
+            Objects = new List<WMSObject>();
             for (int iter = 0; iter < qty; iter++)
             {
                 var o = new WMSObject();
