@@ -124,6 +124,7 @@ namespace Garvifen.AWP.WMSStudio
 
             // Each device in the grid becomes a separate warehouse object. An empty list saves the
             // terminal alone.
+            Objects = new List<WMSObject>();
             foreach (var wOm in _kiosksDevicesList)
             {
                 Objects.Add(new WMSObject
