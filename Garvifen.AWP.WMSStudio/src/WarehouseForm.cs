@@ -143,10 +143,9 @@ namespace Garvifen.AWP.WMSStudio
 
 		private void RefreshData()
 		{
-			// An empty or null result leaves the previous rows on screen, since the grid is not
-			// rebound.
-			if (ObjectsListSorted == null || ObjectsListSorted.Count == 0)
-				return;
+			// An empty or null result is bound as an empty list, so the grid and counters clear.
+			if (ObjectsListSorted == null)
+				ObjectsListSorted = new List<WMSObjectSorted>();
 
 			// The focused object id is captured before rebinding because replacing DataSource
 			// rebuilds nodes, and focus is then restored by NodeId through the key field.
@@ -288,7 +287,7 @@ namespace Garvifen.AWP.WMSStudio
 					if (formModifyDevice.ShowDialog() == DialogResult.OK)
 					{
 						var id = ObjectsListSorted.FindIndex(o => o.ObjectId == obj.ObjectId);
-						ObjectsListSorted[id] = new WMSObjectSorted(formModifyDevice.Result) { NodeId = ObjectsListSorted[id].NodeId };
+						ObjectsListSorted[id] = new WMSObjectSorted(formModifyDevice.Result) { NodeId = ObjectsListSorted[id].NodeId, ParentNodeId = ObjectsListSorted[id].ParentNodeId };
 						RefreshData();
 					}
 				}
