@@ -178,6 +178,8 @@ namespace ControlsAutomatization
         {
             // The type setter resets the index to -1 before it assigns the list, so this branch
             // can run while accountPersonDataSource is still unset.
+            if (accountPersonDataSource == null)
+                return;
             if (comboAccountPersonType.SelectedIndex != -1)
             {
                 decimal persontypeid = ((WMSAccountablePersonType)comboAccountPersonType.Properties.Items[comboAccountPersonType.SelectedIndex].Value).AccountablePersonTypeId;
