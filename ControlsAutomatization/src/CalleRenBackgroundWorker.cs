@@ -127,7 +127,8 @@ namespace ControlsAutomatization
                 {
                     // The cast throws when the sender is not a Form; the outer catch then skips
                     // the whole restore.
-                    if (e.Result is BWParams && Helpers.GetParentForm((Form)(e.Result as BWParams).Sender) != null)
+                    BWParams bwParams = e.Error == null ? e.Result as BWParams : new BWParams { Sender = Sender };
+                    if (bwParams != null && Helpers.GetParentForm((Form)bwParams.Sender) != null)
                     {
 
                         foreach (Control control in DisableComponentsInWork)
