@@ -30,7 +30,7 @@ namespace ControlsAutomatization
                     // A part that overflows Int64 is rethrown as a general exception carrying a
                     // user message.
                     if (encCassetteTE.EditValue != null)
-                        str = encCassetteTE.EditValue.ToString().Split(',').Aggregate(str, (current, t) => current + ((current.Length > 0 ? " " : "") + Convert.ToInt64(t)));
+                        str = encCassetteTE.EditValue.ToString().Split(',').Where(t => !string.IsNullOrWhiteSpace(t)).Aggregate(str, (current, t) => current + ((current.Length > 0 ? " " : "") + Convert.ToInt64(t)));
                 }
                 catch (OverflowException){ throw new Exception("Номер касеты недопустимо большой !"); }
 
