@@ -205,7 +205,7 @@ namespace ControlsAutomatization
 				var deviceConfiguration = new DeviceConfiguration()
 				{
 					DispenserType = comboBoxDispenserType.SelectedItem?.ToString(),
-					AutoSettlementTime = $"{dt.Value.Hour:00}:{dt.Value.Minute:00}",
+					AutoSettlementTime = dt.HasValue ? $"{dt.Value.Hour:00}:{dt.Value.Minute:00}" : null,
 					CardReaderUrl = string.IsNullOrEmpty(buttonCardReaderUrl.Text) ? null : buttonCardReaderUrl.Text,
 					UseBarcodeScanner = boolUseBarcodeScanner.Value,
 					UsePosTerminal = boolUsePosTerminal.Value,
