@@ -97,9 +97,10 @@ namespace ControlsAutomatization.Components
                         kb.Check = false;
                     }
 
+                    _parentButtons1 = new List<KioskButtonCheck>();
                     foreach (var bu in value)
                     {
-                        _parentButtons1 = _parentButtons.Where(o => o.ButtonId == bu.ParentButtonId).ToList();
+                        _parentButtons1.AddRange(_parentButtons.Where(o => o.ButtonId == bu.ParentButtonId));
                     }
                     
                     foreach (KioskButtonCheck kb in _parentButtons1)
@@ -305,6 +306,11 @@ namespace ControlsAutomatization.Components
                 if (!AllowCheck) return;
                 // Space does the same single pick as a double-click on the row indicator.
                 var dataIndex = gridViewButtons.GetDataSourceRowIndex(gridViewButtons.FocusedRowHandle);
+                if (dataIndex < 0)
+                {
+                    e.Handled = true;
+                    return;
+                }
                 foreach (var button in ButtonsList)
                 {
                     button.Check = false;
