@@ -219,7 +219,7 @@ namespace ControlsAutomatization.Components.FormsControls.Edit {
         }
 
         public void LoadData(AdminServiceClient client) {
-            services = client.GetServicePageDefLangParams(); 
+            services = client.GetServicePageDefLangParams() ?? services;
             ShowData();
         }
 
