@@ -452,7 +452,7 @@ namespace ControlsAutomatization.Components.FormsControls.List
             {
                 // Space toggles the focused row's selection. The explicit changeGridSelectValue
                 // call follows SelectRow or UnselectRow, which may already have raised
-                // SelectionChanged.
+                // SelectionChanged, so it runs only when the stored selection still disagrees.
                 int rowHandle = gridViewDealer.FocusedRowHandle;
                 Dealer dealer = gridViewDealer.GetFocusedRow() as Dealer;
 
@@ -462,12 +462,18 @@ namespace ControlsAutomatization.Components.FormsControls.List
                     { 
                         
                         gridViewDealer.UnselectRow(rowHandle);
-                        changeGridSelectValue(dealer);
+                        if (selectedDealers.Contains(dealer))
+                        {
+                            changeGridSelectValue(dealer);
+                        }
                     }
                     else
                     {  
                         gridViewDealer.SelectRow(rowHandle);
-                        changeGridSelectValue(dealer);
+                        if (!selectedDealers.Contains(dealer))
+                        {
+                            changeGridSelectValue(dealer);
+                        }
                     
                     }
 
@@ -524,6 +530,7 @@ namespace ControlsAutomatization.Components.FormsControls.List
 
             // The guard is set for the rest of the handler, so checking the box below does not
             // trigger a grid rebuild.
+            bool wasChanging = changing;
             changing = true;
 
             List<Dealer> collection = (List<Dealer>) gridViewDealer.DataSource;
@@ -562,7 +569,7 @@ namespace ControlsAutomatization.Components.FormsControls.List
 
             checkDealerAll.Checked = allSelected;
 
-            changing = false;
+            changing = wasChanging;
         }
 
         private int GetSelectedGridViewDealer()
