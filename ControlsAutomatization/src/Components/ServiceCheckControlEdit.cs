@@ -329,9 +329,9 @@ namespace ControlsAutomatization.Components
             // SelectedServices is null only in design mode, so the toggle does nothing in the
             // designer.
             if (SelectedServices == null) return;
-            // "Check all" stores the services list itself as the selection, not a copy. Later
-            // checkbox edits then add to or remove from services too.
-            SelectedServices = checkEditCheckAll.Checked ? services : new List<Service>();
+            // "Check all" stores a copy of the services list as the selection, so later
+            // checkbox edits change only the selection.
+            SelectedServices = checkEditCheckAll.Checked ? new List<Service>(services) : new List<Service>();
             popupContainerEdit1.Text = GetReportValue();
             gridControlServices.RefreshDataSource();
         }
