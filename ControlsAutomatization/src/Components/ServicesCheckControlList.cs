@@ -94,6 +94,7 @@ namespace ControlsAutomatization.Components
             {
                 new ServiceCheck(serv) {Check = true}
             };
+            RefreshComboServices();
         }
 
         public class ServiceCheck : Service
@@ -206,6 +207,10 @@ namespace ControlsAutomatization.Components
                     return;
                 }
                 int index = gridViewServices.GetDataSourceRowIndex(gridViewServices.FocusedRowHandle);
+                if (index < 0 || gridControlServices.DataSource == null)
+                {
+                    return;
+                }
                 foreach (var serviceCheck in ServicesList)
                 {
                     serviceCheck.Check = false;
