@@ -106,7 +106,8 @@ namespace ControlsAutomatization
                     o =>
                         (textEditFilter.EditValue == null || string.IsNullOrEmpty((string)textEditFilter.EditValue) ||
                          o.DealerName.ToLower().Contains(((string)textEditFilter.EditValue).ToLower())) &&
-                        (!checkEditActive.Checked || o.Active == checkEditActive.Checked))
+                        (!checkEditActive.Checked || o.Active == checkEditActive.Checked) &&
+                        (FinSystems.EditValue == null || Equals(o.FinSystem, FinSystems.EditValue)))
                 .OrderBy(p => p.DealerName)
                 .ToList();
 
