@@ -112,7 +112,7 @@ namespace ControlsAutomatization
                 var node = DevicesTreeList.FindNodeByID(i);
                 if (node != null)
                 {
-                    if (
+                    if (node.CheckState != CheckState.Checked &&
                         selectedKioskDevices.Find(
                             kioskGroup =>
                             kioskGroup.TreeId.Equals(((DeviceTree)DevicesTreeList.GetDataRecordByNode(node)).TreeId)) != null)
