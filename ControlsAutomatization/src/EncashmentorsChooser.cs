@@ -44,7 +44,7 @@ namespace ControlsAutomatization {
         void Ok_Click(object sender, EventArgs e) {            
             // In list mode, pressing OK with no focused service does nothing and the dialog stays
             // open.
-            if (SelectedEncashmentor !=null && !KioskId.HasValue)
+            if (SelectedEncashmentor !=null && EncKiosks != null)
             {
                 LoadData(client =>
                              {
@@ -79,7 +79,7 @@ namespace ControlsAutomatization {
             }
             // In single-kiosk mode, OK closes the dialog without selecting kiosks or touching
             // capacity.
-            if (KioskId.HasValue)
+            if (EncKiosks == null)
             {
                 Helpers.InvokeMethod(this, () =>
                 {                    
