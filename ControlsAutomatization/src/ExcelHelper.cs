@@ -25,9 +25,15 @@ namespace ControlsAutomatization
         public static DataTable ReadExcel(this Form form, string filePath, DataColumn[] columns = null)
         {
             SplashScreenManager.ShowForm(form, typeof(LoadingForm), true, true, false);
-            DataTable table = ReadExcel(filePath, columns);
-            SplashScreenManager.CloseForm(false, 0, form);
-            return table;
+            try
+            {
+                DataTable table = ReadExcel(filePath, columns);
+                return table;
+            }
+            finally
+            {
+                SplashScreenManager.CloseForm(false, 0, form);
+            }
         }
 
         public static DataTable ReadExcel(string filePath, DataColumn[] columns = null)
@@ -94,8 +100,8 @@ namespace ControlsAutomatization
                 if (workbook != null)
                 {
                     workbook.Close(false, Type.Missing, Type.Missing);
-                    excelApp.Quit();
                 }
+                excelApp.Quit();
 
                 // Every COM reference is released and then a collection is forced, so the hidden
                 // Excel process can exit.
