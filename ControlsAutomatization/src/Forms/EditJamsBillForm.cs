@@ -43,11 +43,11 @@ namespace ControlsAutomatization.Forms {
         #region Поведение
         public override void OnShownData(object sender, EventArgs eventArgs) {
             LoadData(client => {
-                // Review mode fetches the claim by request id. FirstOrDefault yields null when
-                // nothing matches, and the field reads below would then fail.
+                // Review mode fetches the claim by request id. When nothing matches, an empty
+                // claim is shown instead.
                 if (_requestId!=null) {
                     _jamsBill =
-                        client.GetJamsBills(null, null, null, _requestId).FirstOrDefault();
+                        client.GetJamsBills(null, null, null, _requestId).FirstOrDefault() ?? new JamsBill();
                 }
                 // Control updates are marshalled back to the UI thread, since LoadData runs its
                 // callback on another thread.
@@ -131,6 +131,11 @@ namespace ControlsAutomatization.Forms {
                 }
             }
             else {
+                decimal notPassedSum;
+                if (!decimal.TryParse(NotPassedSum.Text, out notPassedSum)) {
+                    XtraMessageBox.Show(this, "Введите числовое значение суммы.");
+                    return;
+                }
                 // The status combo lists its items in the order 0, 1, 4, 3, 2, so a list index is
                 // not the stored status.
                 var buttonValue = buttonEditStatus.EditValue as int?;
@@ -143,8 +148,8 @@ namespace ControlsAutomatization.Forms {
                 _jamsBill.Decision = Decision.Text;
                 _jamsBill.CustomerNotification = CustomerNotification.Text;
                 _jamsBill.TelNumber = TelNumber.Text;
-                // Convert.ToDecimal throws on text that is not a number, including an empty field.
-                _jamsBill.NotPassedSum = Convert.ToDecimal(NotPassedSum.Text);
+                // The sum was parsed above; text that is not a number stops the save there.
+                _jamsBill.NotPassedSum = notPassedSum;
                 _jamsBill.SituationDescr = SituationDescr.Text;
                 _jamsBill.Denomination = textDenomination.Text;
                 // Committing edits runs through LoadData; DialogResult is set only inside the
