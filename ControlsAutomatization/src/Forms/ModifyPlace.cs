@@ -143,10 +143,9 @@ namespace ControlsAutomatization.Forms {
 						if (_place != null){
 							textKoatuu.Text = _place.Koatuu;
 							textEditKatottg.Text = _place.Katottg;
-							// Spaces are stripped before prefix matching, so the trimmed prefixes
-							// ("с.", "м.") are searched for. Example: "с. Ромашки" becomes
-							// "с.Ромашки", which selects Village and leaves "Ромашки".
-							textEditPlaceName.Text = _place.PlaceName.Replace(" ", string.Empty);
+							// The trimmed prefixes ("с.", "м.") are searched for and the rest is
+							// trimmed. Example: "с. Ромашки" selects Village and leaves "Ромашки".
+							textEditPlaceName.Text = _place.PlaceName;
 							if (_place.PlaceType == 2){
 								// This restarts from the stored name with its spaces, so "Name
 								// р-н" gives "Name " with a trailing space.
@@ -160,7 +159,7 @@ namespace ControlsAutomatization.Forms {
 									{
 										comboBoxEditLocalityType.SelectedItem = StringEnum.GetStringValue(localityType);
 									}
-									textEditPlaceName.Text = textEditPlaceName.Text.Replace(StringEnum.GetStringValue(localityType).Trim(), string.Empty);
+									textEditPlaceName.Text = textEditPlaceName.Text.Replace(StringEnum.GetStringValue(localityType).Trim(), string.Empty).Trim();
 								}
 							}
 						}
@@ -218,10 +217,10 @@ namespace ControlsAutomatization.Forms {
 		}
 
 		private void comboBoxEditPlaceTypes_SelectedValueChanged(object sender, EventArgs e) {
-			// Indices refer to the sorted caption list (Sorted = true), not to the enum values,
-			// and items removed for levels 1 to 3 shift them.
-			comboBoxEditLocalityType.Enabled = comboBoxEditPlaceTypes.SelectedIndex != 1 && comboBoxEditPlaceTypes.SelectedIndex != 3;
-			gridPsCities.Enabled =comboBoxEditPlaceTypes.SelectedIndex != 1 && comboBoxEditPlaceTypes.SelectedIndex != 3;
+			// The selected caption is compared, since items removed for levels 1 to 3 shift the
+			// indices of the sorted list.
+			comboBoxEditLocalityType.Enabled = (string)comboBoxEditPlaceTypes.SelectedItem == StringEnum.GetStringValue(PlaceTypes.Locality);
+			gridPsCities.Enabled = (string)comboBoxEditPlaceTypes.SelectedItem == StringEnum.GetStringValue(PlaceTypes.Locality);
         }
 
 		private void ModifyPlace_Load(object sender, EventArgs e) {
