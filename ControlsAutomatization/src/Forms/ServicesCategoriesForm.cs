@@ -166,6 +166,7 @@ namespace ControlsAutomatization.Forms
                                     // Only the focused node is removed; the list is not reloaded
                                     // from the server. This relies on focus not having moved while
                                     // the delete call was running.
+                                    servicesCategorieses.RemoveAll(o => o.ServiceCategoryId == (decimal)e[1]);
                                     treeListPlaces.DeleteNode(treeListPlaces.FocusedNode);
 
                                     if (servicesCategorieses.Count == 0)
@@ -228,7 +229,7 @@ namespace ControlsAutomatization.Forms
                             {
                                 ServiceCategoryName = modifyServicesCategoriesForm.ServiceCategoryName,
                                 FmPaymentsCount = modifyServicesCategoriesForm.FmPaymentsCount,
-                                ParentServiceCategoryId = servicesCategorieses[serviceNode.Id].ServiceCategoryId, 
+                                ParentServiceCategoryId = GetService(serviceNode).ServiceCategoryId, 
                                 FmPaymentsAmount = modifyServicesCategoriesForm.FmPaymentsAmount,
                                 MerchantCategoryCodes = modifyServicesCategoriesForm.MerchantCategoryCodes,
                                 FmNonCashPaymentsAmount = modifyServicesCategoriesForm.FmPaymentsAmountnonCash,
@@ -236,6 +237,7 @@ namespace ControlsAutomatization.Forms
                                 FmNonCashPaymentsAmountVerified = modifyServicesCategoriesForm.FmNonCashPaymentsAmountVerified,
                                 FmPaymentsAmountVerified = modifyServicesCategoriesForm.FmPaymentsAmountVerified,
                                 VerificationAllowed = modifyServicesCategoriesForm.VerificationAllowed,
+                                ServiceCategoryAccountTypes = modifyServicesCategoriesForm.ServiceCategoryAccountTypes,
                                 FmPaymentsCountDiff = modifyServicesCategoriesForm.FmPaymentsCountDiff,
                                 SplitDiffPayee = modifyServicesCategoriesForm.SplitDiffPayee,
                                 FmPaymentsAmountDiff = modifyServicesCategoriesForm.FmPaymentsAmountDiff,
@@ -347,7 +349,7 @@ namespace ControlsAutomatization.Forms
                     resultPlaces.Add(newServicesCategoriesItem);
                     TreeListNode parentNode = treeListPlaces.FindNodeByKeyID(newServicesCategoriesItem.ParentServiceCategoryId);
                     if (parentNode == null) break;
-                    newServicesCategoriesItem = servicesCategorieses[parentNode.Id];
+                    newServicesCategoriesItem = GetService(parentNode);
                 }
                 DialogResult = DialogResult.OK;
             }
@@ -466,13 +468,12 @@ namespace ControlsAutomatization.Forms
                 if (hit.HitInfoType == HitInfoType.Row && hit.Node != null)
                 {
                     TreeListNode targetNode = hit.Node;
-                    var sourcePlacement = servicesCategorieses[dragNode.Id];
-                    var targetPlacement = servicesCategorieses[targetNode.Id];
+                    var sourcePlacement = GetService(dragNode);
+                    var targetPlacement = GetService(targetNode);
 
-                    // The new parent is assigned before the confirmation and the check below.
+                    // The new parent is assigned only after the check and the confirmation below.
                     // Dropping a category onto a node whose parent is that category itself is
                     // ignored.
-                    sourcePlacement.ParentServiceCategoryId = targetPlacement.ServiceCategoryId;
                     if (sourcePlacement.ServiceCategoryId == targetPlacement.ParentServiceCategoryId)
                         return;
 
@@ -481,6 +482,7 @@ namespace ControlsAutomatization.Forms
                             sourcePlacement.ServiceCategoryName, targetPlacement.ServiceCategoryName), "Внимание",
                             MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                     {
+                        sourcePlacement.ParentServiceCategoryId = targetPlacement.ServiceCategoryId;
                         RunWorkerAsync(new object[]
                         {
                             2, sourcePlacement
@@ -517,8 +519,8 @@ namespace ControlsAutomatization.Forms
                 if (hit.HitInfoType == HitInfoType.Row && hit.Node != null)
                 {
                     TreeListNode targetNode = hit.Node;
-                    var sourcePlacement = servicesCategorieses[dragNode.Id];
-                    var targetPlacement = servicesCategorieses[targetNode.Id];
+                    var sourcePlacement = GetService(dragNode);
+                    var targetPlacement = GetService(targetNode);
 
                     if (targetPlacement.ServiceCategoryId == sourcePlacement.ServiceCategoryId
                         || targetPlacement.ServiceCategoryId == sourcePlacement.ParentServiceCategoryId)
