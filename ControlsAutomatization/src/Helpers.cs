@@ -372,9 +372,8 @@ namespace ControlsAutomatization
             if (view == null || view.SelectedRowsCount == 0) return;
             foreach (int rowHandle in view.GetSelectedRows())
             {
-                // Negative handles are group rows and are skipped; a null cell value would throw
-                // on ToString.
-                if (rowHandle > -1)
+                // Negative handles are group rows and are skipped, as are null cell values.
+                if (rowHandle > -1 && view.GetRowCellValue(rowHandle, column) != null)
                     list.Add(view.GetRowCellValue(rowHandle, column).ToString());
             }
             // Duplicate values are removed before joining with commas.
