@@ -285,11 +285,17 @@ namespace ControlsAutomatization
                     else if (node.Tag!=null)
                     {
                         // A node that is not checked but carries a Tag was explicitly unchecked
-                        // under a checked ancestor. It is returned with its KioskGroupId negated
-                        // on the bound record itself, so callers see a negative ID as an exclusion
-                        // (for example, 12 becomes -12).
-                        item.KioskGroupId = -item.KioskGroupId;
-                        list.Add(item);
+                        // under a checked ancestor. It is returned as a copy with its KioskGroupId
+                        // negated, leaving the bound record as it is, so callers see a negative ID
+                        // as an exclusion (for example, 12 becomes -12).
+                        list.Add(new KioskGroup
+                        {
+                            KioskGroupId = -item.KioskGroupId,
+                            KioskGroupName = item.KioskGroupName,
+                            ParentKioskGroupId = item.ParentKioskGroupId,
+                            SortOrder = item.SortOrder,
+                            NotUse = item.NotUse
+                        });
                     }
                 }
             }
