@@ -99,7 +99,7 @@ namespace ControlsAutomatization
                                                                     // equals the kiosk count. With 3 kiosks and values
                                                                     // 5, 5, 5 the first row is shown with 5. With 5, 5,
                                                                     // 6 a copy with a null value is shown instead.
-                                                                    if (_currParamsList != null && _currParamsList.Count(o => o.ParamDictId == param.ParamDictId) == _kiosks.Count)
+                                                                    if (_currParamsList != null && _kiosks != null && _currParamsList.Count(o => o.ParamDictId == param.ParamDictId) == _kiosks.Count)
                                                                         paramsControl1.AddParamsItem(_currParamsList.Where(o => o.ParamDictId == param.ParamDictId).GroupBy(o => o.Value).Count() == 1
                                                                                                          ? _currParamsList.Where(o => o.ParamDictId == param.ParamDictId).ToList()[0]
                                                                                                          : new ParamsItem(param.ParamId, param.ParamDictId, param.PropertyName,
