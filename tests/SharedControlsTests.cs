@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using ControlsAutomatization;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraTreeList;
 using Garvifen.AppServer.AdminService;
 using Garvifen.Common.BusinessObjects;
 using NUnit.Framework;
@@ -93,6 +94,46 @@ namespace Program.Tests
             Assert.That(chooser.AreaID, Is.EqualTo(10m));
             Assert.That(chooser.DistrictID, Is.Null);
             Assert.That(chooser.CityID, Is.EqualTo(31m));
+        }
+
+        // A group unticked under a ticked one is given as an exclusion (its id negated) on every
+        // read, as the kiosk and user forms read the groups more than once before saving.
+        [Test]
+        public void AGroupUntickedUnderATickedOneStaysExcludedOnEveryRead()
+        {
+            var groups = Host(new KioskGroupsControlList { AutoCheckChildNodes = true });
+            groups.LoadData(new AdminServiceClient());
+            groups.SelectedKioskGroups = new List<KioskGroup> { new KioskGroup { KioskGroupId = 1 } };
+            var tree = Find<TreeList>(groups, "KioskGroupsTreeList");
+            tree.FocusedNode = tree.FindNodeByKeyID(2m);
+            Call(groups, "KioskGroupsTreeList_KeyDown", tree, new KeyEventArgs(Keys.Space));
+
+            Assert.That(groups.SelectedKioskGroups.Select(g => g.KioskGroupId), Is.EquivalentTo(new[] { 1m, -2m }));
+            Assert.That(groups.SelectedKioskGroups.Select(g => g.KioskGroupId), Is.EquivalentTo(new[] { 1m, -2m }));
+        }
+
+        // A place ticked before the name filter is typed stays ticked while the filter hides it
+        // and after the filter is cleared.
+        [Test]
+        public void APlaceTickedBeforeFilteringStaysTicked()
+        {
+            var places = Host(new PlacesControlList());
+            places.LoadData(new AdminServiceClient());
+            var tree = Find<TreeList>(places, "KioskGroupsTreeList");
+            tree.FocusedNode = tree.FindNodeByKeyID(2m);
+            Call(places, "KioskGroupsTreeList_KeyDown", tree, new KeyEventArgs(Keys.Space));
+
+            var filter = Find<ButtonEdit>(places, "textEditFilter");
+            filter.EditValue = "Киевская";
+            filter.EditValue = "Киевская о";
+            filter.EditValue = null;
+
+            Assert.That(places.SelectedPlaces.Select(p => p.PlaceID), Is.EquivalentTo(new[] { 2m }));
+        }
+
+        static void Call(object target, string method, params object[] args)
+        {
+            target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
         }
 
         static T Host<T>(T control) where T : Control

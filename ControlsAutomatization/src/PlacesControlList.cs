@@ -161,10 +161,11 @@ namespace ControlsAutomatization {
                     if (this.selectedPlaces.Find(
                         kioskGroup => kioskGroup.PlaceID.Equals(((Place)this.KioskGroupsTreeList.GetDataRecordByNode(node)).PlaceID)) != null) {
 
-                        // SetCheckedNode toggles, so this ticks a node only if it is not already
-                        // checked; a node already checked, for instance by a parent's cascade,
-                        // would be unticked here.
-                        this.SetCheckedNode(node);
+                        // SetCheckedNode toggles, so it is called only for a node not already
+                        // checked, for instance by a parent's cascade.
+                        if (node.CheckState != CheckState.Checked) {
+                            this.SetCheckedNode(node);
+                        }
                     }
                 }
 
@@ -442,6 +443,8 @@ namespace ControlsAutomatization {
             // Filtering rebinds to a flat list of matches, so a match whose parent does not match
             // loses its parent link and may show as a root. Ticks are restored afterwards by
             // PlaceID from selectedPlaces.
+            // Ticks of places the current filter hides are kept; the shown ones are read from the tree.
+            this.selectedPlaces = this.selectedPlaces.Where(p => !((List<Place>)KioskGroupsTreeList.DataSource).Exists(s => s.PlaceID.Equals(p.PlaceID))).Concat(this.SelectedPlaces).ToList();
             KioskGroupsTreeList.DataSource = Places.Where(o =>
                                                           this.textEditFilter.EditValue == null ||
                                                           string.IsNullOrEmpty((string)this.textEditFilter.EditValue) ||
@@ -450,7 +453,8 @@ namespace ControlsAutomatization {
                 TreeListNode node = this.KioskGroupsTreeList.FindNodeByID(i);
                 if (node != null) {
                     if (this.selectedPlaces.Find(
-                        kioskGroup => kioskGroup.PlaceID.Equals(((Place)this.KioskGroupsTreeList.GetDataRecordByNode(node)).PlaceID)) != null) {
+                        kioskGroup => kioskGroup.PlaceID.Equals(((Place)this.KioskGroupsTreeList.GetDataRecordByNode(node)).PlaceID)) != null &&
+                        node.CheckState != CheckState.Checked) {
 
                         this.SetCheckedNode(node);
                     }
