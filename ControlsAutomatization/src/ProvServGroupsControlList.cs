@@ -30,6 +30,7 @@ namespace ControlsAutomatization
         /// Checked providers kept across refilters, in the same way as checkedServiceList.
         /// </summary>
         private List<Provider> checkedProviderList = new List<Provider>();
+        private bool syncingSelectAll;
         List<Provider> ProviderDataSource { get; set; }
         List<FinSystems> finSystemses = new List<FinSystems>();
         public List<ServicesGroups> SelectedServicesGroups { get { return servicesGroupsControl1.SelectedServicesGroups; } }
@@ -50,6 +51,8 @@ namespace ControlsAutomatization
             if (checkboxProvider.DataSource == null || checkboxService.DataSource == null)
                 return;
             CheckEdit checkEdit = (CheckEdit)sender;
+            if (syncingSelectAll)
+                return;
             if (checkProv.Checked)
             {
                 if (checkEdit.Checked)
@@ -100,7 +103,9 @@ namespace ControlsAutomatization
                 TabControlProvServ.SelectedTabPageIndex = 0;
                 // Keeps "select all" consistent with the list. Example: 3 of 3 shown providers
                 // ticked gives true, and 2 of 3 gives false.
+                syncingSelectAll = true;
                 checkProvServAll.Checked = (checkboxProvider.DataSource as List<Provider>).Count == checkboxProvider.CheckedItems.Count;
+                syncingSelectAll = false;
                 // For providers the active box means Activated == true; see RefreshData.
                 checkEditActive.Text = "Активный";
                 checkboxProvider.Focus();
@@ -134,7 +139,9 @@ namespace ControlsAutomatization
                 checkServ.Checked = checkButton.Checked;
                 checkButtonServGroup.Checked = !checkButton.Checked;
                 TabControlProvServ.SelectedTabPageIndex = 1;
+                syncingSelectAll = true;
                 checkProvServAll.Checked = (checkboxService.DataSource as List<Service>).Count == checkboxService.CheckedItems.Count;
+                syncingSelectAll = false;
                 // For services the box means NotUse == false, so the caption changes to match.
                 checkEditActive.Text = "Использ.";
                 checkboxService.Focus();
@@ -180,7 +187,7 @@ namespace ControlsAutomatization
         /// <summary>
         /// Rebuilds the visible list of the current mode from the full source. The filter text
         /// matches case-insensitively, services by ID or name and providers by name only. The
-        /// active box adds a status condition. The scheme filter is not applied here; see
+        /// active box adds a status condition, and a chosen scheme narrows the services as in
         /// FinSystems_SelectedValueChanged.
         /// </summary>
         private void RefreshData()
@@ -193,6 +200,7 @@ namespace ControlsAutomatization
                                                     o => ((textEditFilter.EditValue == null || string.IsNullOrEmpty((string)textEditFilter.EditValue))?true:o.ServiceID.ToString().Contains(((string)textEditFilter.EditValue).ToLower())
                                                           || o.ServiceName.ToLower().Contains(((string)textEditFilter.EditValue).ToLower()))
                                                           && (checkEditActive.Checked ? ((o.NotUse != checkEditActive.Checked))  : true)
+                                                          && (FinSystems.EditValue == null || Equals(o.FinSystem, FinSystems.EditValue))
                                                           ).ToList();
                 // A new DataSource drops the row check states, so kept selections are ticked again
                 // by position in the new list.
@@ -442,7 +450,7 @@ namespace ControlsAutomatization
             {
                 ids =
                     value.Split(Convert.ToChar(" "))
-                         .Select(id => new Service() {ServiceID = Convert.ToInt32(id)})
+                         .Select(id => ServiceDataSource.FirstOrDefault(s => s.ServiceID == Convert.ToInt32(id)) ?? new Service() {ServiceID = Convert.ToInt32(id)})
                          .ToList();
 
             }
@@ -500,7 +508,7 @@ namespace ControlsAutomatization
         /// <summary>
         /// Narrows the service list to the chosen financial scheme on top of the text and active
         /// filters. The match uses Equals of the service's FinSystem with the combo value. A later
-        /// RefreshData rebuilds the list without this condition.
+        /// RefreshData keeps this condition.
         /// </summary>
         private void FinSystems_SelectedValueChanged(object sender, EventArgs e)
         {
