@@ -15,10 +15,10 @@ namespace ControlsAutomatization
     {
         private List<Gateway> gateways = new List<Gateway>();
         /// <summary>
-        /// The parameterless constructor leaves this empty but not null, so the filter below keeps
-        /// no gateway.
+        /// The parameterless constructor leaves this null, so the filter below is skipped and
+        /// every gateway is kept.
         /// </summary>
-        private List<Int32> _filteredList = new List<Int32>();
+        private List<Int32> _filteredList = null;
 
         public SelectGatewayForm()
         {
