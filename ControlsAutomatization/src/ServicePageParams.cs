@@ -173,11 +173,14 @@ namespace ControlsAutomatization
                                                                // appended and no separator, so imageUrl must end
                                                                // with its own path separator. This download runs on
                                                                // the UI thread.
-                                                               var rsp = System.Net.WebRequest.Create(imageUrl + media.MultimediaFullName).GetResponse();
-                                                               var stream = rsp.GetResponseStream();
-                                                               if (stream != null)
+                                                               using (var rsp = System.Net.WebRequest.Create(imageUrl + media.MultimediaFullName).GetResponse())
+                                                               using (var stream = rsp.GetResponseStream())
                                                                {
-                                                                   _bitImg = new Bitmap(stream);
+                                                                   if (stream != null)
+                                                                   {
+                                                                       using (var img = Image.FromStream(stream))
+                                                                           _bitImg = new Bitmap(img);
+                                                                   }
                                                                }
                                                                // When the stream is null, the previously loaded
                                                                // _bitImg is shown again.
@@ -306,7 +309,7 @@ namespace ControlsAutomatization
 
         private void treeListParams_GetStateImage(object sender, GetStateImageEventArgs e)
         {
-            var check = GetCheckState(e.Node.Tag);
+            var check = e.Node.CheckState;
             if (check == CheckState.Unchecked)
                 e.NodeImageIndex = 0;
             else if (check == CheckState.Checked)
@@ -323,7 +326,7 @@ namespace ControlsAutomatization
         /// <summary>
         /// The new value is stored by type: 1 and 3 as a string, 2 as a decimal. The other field is
         /// cleared so that only one field holds the value. The node is checked when it is not
-        /// already marked Checked in its Tag.
+        /// already Checked.
         /// </summary>
         private void treeListParams_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
@@ -340,7 +343,7 @@ namespace ControlsAutomatization
                         param.StringValue = e.Value as string;
                         param.DecimalValue = null;
 
-                        if (GetCheckState(e.Node.Tag) != CheckState.Checked)
+                        if (e.Node.CheckState != CheckState.Checked)
                             SetCheckedNode(e.Node);
                     }
                     if (param.PageParamType == 2)
@@ -355,7 +358,7 @@ namespace ControlsAutomatization
                             param.DecimalValue = val;
                             param.StringValue = null;
 
-                            if (GetCheckState(e.Node.Tag) != CheckState.Checked)
+                            if (e.Node.CheckState != CheckState.Checked)
                                 SetCheckedNode(e.Node);
                         }
                         catch (Exception)
@@ -368,7 +371,7 @@ namespace ControlsAutomatization
                         param.StringValue = e.Value as string;
                         param.DecimalValue = null;
 
-                        if (GetCheckState(e.Node.Tag) != CheckState.Checked)
+                        if (e.Node.CheckState != CheckState.Checked)
                             SetCheckedNode(e.Node);
                     }
                 }
@@ -593,11 +596,14 @@ namespace ControlsAutomatization
                                                {
                                                   
 
-                                                   var rsp = System.Net.WebRequest.Create(imageUrl + media.MultimediaFullName).GetResponse();
-                                                   var stream = rsp.GetResponseStream();
-                                                   if (stream != null)
+                                                   using (var rsp = System.Net.WebRequest.Create(imageUrl + media.MultimediaFullName).GetResponse())
+                                                   using (var stream = rsp.GetResponseStream())
                                                    {
-                                                       _bitImg = new Bitmap(stream);
+                                                       if (stream != null)
+                                                       {
+                                                           using (var img = Image.FromStream(stream))
+                                                               _bitImg = new Bitmap(img);
+                                                       }
                                                    }
                                                    pictureEditControlParams.Image = _bitImg;
                                                    pictureEditControlParams.Properties.SizeMode = PictureSizeMode.Squeeze;
