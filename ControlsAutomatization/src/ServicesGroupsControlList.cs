@@ -166,7 +166,7 @@ namespace ControlsAutomatization
             for (int i = 0; i < KioskGroupsTreeList.AllNodesCount; i++)
             {
                 TreeListNode node = KioskGroupsTreeList.FindNodeByID(i);
-                if (node != null && selectedServicesGroups.Find(kioskGroup => kioskGroup.ServicesGroupsId.Equals(((ServicesGroups)KioskGroupsTreeList.GetDataRecordByNode(node)).ServicesGroupsId)) != null)
+                if (node != null && node.CheckState != CheckState.Checked && selectedServicesGroups.Find(kioskGroup => kioskGroup.ServicesGroupsId.Equals(((ServicesGroups)KioskGroupsTreeList.GetDataRecordByNode(node)).ServicesGroupsId)) != null)
                 {
                     // SetCheckedNode toggles the state rather than setting it, so it relies on the
                     // unchecking pass above having run first.
