@@ -49,14 +49,14 @@ namespace Garvifen.AWP.CalleRen.Reports.CompareMovementReport
             endDateFirst = reportDateFromDateToFirst.DateTo;
             // Each period is read and checked before the next; on any failed check the search is
             // not started, but the fields read so far stay updated.
-            if (reportDateFromDateToFirst.CheckDateToIsNull(true) || reportDateFromDateToFirst.CheckDateToIsNull(true) || !reportDateFromDateToFirst.ValidateData(true))
+            if (reportDateFromDateToFirst.CheckDateFromIsNull(true) || reportDateFromDateToFirst.CheckDateToIsNull(true) || !reportDateFromDateToFirst.ValidateData(true))
             {
                 return;
             }
             
             startDateSecond = reportDateFromDateToSecond.DateFrom;
             endDateSecond = reportDateFromDateToSecond.DateTo;
-            if (reportDateFromDateToSecond.CheckDateToIsNull(true) || reportDateFromDateToSecond.CheckDateToIsNull(true) || !reportDateFromDateToSecond.ValidateData(true))
+            if (reportDateFromDateToSecond.CheckDateFromIsNull(true) || reportDateFromDateToSecond.CheckDateToIsNull(true) || !reportDateFromDateToSecond.ValidateData(true))
             {
                 return;
             }
