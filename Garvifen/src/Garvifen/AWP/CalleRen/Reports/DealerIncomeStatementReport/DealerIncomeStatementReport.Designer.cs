@@ -489,7 +489,7 @@ namespace Garvifen.AWP.CalleRen.Reports.DealerIncomeStatementReport
             this.colCashWithoutClientComm.FieldName = "CashWithoutClientComm";
             this.colCashWithoutClientComm.Name = "colCashWithoutClientComm";
             this.colCashWithoutClientComm.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Average, "CashWithoutClientComm", "{0:n2}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "CashWithoutClientComm", "{0:n2}")});
             this.colCashWithoutClientComm.Visible = true;
             this.colCashWithoutClientComm.VisibleIndex = 2;
             // 
