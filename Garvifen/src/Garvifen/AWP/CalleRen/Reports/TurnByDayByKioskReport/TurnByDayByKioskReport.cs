@@ -156,6 +156,10 @@ namespace Garvifen.AWP.CalleRen.Reports.TurnByDayByKioskReport
                                 }
                                 else
                                 {
+                                    bar2.Visible = false;
+
+                                    ControlsAutomatization.Helpers.ChangeControlVisible(new Control[] { byDayByKioskEPC, gridControl1 }, new bool[] { true, false });
+
                                     byDayByKioskEPC.Report = (ReportByKiosk)new ReportByKiosk(reportDateFromDateToEnc.DateFrom_Report, reportDateFromDateToEnc.DateTo_Report, tranByDayData);
 
                                     ((XRControl)((ReportByKiosk)byDayByKioskEPC.Report).xrDealersText).Text = dealerNamearr;
