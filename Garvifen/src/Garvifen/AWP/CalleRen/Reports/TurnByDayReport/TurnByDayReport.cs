@@ -164,9 +164,9 @@ namespace Garvifen.AWP.CalleRen.Reports.TurnByDayReport
                         // if either is missing the step loop is skipped and RefreshData is never
                         // invoked.
                         if (!_startDate.HasValue || !_endDate.HasValue) return;
-                        // The list is cleared before the steps because each step appends to it;
+                        // A new list is made before the steps because each step appends to it;
                         // without this a second run would add to the rows of the first.
-                        _tranByDayData.Clear();
+                        _tranByDayData = new List<TranByDay>();
                         searchControl1.StartLoading(_startDate.Value, _endDate.Value);
                         
                         // The bound is inclusive, so MaxStepValue + 1 requests are made; each uses
