@@ -183,6 +183,18 @@ namespace DevExpress.XtraGrid.Columns
 
         public GridColumnSummaryItemCollection Summary { get; private set; }
 
+        /// <summary>The column's first summary (a summary of no type when it has none).</summary>
+        public GridSummaryItem SummaryItem
+        {
+            get
+            {
+                if (Summary.Count == 0)
+                    Summary.Add(new GridColumnSummaryItem(DevExpress.Data.SummaryItemType.None));
+                Summary[0].Column = this;
+                return Summary[0];
+            }
+        }
+
         /// <summary>The text of the column's first summary over the view's rows.</summary>
         public string SummaryText
         {

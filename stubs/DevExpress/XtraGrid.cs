@@ -391,6 +391,13 @@ namespace DevExpress.XtraGrid
         internal string FieldName { get; set; }
         public string DisplayFormat { get; set; }
         public object Tag { get; set; }
+        internal GridColumn Column { get; set; }
+
+        /// <summary>The summary's value over the shown rows of its column's view.</summary>
+        public object SummaryValue
+        {
+            get { return Column == null || Column.View == null ? null : Column.View.CalculateSummary(Column, this); }
+        }
     }
 
     /// <summary>The total of a column shown in the footer.</summary>

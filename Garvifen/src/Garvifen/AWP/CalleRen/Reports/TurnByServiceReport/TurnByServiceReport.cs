@@ -204,11 +204,10 @@ namespace Garvifen.AWP.CalleRen.Reports.TurnByServiceReport
         {
             GridView view = sender as GridView;
             GridSummaryItem item = e.Item as GridSummaryItem;
-            // Summary text comes from the BillsSum and PaymentsCnt footers, so those columns must
-            // keep their Sum summaries. decimal.Parse throws if either summary text is not a plain
-            // number.
-            decimal billsSum = decimal.Parse(view.Columns["BillsSum"].SummaryText);
-            decimal paymentsCnt = decimal.Parse(view.Columns["PaymentsCnt"].SummaryText);
+            // Summary values come from the BillsSum and PaymentsCnt footers, so those columns must
+            // keep their Sum summaries. A summary not yet computed counts as 0.
+            decimal billsSum = Convert.ToDecimal(view.Columns["BillsSum"].SummaryItem.SummaryValue);
+            decimal paymentsCnt = Convert.ToDecimal(view.Columns["PaymentsCnt"].SummaryItem.SummaryValue);
             // Average payment over all rows is total turnover divided by total payment count, e.g.
             // 1500 / 60 = 25. A zero count gives 0 rather than a division error.
             e.TotalValue = paymentsCnt == 0 ? 0m : billsSum / paymentsCnt;
