@@ -73,6 +73,10 @@ namespace Reports.RepReconcilationByService
             {
                 finSystemsIds = finSystems.Select(q => q.FinSystemId).ToList();
             }
+            else
+            {
+                finSystemsIds = new List<int?>();
+            }
 
             searchControl1.RunWorkerAsync(this);
         }
