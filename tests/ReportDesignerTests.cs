@@ -230,6 +230,32 @@ namespace Program.Tests
         }
 
         [Test]
+        public void ImportBesideTheExportedReportAddsACopy()
+        {
+            var file = Path.Combine(Path.GetTempPath(), "r4-" + Guid.NewGuid() + ".erep");
+            try
+            {
+                var form = ShowReportsForm();
+                FocusReport(form, "Список терминалов");
+                AnswerFileDialog(file);
+                Handle(form, "barButtonItemExport_ItemClick");
+                Pump(() => File.Exists(file) && new FileInfo(file).Length > 0);
+
+                AnswerFileDialog(file);
+                Click(Find<DropDownButton>(form, "dropDownButtonImpExp"));
+                Pump(() => new AdminServiceClient().GetRep().Count == 2);
+
+                var reports = new AdminServiceClient().GetRep();
+                Assert.That(reports.Select(r => r.Name), Is.EqualTo(new[] { "Список терминалов", "Список терминалов" }));
+                Assert.That(reports.Select(r => r.Queries.Count), Is.EqualTo(new[] { 1, 1 }));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Test]
         public void ImportOfAFileHoldingNoReportAddsNothing()
         {
             var file = Path.Combine(Path.GetTempPath(), "r4-" + Guid.NewGuid() + ".erep");

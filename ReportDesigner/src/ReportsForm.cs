@@ -605,6 +605,10 @@ namespace ReportDesigner
                     // An imported report is always placed in the focused group, whatever group it
                     // was exported from.
                     rep.Group = CurrentGroup;
+                    rep.Id = null;
+                    if (rep.Queries != null)
+                        foreach (var query in rep.Queries)
+                            query.Id = null;
                     RunWorkerAsync(new object[] { 4, rep, CurrentGroup.Id });
                 }
             }

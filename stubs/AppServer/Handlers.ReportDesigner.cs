@@ -50,6 +50,15 @@ namespace AppServer
             return report;
         }
 
+        /// <summary>DeleteRep(rep): removes the report and its queries.</summary>
+        [Handles("DeleteRep")]
+        static object DeleteReport(object[] args)
+        {
+            var report = (Rep)args[0];
+            objects.RemoveAll(o => (o is Rep && ((Rep)o).Id == report.Id) || (o is RepQuery && ((RepQuery)o).ReportId == report.Id));
+            return null;
+        }
+
         /// <summary>ModifyRepParams(reportId, paramsList): the list becomes the report's parameters.</summary>
         [Handles("ModifyRepParams")]
         static object ModifyReportParams(object[] args)
