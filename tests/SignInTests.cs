@@ -99,6 +99,58 @@ namespace Program.Tests
             Assert.That(answer, Is.EqualTo(DialogResult.OK));
         }
 
+        // A cancelled one-time password dialog stops the sign-in: the login window stays open.
+        [Test]
+        public void CancelledOneTimePasswordDoesNotSignIn()
+        {
+            Settings.Default["AppServerSecurityMode"] = "None";
+            Garvifen.AWP.CalleRen.Program.ApplySettings();
+            var console = Console.Out;
+            Console.SetOut(new StringWriter());
+            var cancelled = false;
+            try
+            {
+                using (var form = new AuthorizationForm())
+                {
+                    Settings.Default.AppServerURI = Server.Uri;
+                    form.Show();
+                    form.UserName = "sidorenko";
+                    var timer = new Timer { Interval = 300 };
+                    timer.Tick += (sender, e) =>
+                    {
+                        var dialog = Application.OpenForms.OfType<CreateOtpPasswordForm>().FirstOrDefault(f => f.Visible && !f.InProgress);
+                        if (dialog == null) return;
+                        timer.Stop();
+                        dialog.FormClosed += (s, a) => cancelled = true;
+                        ((SimpleButton)dialog.Controls.Find("buttonCancel", true).Single()).PerformClick();
+                    };
+                    timer.Start();
+                    typeof(AuthorizationForm).GetMethod("PerformAuthorize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(form, new object[] { new UserContext(new UserCridentials("sidorenko", "sidorenko")) });
+
+                    var watch = Stopwatch.StartNew();
+                    while (!cancelled && watch.ElapsedMilliseconds < 15000)
+                    {
+                        Application.DoEvents();
+                    }
+                    // The sign-in would end right after the dialog.
+                    watch.Restart();
+                    while (watch.ElapsedMilliseconds < 1000)
+                    {
+                        Application.DoEvents();
+                    }
+
+                    Assert.That(cancelled, Is.True);
+                    Assert.That(form.DialogResult, Is.Not.EqualTo(DialogResult.OK));
+                }
+            }
+            finally
+            {
+                Console.SetOut(console);
+                Settings.Default.Reset();
+            }
+        }
+
         /// <summary>The last one-time password the stand-in wrote for sidorenko.</summary>
         static string Sent(StringWriter console)
         {

@@ -27,6 +27,7 @@ namespace Garvifen.AWP.CalleRen
         private readonly string[] logins = new string[100];
 
         private string error = string.Empty;
+        private bool otpCancelled;
         private string workServer = "net.tcp://work.appserver.example:8036/AdminService";
         private string stageServer = "net.tcp://stage.appserver.example:8136/AdminService";
 
@@ -215,9 +216,10 @@ namespace Garvifen.AWP.CalleRen
                 if(AdminServiceClient.UserContext.User.UseOtpPassword)
                 {
                     if (!InvokeRequired) return;
-                    // The dialog has to be shown on the UI thread, so it is queued with
-                    // BeginInvoke rather than opened from the worker.
-                    BeginInvoke(new Action(NeedEnterOtpPassword));
+                    // The dialog has to be shown on the UI thread, so the worker waits for it
+                    // with Invoke rather than opening it itself.
+                    Invoke(new Action(NeedEnterOtpPassword));
+                    e.Cancel = otpCancelled;
                 }
             }
             catch(Exception err)
@@ -228,7 +230,8 @@ namespace Garvifen.AWP.CalleRen
                 if (err.InnerException != null && err.InnerException.Message == "Нужен ввод одноразового пароля")
                 {
                     if (!InvokeRequired) return;
-                    BeginInvoke(new Action(NeedEnterOtpPassword));
+                    Invoke(new Action(NeedEnterOtpPassword));
+                    e.Cancel = otpCancelled;
                 }
                 else
                 {
@@ -245,7 +248,8 @@ namespace Garvifen.AWP.CalleRen
         {
             using(var frm = new CreateOtpPasswordForm(UserName))
             {
-                if(frm.ShowDialog(this) != DialogResult.OK)
+                otpCancelled = frm.ShowDialog(this) != DialogResult.OK;
+                if(otpCancelled)
                 {
                     buttonOK.Visible = true;
                     KeyPress -= AuthorizationForm_KeyPress;
@@ -324,6 +328,8 @@ namespace Garvifen.AWP.CalleRen
                 ShowAlert(message);
                 return;
             }
+
+            if (e.Cancelled) return;
 
             DisableElements();
             AddLogin(textBoxUserName.Text);
@@ -483,9 +489,10 @@ namespace Garvifen.AWP.CalleRen
                 }
                 catch(Exception err)
                 {
-                    // Only the inner exception is rethrown. The finally block still restores the
-                    // controls and keeps the form open first.
-                    throw err.InnerException;
+                    // The inner exception's message is shown when there is one. The finally block
+                    // still restores the controls and keeps the form open.
+                    XtraMessageBox.Show(this, (err.InnerException ?? err).Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
                 finally
                 {
