@@ -53,9 +53,9 @@ namespace Garvifen.AWP.CalleRen
         //Переход по дилерам
         private void GridViewUsersFocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
-            // Int32.MinValue is the handle reported when no row is focused, so the edit commands
-            // are disabled.
-            if (e.FocusedRowHandle != Int32.MinValue)
+            // Negative handles (no focused row, group or special rows) have no dealer behind them,
+            // so the edit commands are disabled.
+            if (e.FocusedRowHandle >= 0)
             {
                 buttonEdit.Enabled = true;
                 menuItemDelete.Enabled = true;
