@@ -150,10 +150,11 @@ namespace Garvifen.AWP.CalleRen.Forms.Main.Admin.Kiosks
 
         private void kioskBillsPopUp_Popup(object sender, EventArgs e)
         {
-            // This cast assumes the focused row holds a KioskID. A group row or an empty grid
-            // yields null, and the unboxing throws.
-            var kioskId = (int)kioskbandedGridView.GetRowCellValue(kioskbandedGridView.FocusedRowHandle, colKioskID);
-            kiosksWorker.RunWorkerAsync(this, new object[] { 2, kioskId, string.Empty });
+            // The focused row should hold a KioskID. A group row or an empty grid
+            // yields null, and then nothing is loaded.
+            var kioskId = kioskbandedGridView.GetRowCellValue(kioskbandedGridView.FocusedRowHandle, colKioskID) as int?;
+            if (kioskId == null) return;
+            kiosksWorker.RunWorkerAsync(this, new object[] { 2, kioskId.Value, string.Empty });
         }
 
         private void kioskBillsPopUp_Closed(object sender, DevExpress.XtraEditors.Controls.ClosedEventArgs e)
