@@ -98,7 +98,16 @@ namespace Garvifen.AWP.CalleRen.Forms.Main.Other
                             FinSystemsPaySystems newMenuItemRole = (FinSystemsPaySystems)e[1];
                             // The local link list changes only after the service call has
                             // returned, so it follows what the service accepted.
-                            client.InsertFinSystemPaysystem(newMenuItemRole.FinSystemId, newMenuItemRole.PaySystemId);
+                            try
+                            {
+                                client.InsertFinSystemPaysystem(newMenuItemRole.FinSystemId, newMenuItemRole.PaySystemId);
+                            }
+                            catch
+                            {
+                                // The tick is put back from the links the service holds.
+                                ControlsAutomatization.Helpers.InvokeMethod(this, RefreshDataRoles);
+                                throw;
+                            }
                             if (this.InvokeRequired)
                             {
                                 // The list that the grids read from is changed on the UI thread
@@ -114,7 +123,16 @@ namespace Garvifen.AWP.CalleRen.Forms.Main.Other
                     case 2:
                         {
                             FinSystemsPaySystems newMenuItemRole = (FinSystemsPaySystems)e[1];
-                            client.DeleteFinSystemPaySystem(newMenuItemRole.FinSystemId, newMenuItemRole.PaySystemId);
+                            try
+                            {
+                                client.DeleteFinSystemPaySystem(newMenuItemRole.FinSystemId, newMenuItemRole.PaySystemId);
+                            }
+                            catch
+                            {
+                                // The tick is put back from the links the service holds.
+                                ControlsAutomatization.Helpers.InvokeMethod(this, RefreshDataRoles);
+                                throw;
+                            }
                             if (this.InvokeRequired)
                             {
                                 this.BeginInvoke(new Action(() =>
