@@ -138,7 +138,7 @@ namespace Garvifen.AWP.CalleRen.Forms.Main.Other
             // The number is parsed with the current culture. Empty or unparseable text leaves
             // numberValue null, and the save goes ahead without a warning. For example, "12,5"
             // parses only where the comma is the decimal separator.
-            if ((!String.IsNullOrEmpty(textEditNumberValue.EditValue as string)) && decimal.TryParse(textEditNumberValue.EditValue as string, out numberValueInt))
+            if ((!String.IsNullOrEmpty(textEditNumberValue.Text)) && decimal.TryParse(textEditNumberValue.Text, out numberValueInt))
             {
                 numberValue = numberValueInt;
             }
