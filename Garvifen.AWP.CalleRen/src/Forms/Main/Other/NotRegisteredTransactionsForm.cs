@@ -192,11 +192,11 @@ namespace Garvifen.AWP.CalleRen.Forms.Main.Other
             switch (gridView1.SelectedRowsCount)
             {
                 case 1:
-                    if (XtraMessageBox.Show("Отправка на регистрацию транзакцию №" + CurrentTranInfo.PayId + " ?", "Внимание", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
+                    if (XtraMessageBox.Show("Отправка на регистрацию транзакцию №" + payIds[0] + " ?", "Внимание", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                     {
-                        // This uses the focused row, which with MultiSelect on may not be the one
-                        // selected row.
-                        searchControl1.RunWorkerAsync(this, new object[] { 2, CurrentTranInfo.PayId });
+                        // This uses the one selected row, which with MultiSelect on may not be the
+                        // focused row.
+                        searchControl1.RunWorkerAsync(this, new object[] { 2, payIds[0] });
                     }
                     break;
                 default:
