@@ -83,8 +83,8 @@ namespace Garvifen.AWP.CalleRen.Forms.Main.Other
                         {
                             // Each selected row is flipped to the opposite of its own state, so a
                             // mixed selection swaps both ways; the button caption only reflects
-                            // the focused row. A row whose Activated is null throws here.
-                            client.UpdatePsRecipientStatus(item.PsRecipientId, !item.Activated.Value);
+                            // the focused row. A row whose Activated is null is activated.
+                            client.UpdatePsRecipientStatus(item.PsRecipientId, item.Activated != true);
                         }
                         // The list is fetched again after all updates so the grid shows the states
                         // the service now holds rather than local guesses.
