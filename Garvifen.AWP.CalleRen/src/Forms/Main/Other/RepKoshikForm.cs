@@ -140,11 +140,12 @@ namespace Garvifen.AWP.CalleRen.Forms.Main.Other
 
         /// <summary>
         /// Each search resets the filter fields and then reads them again from the controls.
-        /// _provIdarr and _serviceIdarr are not reset, so a value set by an earlier search can
-        /// carry over into the next request.
+        /// _provIdarr and _serviceIdarr are reset too, so only the mode checked now is sent.
         /// </summary>
         private void searchControl1_SearchButtonClick(object sender, EventArgs e)
         {
+            _provIdarr = null;
+            _serviceIdarr = null;
             _dealerIdarr = string.Empty;
             _dealerNamearr = string.Empty;
             _kioskIdTextarr = string.Empty;
