@@ -658,6 +658,7 @@ namespace Garvifen.AWP.CalleRen.Forms.Main.Other
             colRoleId.Area = PivotArea.DataArea;
             colRoleId.AreaIndex = 0;
             colRoleId.Caption = "Кол-во";
+            colRoleId.SummaryType = DevExpress.Data.PivotGrid.PivotSummaryType.Count;
             colRoleId.CellFormat.FormatString = "n";
             colRoleId.CellFormat.FormatType = FormatType.Numeric;
             colRoleId.FieldName = "RoleId";
