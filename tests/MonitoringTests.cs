@@ -212,6 +212,13 @@ namespace Program.Tests
             var rows = Rows<KioskTask>(taskView);
             Assert.That(rows.Select(t => t.KioskId), Is.EquivalentTo(new[] { 101, 102 }));
             Assert.That(rows.All(t => t.ExecutorName == "Петренко Иван" && t.StatusName == "Ждет выполнения" && t.WorkTypeDesc == "Замена бумаги"));
+
+            // Saved again without a change, a task keeps its executor.
+            Select<KioskTask>(taskView, t => t.KioskId == 101);
+            AnswerDialog<KioskTaskMaster>(master => { }, "Ok");
+            Find<SimpleButton>(tasks, "editButton").PerformClick();
+            var edited = Stored(client => client.GetKioskTasks(null, null, "101", null, null, null, true)).Single();
+            Assert.That(edited.ExecutorName, Is.EqualTo("Петренко Иван"));
         }
 
         // The limits dialog refuses a work time that ends before it starts, and keeps the

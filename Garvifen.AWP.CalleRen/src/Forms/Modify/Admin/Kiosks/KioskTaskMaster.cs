@@ -111,7 +111,7 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Admin.Kiosks
                 _kioskTaskStatuses = client.GetKioskTaskStatuses();
                 if (base.FormMode == FormMode.Edit)
                 {
-                    ExecutorsControlList.LoadDataBySelected(client, _kioskTask.UserId);
+                    ExecutorsControlList.LoadDataBySelected(client, _kioskTask.ExecutorId);
                 }
                 else
                 {
@@ -155,7 +155,7 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Admin.Kiosks
                 dateEditDedlineTime.ReadOnly = true;
                 // Only the id is shown here. The executor that is actually saved comes from
                 // ExecutorsControlList.GetValue, which LoadDataBySelected set up from
-                // _kioskTask.UserId.
+                // _kioskTask.ExecutorId.
                 popupContainerEditExecutors.Text = _kioskTask.ExecutorId.ToString();
                 memoEditDescription.Text = _kioskTask.Description;
             }
@@ -172,6 +172,7 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Admin.Kiosks
         {
             // Both values are read as space-separated id strings; the Split(' ') calls below
             // depend on that format.
+            _kioskTasks.Clear();
             _executorIdarr = (ExecutorsControlList.GetValue() as string);
             _kioskIdarr = (kioskNumControl.GetValue() as string);
             _deadlineDate = (DateTime?)dateEditDedlineTime.EditValue;
@@ -208,8 +209,8 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Admin.Kiosks
                     // The task's UserId is set to the current user, so the author recorded on it
                     // is replaced by whoever edits it.
                     _kioskTask.UserId = (int)_userContext.User.UserID;
-                    // The edited task is appended to the shared list; a second OK click on the
-                    // same form adds it to the list again.
+                    // The edited task is appended to the shared list, which is cleared at the
+                    // start of every call.
                     _kioskTasks.Add(_kioskTask);
                 }
                 else
@@ -252,8 +253,8 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Admin.Kiosks
         private void Ok_Click(object sender, EventArgs e)
         {
             // The tasks are sent to the service even when validation returns 0; in that case the
-            // list is empty, or holds whatever a previous click added, because _kioskTasks is
-            // never cleared. The dialog result is then set to DialogResult.None (0) instead of OK
+            // list is empty, because GetKioskTasks clears _kioskTasks before validating.
+            // The dialog result is then set to DialogResult.None (0) instead of OK
             // (1).
             int resultOk = GetKioskTasks();
             LoadData(delegate (AdminServiceClient client)
