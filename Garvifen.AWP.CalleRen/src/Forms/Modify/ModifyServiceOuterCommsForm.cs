@@ -351,7 +351,7 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify
             // The internal commission check only warns. The save request below is sent whatever
             // its outcome.
             this.RunWorkerAsync(new object[] { 3, this.serviceCheckControl1.SelectedServices });
-            this.RunWorkerAsync(new object[] { 2, this.profile, this.serviceCheckControl1.SelectedServices, this.ServicesCommissions });            
+            this.RunWorkerAsync(new object[] { 2, this.profile, this.serviceCheckControl1.SelectedServices, this.servicesCommissions.ToList() });            
         }
 
         private void checkButtonActive_CheckedChanged(object sender, EventArgs e)
