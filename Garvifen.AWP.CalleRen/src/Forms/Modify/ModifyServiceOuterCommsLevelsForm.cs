@@ -197,7 +197,7 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify
                         var checkedServices = ((List<ServiceOuterCommissionCheck>) e[3]).Select(c => new ServiceOuterCommission(c.CommissionID, c.Profile, c.ServiceID, c.ServiceName, c.DateFrom, c.DateTo,
                             c.AmountFrom, c.AmountTo, c.CommissionRate, c.CommissionSum, c.CommissionMin, c.CommissionMax,
                             c.RoundLeft, c.RoundRight, c.RoundGrain, c.Level,c.PayMethod == null?(int?)null:c.PayMethod.PayMethodId, c.PayMethod == null?string.Empty:c.PayMethod.PayMethodName, c.PayMethod == null?(decimal?)null:c.PayMethod.CommRate)).ToList();
-                        client.ModifyServiceOuterCommission(profile, selectedServices, checkedServices);
+                        client.ModifyServiceOuterCommission(profile, (List<Garvifen.Common.BusinessObjects.Service>) e[2], checkedServices);
                         if (InvokeRequired)
                             BeginInvoke(new Action(() =>
                             {
