@@ -105,6 +105,7 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Other
                             index = ActionType.Properties.Items.IndexOf(Result.ActionType);
                             if (index != -1)
                                 ActionType.SelectedIndex = index;
+                            textEditParam.Text = Result.AdActionParams;
 
                             // Action type 1 on place 4 or 9 uses a minimum display time instead of
                             // a parameter; the same rule is repeated in CheckAndSwitchPanelControl
@@ -152,7 +153,8 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Other
                 gridView1.FocusedRowHandle = handle;
                 gridView1.ClearSelection();
                 gridView1.SelectRow(handle);
-                popupContainerEditImage.Text = _multiMedia[indexInBase].ToString();
+                if (indexInBase != -1)
+                    popupContainerEditImage.Text = _multiMedia[indexInBase].ToString();
             }
         }
 
