@@ -58,7 +58,7 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Other
 
         /// <summary>
         /// In edit mode the entry is fetched by id and copied into the controls; if no entry comes
-        /// back, Result stays null and the UI step fails.
+        /// back, Result stays null, the user is told and the dialog closes.
         /// </summary>
         public override void OnShownData(object sender, System.EventArgs eventArgs)
         {
@@ -73,6 +73,12 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Other
                 {
                     if (_formMode == FormMode.Modify)
                     {
+                        if (Result == null)
+                        {
+                            XtraMessageBox.Show(this, @"Запись не найдена", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            DialogResult = DialogResult.Cancel;
+                            return;
+                        }
                         NameText.Text = Result.Value;
                         bannerTypeCB.SelectedItem = bannerTypeCB.Properties.Items.GetItem(Result.Type);
                         memoDesc.Text = Result.Description;
