@@ -118,9 +118,9 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Other
                 return;
             _serviceRequest.PhoneNumber = textEditPhoneNumber.Text;
             _serviceRequest.Message = memoEditMessage.Text;
-            // RequestDate is overwritten with the current time on every save, in edit mode as
-            // well, not only when the request is created.
-            _serviceRequest.RequestDate = DateTime.Now;
+            // RequestDate is set to the current time only when the request is created.
+            if (FormMode == Helpers.FormMode.AddForm)
+                _serviceRequest.RequestDate = DateTime.Now;
             if (FormMode == Helpers.FormMode.AddForm)
                 _serviceRequest.ServiceRequestStatusId = 0;
             _serviceRequest.StatusDate = DateTime.Now;
