@@ -156,9 +156,9 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Other
 
             _statusCode.StatusDescr = (string)memoEditStatusDescr.EditValue;
             _statusCode.StatusShortDescr = (string)textEditStatusShortDescr.EditValue;
-            // The sort order is unboxed straight to int, so this relies on the check above having
+            // The sort order is converted to int, so this relies on the check above having
             // rejected an empty box.
-            _statusCode.SortOrder = (int)textEditSortOrder.EditValue;
+            _statusCode.SortOrder = Convert.ToInt32(textEditSortOrder.EditValue);
             // The flags are read as bool? so that a check box holding null is stored as null on
             // the status rather than as false.
             _statusCode.ProcessingRequired = (bool?)checkEditProcessingRequired.EditValue;
@@ -172,7 +172,7 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Other
             _statusCode.NeedMonitorPendings = checkEditNeedMonitorPendings.Checked;
             // A cleared delay box yields null, which is stored as 0 minutes rather than failing
             // the cast.
-            _statusCode.StatusTimeDelay = (int)(textEditStatusTimeDelay.EditValue ?? 0);
+            _statusCode.StatusTimeDelay = Convert.ToInt32(textEditStatusTimeDelay.EditValue ?? 0);
 
             if (base.FormMode == ControlsAutomatization.Helpers.FormMode.Add)
             {
