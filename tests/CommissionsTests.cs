@@ -404,6 +404,30 @@ namespace Program.Tests
             Assert.That(dialog.DialogResult, Is.EqualTo(DialogResult.None));
         }
 
+        // A terminal display value added in the new gateway dialog before OK is made for the
+        // gateway chosen in it.
+        [Test]
+        public void DisplayValueIsMadeForTheChosenGateway()
+        {
+            Stored(client => { client.ModifyGateway(new Gateway(1, "Энергосбыт") { Activated = true }); return 0; });
+            var dialog = Open(new Garvifen.AWP.CalleRen.Forms.Modify.Payments.ServiceForms.ModifyGatewayForm(21));
+            var gateway = Find<GridLookUpEdit>(dialog, "gridLookUpEdit1");
+            Pump(() => gateway.Properties.DataSource != null && !dialog.InProgress);
+            gateway.EditValue = 1;
+            Pump(() => !dialog.InProgress);
+
+            AnswerDialog<Garvifen.AWP.CalleRen.Forms.Modify.Payments.ServiceForms.ModifyAccountTypeXDispValueForm>(d =>
+            {
+                Find<ComboBoxEdit>(d, "comboBoxAccNumType").SelectedIndex = 0;
+                Find<TextEdit>(d, "textEditKeyValue").Text = "1";
+                Find<TextEdit>(d, "textEditDisplayValue").Text = "Квартира";
+            }, ready: d => Find<ComboBoxEdit>(d, "comboBoxAccNumType").Properties.Items.Count > 0);
+            Invoke(dialog, "barButtonItemAdd_ItemClick", null, null);
+
+            var values = Find<GridControl>(dialog, "gridControlAccountTypesXDispValues").MainView as ColumnView;
+            Assert.That(Rows<AccountTypeXDispValue>(values).Single().GatewayId, Is.EqualTo(1));
+        }
+
         // The gateway dialog opened with «Добавить» shows its tabs in front (no empty client area
         // lies over them) and the number the server gives for a new gateway.
         [Test]

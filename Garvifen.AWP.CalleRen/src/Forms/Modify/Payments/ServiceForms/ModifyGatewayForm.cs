@@ -216,8 +216,10 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Payments.ServiceForms
                                                                     checkActive.Checked = Gateway.IsActive;
 
                                                                     // From here on the form's lists are the gateway's
-                                                                    // own list instances. Add, edit and delete change
-                                                                    // Gateway's lists directly, before OK is pressed.
+                                                                    // own list instances where it has them. Add, edit and
+                                                                    // delete change Gateway's lists directly, before OK
+                                                                    // is pressed.
+                                                                    if (Gateway.AccountTypeMappings != null)
                                                                     accountTypeMappings = Gateway.AccountTypeMappings;
 
                                                                     // A null saved list keeps the empty list created
@@ -226,6 +228,7 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Payments.ServiceForms
                                                                     if (Gateway.AccountTypesXDispValues != null)
                                                                     accountTypesXDispValues = Gateway.AccountTypesXDispValues;
 
+                                                                    if (Gateway.ServiceGatewayOverrrideServices != null)
                                                                     serviceGatewayOverrrideServices = Gateway.ServiceGatewayOverrrideServices;
                                                                     gridControlAccTypeMapping.UpdateGrid(accountTypeMappings);
                                                                     gridControlAccountTypesXDispValues.UpdateGrid(accountTypesXDispValues);
@@ -324,10 +327,10 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Payments.ServiceForms
                                                                     paramsControl.ExtParams = extParams.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
                                                                 }
                                                                 // In Modify mode the saved parameters are shown
-                                                                // instead of the fetched ones, whichever gateway is
-                                                                // chosen, as long as Gateway.GatewayParams is not
+                                                                // instead of the fetched ones while the saved gateway
+                                                                // is chosen, as long as Gateway.GatewayParams is not
                                                                 // null.
-                                                                if (FormMode == Helpers.FormMode.Modify && Gateway.GatewayParams != null)
+                                                                if (FormMode == Helpers.FormMode.Modify && Gateway.GatewayParams != null && gatewayId == Gateway.GatewayId)
                                                                 {
                                                                     // The data source is cleared before the saved list
                                                                     // is bound.
@@ -412,9 +415,11 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Payments.ServiceForms
             if (gridLookUpEdit1.ControlIsEmpty(labelControlGateway)) return;
 
 
-            // The new value is created for this service and for Gateway.GatewayId as it stands
-            // now. In Add mode that field is set only by OK.
-            var form = new ModifyAccountTypeXDispValueForm(_servId, Gateway.GatewayId);
+            // The new value is created for this service and for the gateway selected in the
+            // lookup.
+            var gateway = gridLookUpEdit1.GetSelectedDataRow() as Gateway;
+            if (gateway == null) return;
+            var form = new ModifyAccountTypeXDispValueForm(_servId, gateway.GatewayId);
             if (form.ShowDialog() == DialogResult.OK)
             {
                 accountTypesXDispValues.Add(form.accountTypeXDispValue);
