@@ -29,9 +29,11 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Payments.ServiceForms
             _formMode = Helpers.FormMode.Edit;
             Text = "Редактирование записи";
             TechBreak = techBreak;
-            // In edit mode this is the same list object as TechBreak.TechBreakSchedules, so adds,
-            // edits and deletes change the passed TechBreak at once, before OK is pressed.
-            techBreakSchedules = TechBreak.TechBreakSchedules;
+            // In edit mode this is a copy of TechBreak.TechBreakSchedules, so adds, edits and
+            // deletes reach the passed TechBreak only when OK is pressed.
+            techBreakSchedules = TechBreak.TechBreakSchedules == null
+                ? null
+                : new List<TechBreakSchedule>(TechBreak.TechBreakSchedules);
         }
 
         public override void OnShownData(object sender, EventArgs eventArgs)
