@@ -17,7 +17,8 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Service
         {
             DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition1 = new DevExpress.XtraGrid.StyleFormatCondition();
             this.colPayMethodId = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.barManager1 = new DevExpress.XtraBars.BarManager();
+            this.components = new System.ComponentModel.Container();
+            this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
             this.bar1 = new DevExpress.XtraBars.Bar();
             this.barButtonItemEdit = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItemSet = new DevExpress.XtraBars.BarButtonItem();
