@@ -58,11 +58,12 @@ namespace Garvifen.AWP.CalleRen.Forms.ModifyForms
                                  case 0:
                                      {
                                          ResultServiceRecipient = client.GetServiceRecipientInfo(RecipientId);
-                                         textEditId.Text = ResultServiceRecipient.RecipientId.ToString();
 
                                          if (InvokeRequired)
                                              BeginInvoke(new Action(() =>
                                                                         {
+                                                                            textEditId.Text =
+                                                                                ResultServiceRecipient.RecipientId.ToString();
                                                                             textEditName.Text =
                                                                                 ResultServiceRecipient.DisplayName;
                                                                             textEditRecipient.Text =
