@@ -380,6 +380,7 @@ namespace Garvifen.AWP.CalleRen.Forms
                 string str = String.Format("Удалить параметр \"{0}\"?", template.ParamName);
                 if (XtraMessageBox.Show(this, str, Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
+                    paramsToSave.Remove(template);
                     LoadData(client =>
                     {
                         // The server delete is queued through LoadData, and RefreshData then
