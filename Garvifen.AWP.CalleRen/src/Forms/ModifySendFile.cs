@@ -88,7 +88,7 @@ namespace Garvifen.AWP.CalleRen.Forms
                             BeginInvoke(new Action(() =>
                             {
                                 gridControlServices.DataSource = _files;
-                                gridControlCheckedServices.DataSource = Result.FileServices;
+                                gridControlCheckedServices.DataSource = _filesChecked;
                                 comboSendType.Properties.Items.Clear();
                                 foreach (SendFileTypes item in _filesTypes)
                                 {
