@@ -173,11 +173,17 @@ namespace Garvifen.AWP.CalleRen.Forms
                         //delete prof
                         case 3:
                             client.DeleteServiceOuterCommissionProfile(((ServiceOuterCommissionProfile) eventParams[1]).ProfileId);
-                            _profiles.Remove((ServiceOuterCommissionProfile) eventParams[1]);
-                            treeListProfiles.BeginUpdate();
-                            treeListProfiles.DataSource = _profiles;
-                            treeListProfiles.RefreshDataSource();
-                            treeListProfiles.EndUpdate();
+                            if (InvokeRequired)
+                            {
+                                BeginInvoke(new Action(() =>
+                                    {
+                                        _profiles.Remove((ServiceOuterCommissionProfile) eventParams[1]);
+                                        treeListProfiles.BeginUpdate();
+                                        treeListProfiles.DataSource = _profiles;
+                                        treeListProfiles.RefreshDataSource();
+                                        treeListProfiles.EndUpdate();
+                                    }));
+                            }
                             break;
                         //move prof
                         case 4:
@@ -680,8 +686,8 @@ namespace Garvifen.AWP.CalleRen.Forms
             if (serviceGV.FocusedColumn.Equals(colSettingsStr))
             {
                 gridColumn2.Caption = colSettingsStr.Caption;
-                var result = CurrentService.SettingsStr.Split(Convert.ToChar("]")).Select(s => new Record(s.Replace("[", "").Replace("]", "").Trim())).ToList();
-                gridControl1.DataSource = result.Where(o => !String.IsNullOrEmpty(o.Name)).ToList();
+                var result = CurrentService.SettingsStr == null ? null : CurrentService.SettingsStr.Split(Convert.ToChar("]")).Select(s => new Record(s.Replace("[", "").Replace("]", "").Trim())).ToList();
+                gridControl1.DataSource = result == null ? null : result.Where(o => !String.IsNullOrEmpty(o.Name)).ToList();
                 gridControl1.RefreshDataSource();
             }
         }
@@ -903,6 +909,7 @@ namespace Garvifen.AWP.CalleRen.Forms
                 OpenFileDialog ofd = new OpenFileDialog();
                 ofd.Filter = "Excel Files|*.xls;*.xlsx;*.xlsm";
                 if (ofd.ShowDialog() != DialogResult.OK) return;
+                var importProfileId = CurrentProfile.ProfileId;
                 LoadData(client =>
                              {                                
                                  DataTable dt = new DataTable();
@@ -917,7 +924,7 @@ namespace Garvifen.AWP.CalleRen.Forms
                                      {
                                          int serviceId;
                                          int.TryParse((String) dt.Rows[i][0], System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out serviceId);
-                                         var profileId = CurrentProfile.ProfileId;
+                                         var profileId = importProfileId;
                                          // Column layout: 2 amount from, 3 amount to, 4 min, 5
                                          // max, 6 rate in percent, 7 fixed sum, 8 payment method
                                          // code. A blank cell gives null. Values are parsed with
@@ -948,7 +955,7 @@ namespace Garvifen.AWP.CalleRen.Forms
                                         list.Add(comm);
                                     }
                                  }                              
-                                 client.ImportServiceOuterCommissions(CurrentProfile.ProfileId, list);
+                                 client.ImportServiceOuterCommissions(importProfileId, list);
                                  if (InvokeRequired)
                                  {
                                      BeginInvoke(new Action(() => RefreshData()));
@@ -1096,6 +1103,7 @@ namespace Garvifen.AWP.CalleRen.Forms
                 OpenFileDialog ofd = new OpenFileDialog();
                 ofd.Filter = "Excel Files|*.xls;*.xlsx;*.xlsm";
                 if (ofd.ShowDialog() != DialogResult.OK) return;
+                var importProfileId = CurrentProfile.ProfileId;
                 LoadData(client =>
                 {
                     DataTable dt = new DataTable();
@@ -1107,7 +1115,7 @@ namespace Garvifen.AWP.CalleRen.Forms
                         {
                             int serviceId;
                             int.TryParse((String)dt.Rows[i][0], System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out serviceId);
-                            var profileId = CurrentProfile.ProfileId;
+                            var profileId = importProfileId;
                             decimal? amountFrom = !String.IsNullOrEmpty(dt.Rows[i][2].ToString().Trim()) ? Convert.ToDecimal(dt.Rows[i][2], System.Globalization.CultureInfo.InvariantCulture) : (decimal?)null;
                             decimal? amountTo = !String.IsNullOrEmpty(dt.Rows[i][3].ToString().Trim()) ? Convert.ToDecimal(dt.Rows[i][3], System.Globalization.CultureInfo.InvariantCulture) : (decimal?)null;
                             decimal? commissionRate = !String.IsNullOrEmpty(dt.Rows[i][6].ToString().Trim()) ? Convert.ToDecimal(dt.Rows[i][6], System.Globalization.CultureInfo.InvariantCulture) : (decimal?)null;
@@ -1134,7 +1142,7 @@ namespace Garvifen.AWP.CalleRen.Forms
                             list.Add(comm);
                         }
                     }
-                    client.UpdateOuterCommissions(CurrentProfile.ProfileId, list);
+                    client.UpdateOuterCommissions(importProfileId, list);
                     if (InvokeRequired)
                     {
                         BeginInvoke(new Action(() => RefreshData()));
@@ -1161,6 +1169,7 @@ namespace Garvifen.AWP.CalleRen.Forms
                 OpenFileDialog ofd = new OpenFileDialog();
                 ofd.Filter = "Excel Files|*.xls;*.xlsx;*.xlsm";
                 if (ofd.ShowDialog() != DialogResult.OK) return;
+                var importProfileId = CurrentProfile.ProfileId;
                 LoadData(client =>
                 {
                     DataTable dt = new DataTable();
@@ -1184,7 +1193,7 @@ namespace Garvifen.AWP.CalleRen.Forms
                             list.Add(comm);
                         }
                     }
-                    client.UpdateOuterComissionsPayMethods(CurrentProfile.ProfileId, list);
+                    client.UpdateOuterComissionsPayMethods(importProfileId, list);
                     if (InvokeRequired)
                     {
                         BeginInvoke(new Action(() => RefreshData()));
