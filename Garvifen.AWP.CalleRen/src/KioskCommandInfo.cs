@@ -290,7 +290,10 @@ namespace Garvifen.AWP.CalleRen
 
     private void DelCmdTsmiClick(object sender, EventArgs e)
     {
-      DelBbiItemClick(sender, null);
+      if (delBBI.Enabled && cmdGridView.SelectedRowsCount > 0)
+      {
+        DelBbiItemClick(sender, null);
+      }
     }
 
     /// <summary>
@@ -611,6 +614,10 @@ namespace Garvifen.AWP.CalleRen
 
     protected override void Dispose(bool disposing)
     {
+      if (disposing && updateTimer != null)
+      {
+        updateTimer.Dispose();
+      }
       if (disposing && components != null)
       {
         components.Dispose();
