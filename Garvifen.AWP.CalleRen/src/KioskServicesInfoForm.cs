@@ -148,16 +148,19 @@ namespace Garvifen.AWP.CalleRen
                 // The list is cleared and the grid rebound before any request so rows from an
                 // earlier search are not shown or summed with the new ones.
                 serviceInfo.Clear();
-                RefreshData();
+                Helpers.InvokeMethod(this, RefreshData);
 
                 var timeDiff = reportDateFromDateTo.DateTo_Report.Value - reportDateFromDateTo.DateFrom_Report.Value;
 
                 // Hours in the range divided by the step hours, truncated; this also sets the
                 // progress maximum, so the bar reaches its end on the last window.
                 var maxValue = (int)(timeDiff.TotalHours/loadStep);
-                progressBarControlSteps.Properties.Maximum = maxValue;
-                progressBarControlSteps.Position = 0;
-                panelControlProgress.Visible = true;
+                Helpers.InvokeMethod(this, () =>
+                {
+                    progressBarControlSteps.Properties.Maximum = maxValue;
+                    progressBarControlSteps.Position = 0;
+                    panelControlProgress.Visible = true;
+                });
 
                 LoadData(client =>
                 {
