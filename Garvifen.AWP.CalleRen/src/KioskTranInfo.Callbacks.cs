@@ -94,7 +94,8 @@ namespace Garvifen.AWP.CalleRen
             RefreshData();
             // Each finished step moves the progress bar forward by one, up to the maximum set when
             // state messages load.
-            progressBarControlSteps.Position++;
+            Action monitor = () => progressBarControlSteps.Position++;
+            Invoke(monitor);
         }
 
         private void BWTranActions_OnCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
