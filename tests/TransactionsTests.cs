@@ -253,6 +253,21 @@ namespace Program.Tests
             Assert.That(message, Is.EqualTo("Некоторые параметры введены некорректно!"));
         }
 
+        // A batch number that is not a number is reported with the same message.
+        [Test]
+        public void ABadBatchNumberIsReported()
+        {
+            var form = Open(new KioskTranInfo(AdminServiceClient.UserContext));
+            Find<TextEdit>(form, "textKoshikNumber").Text = "12a";
+
+            string message = null;
+            AnswerMessage(DialogResult.OK, text => message = text);
+            SearchPeriod(form, "reportDateFromDateToTI");
+
+            Pump(() => message != null);
+            Assert.That(message, Is.EqualTo("Некоторые параметры введены некорректно!"));
+        }
+
         // The cancel dialog does not close without a reason.
         [Test]
         public void CancelPaymentRefusesAnEmptyReason()

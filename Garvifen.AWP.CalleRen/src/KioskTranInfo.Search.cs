@@ -255,9 +255,16 @@ namespace Garvifen.AWP.CalleRen
             }
             if (!string.IsNullOrEmpty(textKoshikNumber.Text))
             {
-                // Int64.Parse throws on non-numeric or overflowing input such as "12a" or a value
-                // above 9223372036854775807; nothing here catches it.
-                _paymentBatchCode = !string.IsNullOrEmpty(textKoshikNumber.Text) ? Int64.Parse(textKoshikNumber.Text) : (long?)null;
+                // Non-numeric or overflowing input such as "12a" or a value above
+                // 9223372036854775807 is reported and the search is not run.
+                long batchCode;
+                if (!Int64.TryParse(textKoshikNumber.Text, out batchCode))
+                {
+                    XtraMessageBox.Show("Некоторые параметры введены некорректно!", "Error", MessageBoxButtons.OK,
+                                        MessageBoxIcon.Hand);
+                    return;
+                }
+                _paymentBatchCode = batchCode;
             }
 
             //Если все суммы введены неверно, то валидировать поиск не нужно.
@@ -270,12 +277,12 @@ namespace Garvifen.AWP.CalleRen
             }
 
             // isArrOfNumber treats null as valid and splits on single spaces, so "12  34" yields
-            // an empty token and fails; "12 34" passes. As with the dealer check, the message does
-            // not stop the search.
+            // an empty token and fails; "12 34" passes. An invalid list stops the search.
             if (!isArrOfNumber(_payIdarr) || !isArrOfNumber(_kioskIdarr) || !isArrOfNumber(_paySystemAttr) || !isArrOfNumber(_frontOperationCods))
             {
                 XtraMessageBox.Show("Некоторые параметры введены некорректно!", "Error", MessageBoxButtons.OK,
                                        MessageBoxIcon.Hand);
+                return;
             }
 
             // Step mode is decided by the checkbox, which may have just been forced on above.
