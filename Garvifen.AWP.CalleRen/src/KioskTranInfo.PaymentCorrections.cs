@@ -436,11 +436,11 @@ namespace Garvifen.AWP.CalleRen
                             // callback runs. Both come from the dialog and selection as they stood
                             // when OK was pressed.
                             client.CreateTranForSite(CurrentTranInfo.TranID, frm.MessageText);
-                        });
 
-                        // Search runs right after LoadData is called. It reloads the grid with the
-                        // current filters so that the created transaction can appear.
-                        Search();                       
+                            // Search runs after the create call has returned. It reloads the grid with the
+                            // current filters so that the created transaction can appear.
+                            Helpers.InvokeMethod(this, () => Search());
+                        });
                     }
                 }
             }
