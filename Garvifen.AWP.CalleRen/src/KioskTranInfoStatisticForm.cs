@@ -68,15 +68,18 @@ namespace Garvifen.AWP.CalleRen
 	                // Results are cleared and the grid redrawn before loading, so rows from an
 	                // earlier search are not shown while the new windows arrive.
 	                _tranInfoData.Clear();
-	                RefreshData();
+	                Helpers.InvokeMethod(this, RefreshData);
 
                     var to = reportDateFromDateToTI.DateTimeTo.Value - reportDateFromDateToTI.DateTimeFrom.Value;
 	                // Number of whole steps in the period. Example: 10:00 to 11:00 with a
 	                // 30-minute step gives 60 / 30 = 2.
 	                var maxValue = (int) (to.TotalMinutes/value);
-                    progressBarControlSteps.Properties.Maximum = maxValue;
-                    progressBarControlSteps.Position = 0;
-                    panelControlProgress.Visible = true;
+                    Helpers.InvokeMethod(this, () =>
+                    {
+                        progressBarControlSteps.Properties.Maximum = maxValue;
+                        progressBarControlSteps.Position = 0;
+                        panelControlProgress.Visible = true;
+                    });
 	                LoadData(client =>
 	                {
 	                    // Runs maxValue + 1 times. With the example above the windows are
