@@ -267,13 +267,15 @@ namespace Garvifen.AWP.CalleRen
 
             // The tooltip for the kiosk state is built only when the printer, bill validator,
             // device and ping values are present, because each of them is unboxed to int below.
-            // The database event and the two dates are read without such a check.
+            // The two dates are checked the same way before being read; a missing database event
+            // counts as 1, as in the state column (_DataBaseEventType).
             if ((hitInfo.Column).Equals(colKioskState) && modelid.HasValue && view.GetRowCellValue(hitInfo.RowHandle, colPrinterEventType) != null && view.GetRowCellValue(hitInfo.RowHandle, colBillValidatorEventType) != null
-                && bandedGridView1.GetRowCellValue(hitInfo.RowHandle, colPingFrequency) != null && view.GetRowCellValue(hitInfo.RowHandle, colDeviceEventType) != null)
+                && bandedGridView1.GetRowCellValue(hitInfo.RowHandle, colPingFrequency) != null && view.GetRowCellValue(hitInfo.RowHandle, colDeviceEventType) != null
+                && bandedGridView1.GetRowCellValue(hitInfo.RowHandle, colLastOnline) != null && view.GetRowCellValue(hitInfo.RowHandle, colServerTime) != null)
             {
                 int printerstate = (int)view.GetRowCellValue(hitInfo.RowHandle, colPrinterEventType);
                 int billvalidatorstate = (int)view.GetRowCellValue(hitInfo.RowHandle, colBillValidatorEventType);
-                int databaseevent = (int)view.GetRowCellValue(hitInfo.RowHandle, colDataBaseEventType);
+                int databaseevent = (int?)view.GetRowCellValue(hitInfo.RowHandle, colDataBaseEventType) ?? 1;
                 int deviceevent = (int)view.GetRowCellValue(hitInfo.RowHandle, colDeviceEventType);
 
                 int pingfrequency = (int)bandedGridView1.GetRowCellValue(hitInfo.RowHandle, colPingFrequency);
