@@ -322,11 +322,11 @@ namespace Garvifen.AWP.CalleRen
             _kioskGroupsIdarr = _kioskGroupsControlList.SelectedKioskGroupsIDStr;
             _serviceGroupsIdarr = _provServGroupsControlListTi.GetValue("ServiceGroups") as string;
 
-            // An invalid id list only shows a message; the load below still starts with the same
-            // values.
+            // An invalid id list shows a message and the load below is not started.
             if (!isArrOfNumber(_payIdarr) || !isArrOfNumber(_kioskIdarr))
             {
                 XtraMessageBox.Show("Некоторые параметры введены некорректно!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
 
             // Loading is handed to searchControl1's background worker; the first array element
