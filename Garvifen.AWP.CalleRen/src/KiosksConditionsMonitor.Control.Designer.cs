@@ -124,6 +124,8 @@ namespace Garvifen.AWP.CalleRen
                     var event_val = kiosk.BillValidatorEventType;
                     var ping = kiosk.PingFrequency;
                     var avglProfit = kiosk.AverageDailyProfit;
+                    if (kiosk.LastOnline == null)
+                        return;
                     var lastOn = kiosk.LastOnline.Value;
                     var servTime = kiosk.ServerTime;
                     var lastOnBordering = servTime.AddSeconds(-3 * ping);
