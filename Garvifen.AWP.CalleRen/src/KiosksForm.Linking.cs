@@ -194,6 +194,7 @@ namespace Garvifen.AWP.CalleRen
 			// modify form opens.
 			gridViewKiosks.CollapseMasterRow(gridViewKiosks.FocusedRowHandle);
 			int rowHandle = gridViewKiosks.GetDataSourceRowIndex(gridViewKiosks.FocusedRowHandle);
+			if (rowHandle < 0) return;
 
 			// The true argument opens ModifyKioskForm in copy mode for this kiosk. The grid
 			// reloads only when the dialog returns OK.
