@@ -195,7 +195,7 @@ namespace Garvifen.AWP.CalleRen
         /// </summary>
         private void EditKiosk()
         {
-            if (gridViewKiosks.SelectedRowsCount > 0)
+            if (gridViewKiosks.SelectedRowsCount > 0 && gridViewKiosks.FocusedRowHandle >= 0)
             {
                 // The master row is collapsed before the dialog opens, presumably so its detail
                 // view is not left showing data that the edit may change.
@@ -220,7 +220,7 @@ namespace Garvifen.AWP.CalleRen
         /// </summary>
         private void KioskCertificates()
         {
-            if (gridViewKiosks.SelectedRowsCount > 0)
+            if (gridViewKiosks.SelectedRowsCount > 0 && gridViewKiosks.FocusedRowHandle >= 0)
             {
                 // Uses the focused row, like EditKiosk, even when several rows are selected.
                 int rowIndex = gridViewKiosks.GetDataSourceRowIndex(gridViewKiosks.FocusedRowHandle);
