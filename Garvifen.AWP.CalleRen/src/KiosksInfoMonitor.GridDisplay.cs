@@ -110,7 +110,7 @@ namespace Garvifen.AWP.CalleRen
                     {
                         toolTip = "Терминал работает";
                     }
-                    else if (DateTime.Compare((DateTime) lastOnline, (DateTime) offlineTime) > 0 &&
+                    else if (lastOnline != null && DateTime.Compare((DateTime) lastOnline, (DateTime) offlineTime) > 0 &&
                         (int) billValidatorEventType == 1 &&
                         (int) dataBaseEventType == 1 &&
                         (int) deviceEventType == 1)
@@ -146,7 +146,7 @@ namespace Garvifen.AWP.CalleRen
                         }
                         // Offline is the reverse of the check above: LastOnline at or before the
                         // cutoff.
-                        if (DateTime.Compare((DateTime) lastOnline, (DateTime) offlineTime) <= 0)
+                        if (lastOnline == null || DateTime.Compare((DateTime) lastOnline, (DateTime) offlineTime) <= 0)
                         {
                             msg += (msg.Length > 0 ? ", " : "") + "Не выходит на связь";
                         }
@@ -482,7 +482,7 @@ namespace Garvifen.AWP.CalleRen
                 // The group caption shows the state text of the group's first row without its
                 // code, followed by the summary. "[#image]" marks where the grid draws the group
                 // image.
-                string text = _dinamicInfoData[kioskbandedGridView.GetDataSourceRowIndex(e.RowHandle)].PrinterState;
+                string text = _dinamicInfoData[kioskbandedGridView.GetDataSourceRowIndex(kioskbandedGridView.GetDataRowHandleByGroupRowHandle(e.RowHandle))].PrinterState;
                 text = text.Substring(text.IndexOf("]", StringComparison.Ordinal) + 3);
 
                 var state = kioskbandedGridView.GetGroupSummaryText(info.RowHandle);
@@ -490,7 +490,7 @@ namespace Garvifen.AWP.CalleRen
             }
             else if (info.Column == colReconciliationPOS)
             {
-                string text = _dinamicInfoData[kioskbandedGridView.GetDataSourceRowIndex(e.RowHandle)].ReconciliationPOSState;
+                string text = _dinamicInfoData[kioskbandedGridView.GetDataSourceRowIndex(kioskbandedGridView.GetDataRowHandleByGroupRowHandle(e.RowHandle))].ReconciliationPOSState;
                 text = text.Substring(text.IndexOf("]", StringComparison.Ordinal) + 3);
 
                 var state = kioskbandedGridView.GetGroupSummaryText(info.RowHandle);

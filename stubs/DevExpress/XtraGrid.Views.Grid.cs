@@ -131,6 +131,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             return GridControl.InvalidRowHandle;
         }
 
+        public int GetDataRowHandleByGroupRowHandle(int groupRowHandle)
+        {
+            return GridControl.InvalidRowHandle;
+        }
+
         public bool GetRowExpanded(int rowHandle)
         {
             return false;
