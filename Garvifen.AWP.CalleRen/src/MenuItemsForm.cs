@@ -494,9 +494,9 @@ namespace Garvifen.AWP.CalleRen
         private void btnExcel_Click(object sender, EventArgs e)
         {
             panelRoles.Text = "RolesForMenuItem";
-            // This replaces the list that the role grid is bound to. The visible grid keeps the
-            // old list until the focused node changes again.
-            _menuItemsRolesCheck = new List<MenuItemsRolesCheck>();
+            // The export uses its own list, so the list that the role grid is bound to stays as it
+            // is.
+            var exportRolesCheck = new List<MenuItemsRolesCheck>();
             // Builds one row for every (non-top-level item, role) pair, with IsChecked set, for
             // the export.
             foreach (TreeListNode node in treeListMenuItems.GetNodeList())
@@ -512,7 +512,7 @@ namespace Garvifen.AWP.CalleRen
                         bool _isChecked = (_menuItemsRoles.Find(item =>
                                                                 item.MenuItemId == focusedNode.MenuItemId &&
                                                                 item.RoleId == role.RoleID) != null);
-                        _menuItemsRolesCheck.Add(new MenuItemsRolesCheck
+                        exportRolesCheck.Add(new MenuItemsRolesCheck
                         {
                             IsChecked = _isChecked,
                             RoleID = role.RoleID,
@@ -530,7 +530,7 @@ namespace Garvifen.AWP.CalleRen
             var _gridControlMenuItemsRoles = new DevExpress.XtraGrid.GridControl
             {
                 Parent = panelRoles,
-                DataSource = _menuItemsRolesCheck
+                DataSource = exportRolesCheck
             };
             _gridControlMenuItemsRoles.RefreshDataSource();
             Helpers.PrintToExcel(_gridControlMenuItemsRoles, true);
