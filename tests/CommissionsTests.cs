@@ -163,6 +163,22 @@ namespace Program.Tests
             Assert.That(Stored(client => client.GetGatewayCommissionList(InfoLevel.Normal)).All(c => c.GatewayId == 1 && c.ServiceID == 21), Is.True);
         }
 
+        // A gateway commission rounding to the left, stored as the dialog stores it (right false),
+        // is opened and saved unchanged; it still rounds to the left.
+        [Test]
+        public void ResavedGatewayCommissionKeepsItsRounding()
+        {
+            Stored(client => { client.ModifyGatewayCommission(new GatewayCommission { GatewayId = 1, ServiceID = 21, CommissionRate = 0.01m, RoundLeft = true, RoundRight = false, RoundGrain = 1m }); return 0; });
+            var form = Open(new ModifyCommissionForm(Stored(client => client.GetGatewayCommissionList(InfoLevel.Normal)).Single()) { CommisiionOwner = 1 });
+
+            Find<SimpleButton>(form, "buttonOK").PerformClick();
+            Pump(() => form.DialogResult == DialogResult.OK);
+
+            var commission = Stored(client => client.GetGatewayCommissionList(InfoLevel.Normal)).Single();
+            Assert.That(commission.RoundLeft, Is.True);
+            Assert.That(commission.RoundGrain, Is.EqualTo(1m));
+        }
+
         // A commission profile is added for a dealer on the profiles screen, and a commission
         // is set for a service of the profile; both come back from the server.
         [Test]

@@ -247,7 +247,7 @@ namespace Garvifen.AWP.CalleRen
                 var comm = imageComboBoxEditGrainType.EditValue as Int32?;
                 commission.RoundLeft = comm == 1;
                 commission.RoundRight =comm == 2;
-                commission.RoundGrain = textEditRoundGrain.EditValue as decimal?;
+                commission.RoundGrain = textEditRoundGrain.EditValue != null ? Convert.ToDecimal(textEditRoundGrain.EditValue) : (Decimal?)null;
                 if (commission.CommissionMax >= commission.CommissionMin ||  commission.CommissionMax == null || commission.CommissionMin == null || 
                                                 commission.CommissionMax == null && commission.CommissionMin == null || commission.CommissionMax == null || commission.CommissionMin == null || 
                                                     commission.CommissionMax == null && commission.CommissionMin == null)
@@ -361,14 +361,13 @@ namespace Garvifen.AWP.CalleRen
                 textBoxSum.EditValue = _commission.CommissionSum;
                 textBoxSumMin.EditValue = _commission.CommissionMin;
                 textBoxSumMax.EditValue = _commission.CommissionMax;
-                // The combo gets a value only when exactly one flag is true and the other is null.
-                // Saved rules carry false rather than null (see ButtonOkClick), so those keep the
-                // combo's previous selection.
-                if (_commission.RoundLeft == null && _commission.RoundRight == null)
+                // The combo gets a value when exactly one flag is true; a flag stored as false
+                // or null counts as not set (see ButtonOkClick).
+                if (_commission.RoundLeft != true && _commission.RoundRight != true)
                     imageComboBoxEditGrainType.EditValue = null;
-                if (_commission.RoundLeft == true && _commission.RoundRight == null)
+                if (_commission.RoundLeft == true && _commission.RoundRight != true)
                     imageComboBoxEditGrainType.EditValue = 1;
-                if (_commission.RoundRight == true && _commission.RoundLeft == null)
+                if (_commission.RoundRight == true && _commission.RoundLeft != true)
                     imageComboBoxEditGrainType.EditValue = 2;
                 textEditRoundGrain.EditValue = _commission.RoundGrain;
 
@@ -386,11 +385,11 @@ namespace Garvifen.AWP.CalleRen
                 textBoxSumMin.EditValue = _gatewayCommission.CommissionMin;
                 textBoxSumMax.EditValue = _gatewayCommission.CommissionMax;
                 imageComboBoxEditPayMethodId.EditValue = _gatewayCommission.PayMethodId;
-                if (_gatewayCommission.RoundLeft == null && _gatewayCommission.RoundRight == null)
+                if (_gatewayCommission.RoundLeft != true && _gatewayCommission.RoundRight != true)
                     imageComboBoxEditGrainType.EditValue = null;
-                if (_gatewayCommission.RoundLeft == true && _gatewayCommission.RoundRight == null)
+                if (_gatewayCommission.RoundLeft == true && _gatewayCommission.RoundRight != true)
                     imageComboBoxEditGrainType.EditValue = 1;
-                if (_gatewayCommission.RoundRight == true && _gatewayCommission.RoundLeft == null)
+                if (_gatewayCommission.RoundRight == true && _gatewayCommission.RoundLeft != true)
                     imageComboBoxEditGrainType.EditValue = 2;
                 textEditRoundGrain.EditValue = _gatewayCommission.RoundGrain;
 
