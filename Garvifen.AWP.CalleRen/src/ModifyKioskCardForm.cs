@@ -220,7 +220,7 @@ namespace Garvifen.AWP.CalleRen
 
             // Once a payment has gone through this terminal (lastPay was supplied), the address is
             // frozen. Any difference from the loaded address blocks the save.
-            if (_resultKiosk.KioskAddress != textBoxKioskAddress.Text & _lastPay != null)
+            if ((_resultKiosk.KioskAddress ?? string.Empty) != textBoxKioskAddress.Text & _lastPay != null)
             {
                 Helpers.ShowBallon(labelKioskAddress, "По данном терминалу уже была совершена транзакция, менять адрес нельзя!");
                 return;   
