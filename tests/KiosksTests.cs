@@ -229,6 +229,25 @@ namespace Program.Tests
         }
 
         [Test]
+        public void ModifyKioskFormRefusesAKioskWithoutALatitude()
+        {
+            StoreKiosk(101, "ул. Крещатик, 1");
+            var form = new ModifyKioskForm(101, false, null);
+            form.Show();
+            var address = Find<TextEdit>(form, "textBoxKioskAddress");
+            Pump(() => address.Text == "ул. Крещатик, 1" && !form.InProgress);
+
+            Find<TextEdit>(form, "latitudeBox").Text = string.Empty;
+            address.Text = "ул. Крещатик, 2";
+            AnswerMessageBox();
+            Find<SimpleButton>(form, "buttonOK").PerformClick();
+            Wait(1000);
+
+            Assert.That(form.DialogResult, Is.EqualTo(DialogResult.None));
+            Assert.That(StoredKiosk(101).KioskAddress, Is.EqualTo("ул. Крещатик, 1"));
+        }
+
+        [Test]
         public void KiosksFormAddsTheSelectedKioskToTheChosenGroup()
         {
             StoreKiosk(101, "ул. Крещатик, 1");

@@ -198,8 +198,13 @@ namespace Garvifen.AWP.CalleRen
             {
                 // Parsed with en-US because SetMark writes these boxes with en-US, so "50.45"
                 // reads the same whatever the OS locale is.
-                var latitude = double.Parse(latitudeBox.Text, new CultureInfo("en-US"));
-                var longitude = double.Parse(longitudeBox.Text, new CultureInfo("en-US"));
+                double latitude, longitude;
+                if (!double.TryParse(latitudeBox.Text, NumberStyles.Float | NumberStyles.AllowThousands, new CultureInfo("en-US"), out latitude)
+                    || !double.TryParse(longitudeBox.Text, NumberStyles.Float | NumberStyles.AllowThousands, new CultureInfo("en-US"), out longitude))
+                {
+                    XtraMessageBox.Show(this, "Выберите расположение терминала на карте!");
+                    return;
+                }
 
                 _resultKiosk.Latitude = latitude;
                 _resultKiosk.Longitude = longitude;
@@ -260,9 +265,8 @@ namespace Garvifen.AWP.CalleRen
 
                 // Only a dealer whose financial system id is above 3 and that has at least one
                 // bank office switches the form into bank mode. That mode makes the bank office
-                // required on save. Nothing here sets it back to false.
-                if (bankOffices.Count > 0 && finSystemId > 3)
-                    _isBank = true;
+                // required on save. Any other dealer switches bank mode off again.
+                _isBank = bankOffices.Count > 0 && finSystemId > 3;
 
                 // The list is rebuilt for every dealer change, so only offices of the current
                 // financial system can be picked.
@@ -448,8 +452,10 @@ namespace Garvifen.AWP.CalleRen
 
         private void SearchValueByLoc()
         {
-            var latitude = double.Parse(latitudeBox.Text, new CultureInfo("en-US"));
-            var longitude = double.Parse(longitudeBox.Text, new CultureInfo("en-US"));
+            double latitude, longitude;
+            if (!double.TryParse(latitudeBox.Text, NumberStyles.Float | NumberStyles.AllowThousands, new CultureInfo("en-US"), out latitude)
+                || !double.TryParse(longitudeBox.Text, NumberStyles.Float | NumberStyles.AllowThousands, new CultureInfo("en-US"), out longitude))
+                return;
             SearchValueByLoc(new PointLatLng(latitude, longitude));
         }
 
@@ -485,7 +491,7 @@ namespace Garvifen.AWP.CalleRen
             // Only writes back when the values differ, so the bar and the map do not keep
             // re-triggering each other's change handlers.
             if ((int)trackBar1.EditValue / 100.0 != MainMap.Zoom)
-                trackBar1.EditValue = MainMap.Zoom * 100.0;
+                trackBar1.EditValue = (int)(MainMap.Zoom * 100.0);
         }
 
         private void textEditSerial_Leave(object sender, EventArgs e)
