@@ -440,6 +440,7 @@ namespace Garvifen.AWP.CalleRen
 				comboBoxEditProfile.EditValue = (int) profileCommisionID.Value;
 			var places = SelectedPlaces(Request.GetParamValue(TypeRequestParameter.TerminalPlaceLocation) as string);
 			ShowPlace(places);
+			textBoxKioskAddress.Tag = places;
             // GetDistrict loads districts asynchronously, so the district combo fills after
             // FillData returns.
             GetDistrict(places);
