@@ -237,6 +237,27 @@ namespace Program.Tests
             });
         }
 
+        // With «Активные» on, a blocked account listed first is hidden; the operation on the
+        // shown account credits that account.
+        [Test]
+        public void OperationOnAnActiveAccountBehindABlockedOne()
+        {
+            Stored(client => { client.InsertPersonalAccount(new PersonalAccount { PersonalAccountDescription = "Счет Центр", PersonalAccountActive = false }); return 0; });
+            Stored(client => { client.InsertPersonalAccount(new PersonalAccount { PersonalAccountDescription = "Счет Запад", PersonalAccountActive = true }); return 0; });
+            var form = Open(new PersonalAccountsForm());
+            Invoke(form, "VchOkClick", null, null);
+            var view = Find<GridControl>(form, "paGrid").MainView as ColumnView;
+            Pump(() => Rows<PersonalAccount>(view).Count == 1 && !form.InProgress);
+            view.FocusedRowHandle = 0;
+
+            AnswerDialog<PersonalAccountOperationForm>(dialog => Find<SpinEdit>(dialog, "textBoxSum").EditValue = 700m,
+                "buttonOK", ready: d => Find<ComboBoxEdit>(d, "comboBoxPersonalAccount").SelectedIndex >= 0);
+            Invoke(form, "BarButtonItemAccOperationItemClick", form, null);
+            Pump(() => Stored(client => client.GetPersonalAccountList()).Any(a => a.PersonalAccountBalance == 700m));
+
+            Assert.That(Stored(client => client.GetPersonalAccountList()).Single(a => a.PersonalAccountBalance == 700m).PersonalAccountDescription, Is.EqualTo("Счет Запад"));
+        }
+
         // An overdraft can't be set on an account without a maximum overdraft: it is refused with
         // the code's message and the server keeps none.
         [Test]

@@ -119,7 +119,9 @@ namespace Garvifen.AWP.CalleRen
               // Checked by default.
               if (role.RoleID == 42)
               {
-                barCheckItemActive.Visibility = DevExpress.XtraBars.BarItemVisibility.Always; break;
+                Action showActive = () => barCheckItemActive.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
+                if (this.InvokeRequired) BeginInvoke(showActive); else showActive();
+                break;
               }
             }
             // Operation 1 runs once when the form is shown. It fills the dealer picker, which has
@@ -398,12 +400,11 @@ namespace Garvifen.AWP.CalleRen
         if (personalAccGridView.FocusedRowHandle >= 0)
         {
           // The row handle is mapped to a list index so that sorting or filtering in the grid does
-          // not pick the wrong account. This assumes the grid's source is _personalAccList in the
-          // same order.
+          // not pick the wrong account. The index is read from the list the grid is bound to.
           int index = personalAccGridView.GetDataSourceRowIndex(personalAccGridView.FocusedRowHandle);
           if (index >= 0)
           {
-            using (PersonalAccountOperationForm frm = new PersonalAccountOperationForm(_personalAccList[index]))
+            using (PersonalAccountOperationForm frm = new PersonalAccountOperationForm(DataSource[index]))
             {
               if (frm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
               {
