@@ -113,8 +113,7 @@ namespace Garvifen.AWP.CalleRen
         {
           // The Doublet column marks repeated rows. The first row for a profile gets 0, and each
           // further dealer of the same profile gets 1. For example, profile 5 with dealers 10 and
-          // 20 gives rows (5, 10, 0) and (5, 20, 1). The filter in DealerBoxSelectedIndexChanged
-          // relies on this flag.
+          // 20 gives rows (5, 10, 0) and (5, 20, 1).
           var dealerExist = _profileDt.Rows.Cast<DataRow>().Any(prof => prof["ProfileId"].Equals(profile.ProfileId));
           _profileDt.Rows.Add(!dealerExist ? new object[] { profile.ProfileId, profile.ProfileName, dealer.DealerID, 0 } : new object[] { profile.ProfileId, profile.ProfileName, dealer.DealerID, 1 });
         }
@@ -162,7 +161,7 @@ namespace Garvifen.AWP.CalleRen
           // nothing matches, the dialog gets the new, empty Profile created above.
           if (dealer!=null && row!=null)
             if (profile.ProfileId.Equals(row["ProfileId"]))
-              if (dealer.DealerID.Equals(row["DealerId"]))
+              if (dealerBox.SelectedItems.Cast<Dealer>().Any(d => d.DealerID.Equals(row["DealerId"])))
               {
                 currentProfile = profile;
                 break;
@@ -438,7 +437,10 @@ namespace Garvifen.AWP.CalleRen
               _profileList = client.GetProfiles();
               _currentUserDealers = client.GetDealersList();              
 
-              gridComm.DataSource = _commissionList;
+              if (InvokeRequired)
+                BeginInvoke(new Action(() => gridComm.DataSource = _commissionList));
+              else
+                gridComm.DataSource = _commissionList;
               _currentUserDealers.Sort();
 
               // Control updates run only when InvokeRequired is true, that is, when LoadData calls
@@ -532,7 +534,10 @@ namespace Garvifen.AWP.CalleRen
             {
               client.ChangeServicePriority((int)e[1], (decimal)e[2], (int)e[3]);
 
-              serviceBox.Enabled = true;
+              if (InvokeRequired)
+                BeginInvoke(new Action(() => serviceBox.Enabled = true));
+              else
+                serviceBox.Enabled = true;
               if (InvokeRequired)
                 BeginInvoke(new Action(RefreshProfiles));
               break;
@@ -556,9 +561,13 @@ namespace Garvifen.AWP.CalleRen
         var dealer_id = dealerBox.SelectedItems.Cast<Dealer>().Aggregate(string.Empty, (current, dealer) => current + (dealer.DealerID + ","));
         dealer_id = dealer_id.Substring(0, dealer_id.Length - 1);
         // With one dealer selected, all of that dealer's rows are shown. With several selected,
-        // only rows with Doublet = 0 are kept, so a profile shared by dealers 10 and 20 is listed
-        // once and not twice.
-        view.RowFilter = dealerBox.SelectedItems.Count == 1 ? String.Format("DealerId in ({0})", dealer_id) : String.Format("(DealerId in ({0})) and (Doublet = {1})", dealer_id, 0);
+        // only the first row of each profile among the selected dealers is kept, so a profile
+        // shared by dealers 10 and 20 is listed once and not twice.
+        var firstRows = _profileDt.Rows.Cast<DataRow>()
+          .Where(r => dealerBox.SelectedItems.Cast<Dealer>().Any(d => d.DealerID.Equals(r["DealerId"])))
+          .GroupBy(r => r["ProfileId"])
+          .Aggregate("(1 = 0)", (current, g) => current + String.Format(" or ((ProfileId = {0}) and (DealerId = {1}))", g.First()["ProfileId"], g.First()["DealerId"]));
+        view.RowFilter = dealerBox.SelectedItems.Count == 1 ? String.Format("DealerId in ({0})", dealer_id) : firstRows;
       }      
     }
 
