@@ -362,10 +362,10 @@ namespace Garvifen.AWP.CalleRen
 											                           {
 												                           // The deleted row is removed from the local copy
 												                           // instead of being reloaded from the server. The
-												                           // lookup uses SelectedService at the time the
-												                           // delegate runs, so this relies on focus still being
-												                           // on the deleted row.
-												                           serviceData.RemoveAt ( serviceData.FindIndex ( o => o.Id == SelectedService.Id ) );
+												                           // lookup matches both the deleted Id and its row
+												                           // type.
+												                           var index = serviceData.FindIndex ( o => o.Id == (int) e[1] && o.Type == ( (bool) e[2] ? ServiceDataType.Button : ServiceDataType.Service ) );
+												                           if ( index >= 0 ) serviceData.RemoveAt ( index );
 												                           RefreshData ( );
 											                           } ) );
 										}
@@ -427,19 +427,32 @@ namespace Garvifen.AWP.CalleRen
             if (!this.checkEditButtonImage.Checked) { return; }
 
             if (serviceData == null) return;
-            var items = new List<ImageComboBoxItem>();
+            var images = new List<KeyValuePair<string, Bitmap>>();
             foreach (ServicesData ti in serviceData.Where(q => q.Type == ServiceDataType.Button).ToList())
             {
                 if (ti.MultimediaPath == null) continue;
                 var myRequest = System.Net.WebRequest.Create(Garvifen.AWP.CalleRen.Properties.Settings.Default.ImagesURL + ti.MultimediaPath);
-                var response = myRequest.GetResponse();
-                var stream = response.GetResponseStream();
-                if (stream != null)
+                using (var response = myRequest.GetResponse())
+                using (var stream = response.GetResponseStream())
                 {
-                    buttonsImages.AddImage(new Bitmap(stream));
-                    var imageComboBoxItem = new ImageComboBoxItem() { ImageIndex = buttonsImages.Images.Count - 1, Value = ti.MultimediaPath };
-                    items.Add(imageComboBoxItem);
+                    if (stream != null)
+                    {
+                        using (var image = Image.FromStream(stream))
+                        {
+                            images.Add(new KeyValuePair<string, Bitmap>(ti.MultimediaPath, new Bitmap(image)));
+                        }
+                    }
                 }
+            }
+
+            Action apply = () =>
+            {
+            var items = new List<ImageComboBoxItem>();
+            foreach (var pair in images)
+            {
+                buttonsImages.AddImage(pair.Value);
+                var imageComboBoxItem = new ImageComboBoxItem() { ImageIndex = buttonsImages.Images.Count - 1, Value = pair.Key };
+                items.Add(imageComboBoxItem);
             }
 
             // The existing combo items are replaced only if at least one picture was fetched, so a
@@ -457,6 +470,15 @@ namespace Garvifen.AWP.CalleRen
                 repositoryItemImageComboBoxImage.SmallImages = null;
                 repositoryItemImageComboBoxImage.LargeImages = null;
                 repositoryItemImageComboBoxImage.LargeImages = buttonsImages;
+            }
+            };
+            if (InvokeRequired)
+            {
+                BeginInvoke(apply);
+            }
+            else
+            {
+                apply();
             }
 		}
 
@@ -926,7 +948,7 @@ namespace Garvifen.AWP.CalleRen
         private void barButtonItem6_ItemClick_1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             var tempItem = this.GetService(this.treeListServices.FocusedNode);
-            if (tempItem.Type == ServiceDataType.Service)
+            if (tempItem != null && tempItem.Type == ServiceDataType.Service)
             {
                 var category = this.servicesCategorieses.FirstOrDefault(x => x.ServiceCategoryName
                     == tempItem.ServiceCategoryName);
