@@ -116,7 +116,8 @@ namespace Garvifen.AWP.CalleRen
                 _vouchers = new List<Voucher>();
                 if (xmlDocumentInDb.DocumentElement != null && xmlDocumentInDb.DocumentElement.Name != "vouchers")
                 {
-                    throw new Exception("Неверный корневой элемент");
+                    XtraMessageBox.Show("Неверный корневой элемент", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
 
                 FileInfo fileXmlInfo = new FileInfo(openFileDialogImport.FileName);
