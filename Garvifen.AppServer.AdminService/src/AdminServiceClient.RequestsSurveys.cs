@@ -730,14 +730,18 @@ namespace Garvifen.AppServer.AdminService
 
         /// <summary>
         /// These caches are static, so every client instance in the process shares them. Once
-        /// filled, they are not cleared or refreshed anywhere in this class, so later changes on
+        /// filled, they are reloaded only when a different argument is requested, so later changes on
         /// the server are not seen until the process restarts.
         /// </summary>
         private static List<KiosksImportance> KioskImportance { get; set; }
 
+        private static bool? KioskImportanceDef { get; set; }
+
         private static List<KioskStatus> KioskStatus { get; set; }
 
         private static List<KioskModel> KioskModels { get; set; }
+
+        private static InfoLevel KioskModelsInfoLevel { get; set; }
 
         private static List<InstallPlace> InstalledPlace { get; set; }
 
@@ -752,11 +756,18 @@ namespace Garvifen.AppServer.AdminService
 
         public List<KiosksImportance> GetKioskImportanceDict(bool? def)
         {
-            // The first successful call fills the cache, and its def value decides the contents
-            // from then on. Later calls with a different def get the same cached list. If the
+            // The first successful call fills the cache for its def value. A later call with a
+            // different def reloads the list for that value. If the
             // service returns null, nothing is cached and the next call asks again. Concurrent
             // first calls may each hit the service, and the last assignment wins.
-            return KioskImportance ?? (KioskImportance = Channel.GetKioskImportanceDict(def));
+            var list = KioskImportance;
+            if (list == null || KioskImportanceDef != def)
+            {
+                list = Channel.GetKioskImportanceDict(def);
+                KioskImportance = list;
+                KioskImportanceDef = def;
+            }
+            return list;
         }
 
         public List<KioskStatus> GetKioskStatusList()
@@ -769,15 +780,22 @@ namespace Garvifen.AppServer.AdminService
         public List<KioskModel> GetKioskModelsList()
         {
             // Defaults to the short detail level. If this overload runs first, the short list is
-            // what gets cached for every later caller.
+            // what gets cached until another level is requested.
             return GetKioskModelsList(InfoLevel.ShortInfo);
         }
 
         public List<KioskModel> GetKioskModelsList(InfoLevel infoLevel)
         {
-            // The cache ignores infoLevel after the first load. A FullInfo request made after a
-            // ShortInfo load gets the short list, and the reverse is also true.
-            return KioskModels ?? (KioskModels = Channel.GetKioskModelsList(infoLevel));
+            // The cache holds the list for the last loaded infoLevel. A request for another level
+            // reloads the list for that level.
+            var list = KioskModels;
+            if (list == null || KioskModelsInfoLevel != infoLevel)
+            {
+                list = Channel.GetKioskModelsList(infoLevel);
+                KioskModels = list;
+                KioskModelsInfoLevel = infoLevel;
+            }
+            return list;
         }
 
         public List<InstallPlace> GetInstalledPlaceList()
