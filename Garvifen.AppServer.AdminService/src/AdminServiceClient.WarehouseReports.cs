@@ -71,6 +71,7 @@ namespace Garvifen.AppServer.AdminService
             catch (CommunicationException)
             {
                 client.Abort();
+                throw;
             }
             catch (TimeoutException)
             {
