@@ -15,9 +15,9 @@ namespace Garvifen.Common.BusinessObjects
 
         public override string SerializeValue()
         {
-            // Counters with no stored value are dropped, so the piece count can then differ from
+            // Counters with no stored value are kept as empty pieces, so the piece count matches
             // Counters.Count.
-            return string.Join("<!>", this.Counters.Select(c => c.SerializeValue()).Where(c => !string.IsNullOrEmpty(c)).ToArray());
+            return string.Join("<!>", this.Counters.Select(c => c.SerializeValue() ?? string.Empty).ToArray());
         }
 
         public override string GetDisplayValue()
