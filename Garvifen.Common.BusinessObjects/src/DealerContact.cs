@@ -105,8 +105,8 @@ namespace Garvifen.Common.BusinessObjects
 		}
 
 		/// <summary>
-		/// Compares only against a Dealer, matching the contact name to DealerName; a DealerContact
-		/// argument throws ArgumentException.
+		/// Compares against another DealerContact by contact name, or against a Dealer, matching the
+		/// contact name to DealerName; any other argument throws ArgumentException.
 		/// </summary>
 		public int CompareTo(object obj)
 		{
@@ -114,6 +114,11 @@ namespace Garvifen.Common.BusinessObjects
 			{
 				Dealer other = obj as Dealer;
 				return contactName.CompareTo(other.DealerName);
+			}
+			if (obj is DealerContact)
+			{
+				DealerContact otherContact = obj as DealerContact;
+				return string.Compare(contactName, otherContact.contactName);
 			}
 			throw new ArgumentException("Object is not a DealerContact");
 		}
