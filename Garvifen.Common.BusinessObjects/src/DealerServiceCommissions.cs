@@ -36,14 +36,14 @@ namespace Garvifen.Common.BusinessObjects
 
         public int CompareTo(Object obj)
         {
-            if (obj is ServiceOuterCommissionShort)
+            if (obj is DealerServiceCommissions)
             {
-                ServiceOuterCommissionShort obs = (ServiceOuterCommissionShort)obj;
+                DealerServiceCommissions obs = (DealerServiceCommissions)obj;
                 return this.ServiceID.CompareTo(obs.ServiceID);
             }
             else
             {
-                throw new ArgumentException("Object is not a ServiceOuterCommissionShort");
+                throw new ArgumentException("Object is not a DealerServiceCommissions");
             }
         }
 
@@ -57,13 +57,18 @@ namespace Garvifen.Common.BusinessObjects
                 return false;
             }
 
-            ServiceOuterCommissionShort obs = obj as ServiceOuterCommissionShort;
+            DealerServiceCommissions obs = obj as DealerServiceCommissions;
             if (obs == null)
             {
                 return false;
             }
 
             return ServiceID == obs.ServiceID;
+        }
+
+        public override int GetHashCode()
+        {
+            return ServiceID.GetHashCode();
         }
 
         /// <summary>
