@@ -67,7 +67,7 @@ namespace Garvifen.Common.BusinessObjects
 				if (span.TotalSeconds < 1 && uniqueOnly)
 				{
 					// Waits out the rest of the current second so the seconds part changes.
-					Thread.Sleep(TimeSpan.FromSeconds(1 - span.TotalSeconds));
+					Thread.Sleep(TimeSpan.FromSeconds(Math.Min(1, 1 - span.TotalSeconds)));
 					now = DateTime.Now;
 				}
 
