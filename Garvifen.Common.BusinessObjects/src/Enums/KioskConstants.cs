@@ -3,22 +3,34 @@ using System.Runtime.Serialization;
 namespace Garvifen.Common.BusinessObjects.Enums
 {
     /// <summary>
-    /// Device kind codes 1 to 12. The members have no EnumMember attribute.
+    /// Device kind codes 1 to 12. Each member carries the EnumMember attribute.
     /// </summary>
     [DataContract(Name = "DeviceTypes", Namespace = "")]
     public enum DeviceTypes
     {
+        [EnumMember]
         Printer = 1,
+        [EnumMember]
         CashCode = 2,
+        [EnumMember]
         Modem = 3,
+        [EnumMember]
         CPU = 4,
+        [EnumMember]
         RAM = 5,
+        [EnumMember]
         GraphicsCard = 6,
+        [EnumMember]
         HDD = 7,
+        [EnumMember]
         Motherboard = 8,
+        [EnumMember]
         MAC = 9,
+        [EnumMember]
         Windows = 10,
+        [EnumMember]
         LAN = 11,
+        [EnumMember]
         POS = 12
     }
 
