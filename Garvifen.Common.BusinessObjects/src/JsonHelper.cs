@@ -7,7 +7,7 @@ namespace Garvifen.Common.BusinessObjects
 {
     /// <summary>
     /// Turns a JSON array of properties into List&lt;Property&gt;, choosing the subclass by the
-    /// lowercase "type" field.
+    /// "type" field or, failing that, "Type".
     /// </summary>
     public class ListOfPropertyJsonConverter : Newtonsoft.Json.JsonConverter
     {
@@ -24,9 +24,9 @@ namespace Garvifen.Common.BusinessObjects
 
             foreach (var item in JArray.Load(reader))
             {
-                // Elements of an unlisted type, including CounterProperty and OrdersProperty, are
-                // skipped without error; an element with no "type" throws.
-                switch (item["type"].Value<string>())
+                // Elements of an unlisted type are skipped without error; an element with neither
+                // "type" nor "Type" throws.
+                switch ((item["type"] ?? item["Type"]).Value<string>())
                 {
                     case "AddressProperty":
                         result.Add(item.ToObject<AddressProperty>(serializer));
@@ -58,6 +58,12 @@ namespace Garvifen.Common.BusinessObjects
                     case "SumProperty":
                         result.Add(item.ToObject<SumProperty>(serializer));
                         break;
+                    case "CounterProperty":
+                        result.Add(item.ToObject<CounterProperty>(serializer));
+                        break;
+                    case "OrdersProperty":
+                        result.Add(item.ToObject<OrdersProperty>(serializer));
+                        break;
                 }
             }
 
@@ -66,12 +72,11 @@ namespace Garvifen.Common.BusinessObjects
 
         public override bool CanWrite
         {
-            get { return true; }
+            get { return false; }
         }
 
         /// <summary>
-        /// Writes the whole value as one primitive token; no list of properties is written field by
-        /// field.
+        /// Not called, as CanWrite is false; lists are written by default serialization.
         /// </summary>
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
         {
@@ -92,6 +97,10 @@ namespace Garvifen.Common.BusinessObjects
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
         {
             var jsonResult = JToken.Load(reader);
+            if (jsonResult.Type == JTokenType.Null)
+            {
+                return null;
+            }
 
             var type = jsonResult["type"] ?? jsonResult["Type"];
             if (type == null)
