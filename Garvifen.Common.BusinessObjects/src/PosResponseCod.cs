@@ -27,9 +27,8 @@ namespace Garvifen.Common.BusinessObjects
 
         public override int GetHashCode()
         {
-            // Throws FormatException when the code is not numeric text, so every code used in a
-            // hash set or as a dictionary key has to parse as int.
-            return Convert.ToInt32(ResponseCod);
+            // Hash of the code text, consistent with Equals for any code value.
+            return ResponseCod == null ? 0 : ResponseCod.GetHashCode();
         }
 
         public override bool Equals(Object obj)
