@@ -33,11 +33,15 @@ namespace Garvifen.Common.BusinessObjects
         }
 
         /// <summary>
-        /// Accepts only WMSObject; passing another RepWMSDiscartObjects throws ArgumentException,
-        /// so a list of these cannot be sorted by this comparer.
+        /// Accepts another RepWMSDiscartObjects or a WMSObject and compares by ObjectId;
+        /// any other type throws ArgumentException.
         /// </summary>
         public int CompareTo(Object obj)
         {
+            if (obj is RepWMSDiscartObjects)
+            {
+                return (this.ObjectId.CompareTo(((RepWMSDiscartObjects)obj).ObjectId));
+            }
             if (obj is WMSObject)
             {
                 WMSObject Temp = obj as WMSObject;
@@ -47,23 +51,26 @@ namespace Garvifen.Common.BusinessObjects
         }
 
         /// <summary>
-        /// Base hash is per reference, so equal ids rarely hash alike; ids beyond Int32 range throw
-        /// OverflowException.
+        /// Hash is derived from ObjectId, so instances with equal ids hash alike.
         /// </summary>
         public override int GetHashCode()
         {
-            return (base.GetHashCode() ^ Convert.ToInt32(this.ObjectId));
+            return this.ObjectId.GetHashCode();
         }
 
         /// <summary>
-        /// Compares only against WMSObject by ObjectId; an instance of this class is never equal to
-        /// another instance of it, nor even to itself.
+        /// Compares against another RepWMSDiscartObjects or a WMSObject by ObjectId.
         /// </summary>
         public override bool Equals(object obj)
         {
             if (obj == null)
             {
                 return false;
+            }
+            RepWMSDiscartObjects other = obj as RepWMSDiscartObjects;
+            if (other != null)
+            {
+                return (this.objectId == other.objectId);
             }
             WMSObject objAsCust = obj as WMSObject;
             if (objAsCust == null)
