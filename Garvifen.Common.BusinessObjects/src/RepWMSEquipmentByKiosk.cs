@@ -34,11 +34,15 @@ namespace Garvifen.Common.BusinessObjects
         }
 
         /// <summary>
-        /// Accepts only WMSObject and throws ArgumentException for instances of this class, so
-        /// sorting a list of these throws.
+        /// Compares with another RepWMSEquipmentByKiosk or a WMSObject by ObjectId; throws
+        /// ArgumentException for objects of any other type.
         /// </summary>
         public int CompareTo(Object obj)
         {
+            if (obj is RepWMSEquipmentByKiosk)
+            {
+                return (this.ObjectId.CompareTo(((RepWMSEquipmentByKiosk)obj).ObjectId));
+            }
             if (obj is WMSObject)
             {
                 WMSObject Temp = obj as WMSObject;
@@ -48,23 +52,26 @@ namespace Garvifen.Common.BusinessObjects
         }
 
         /// <summary>
-        /// Base hash is per reference, so equal ids rarely hash alike; ids beyond Int32 range throw
-        /// OverflowException.
+        /// Hash is derived from ObjectId, consistent with Equals.
         /// </summary>
         public override int GetHashCode()
         {
-            return (base.GetHashCode() ^ Convert.ToInt32(this.ObjectId));
+            return this.ObjectId.GetHashCode();
         }
 
         /// <summary>
-        /// Compares only against WMSObject by ObjectId; two instances of this class are never
-        /// equal, nor is one equal to itself.
+        /// Compares against another RepWMSEquipmentByKiosk or a WMSObject by ObjectId.
         /// </summary>
         public override bool Equals(object obj)
         {
             if (obj == null)
             {
                 return false;
+            }
+            RepWMSEquipmentByKiosk other = obj as RepWMSEquipmentByKiosk;
+            if (other != null)
+            {
+                return (this.objectId == other.objectId);
             }
             WMSObject objAsCust = obj as WMSObject;
             if (objAsCust == null)
