@@ -61,19 +61,15 @@ namespace Garvifen.Common.BusinessObjects
                 throw new ArgumentException("Object is not a ServicePaySystem");
         }
 
-        /// <summary>
-        /// Convert.ToInt32 rounds MerchantId to the nearest int and throws OverflowException when
-        /// the value is outside the int range.
-        /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ Convert.ToInt32(this.MerchantId);
+            return this.MerchantId.GetHashCode();
         }
 
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            Merchants m = obj as Merchants;
+            ServicePaySystem m = obj as ServicePaySystem;
             if (m == null) return false;
             return (this.MerchantId == m.MerchantId);
         }
