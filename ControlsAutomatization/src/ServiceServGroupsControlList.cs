@@ -296,6 +296,7 @@ namespace ControlsAutomatization
                       (o.ServiceID.ToString().Contains(((string)textEditFilter.EditValue).ToLower()))
                       || ((o.ServiceName.ToLower().Contains(((string)textEditFilter.EditValue).ToLower()))))
                      && (!checkEditActive.Checked || o.NotUse != checkEditActive.Checked)
+                     && (FinSystems.EditValue == null || object.Equals(o.FinSystem, FinSystems.EditValue))
                 ).ToList();
 
             // The filtered DataSource is a new list whose items start unchecked, so services
@@ -461,8 +462,7 @@ namespace ControlsAutomatization
         private void FinSystems_SelectedValueChanged(object sender, EventArgs e)
         {
             // Same filter as RefreshData plus an exact match on the chosen fin. scheme; a later
-            // RefreshData call from the text or in-use filter replaces this list and drops the
-            // scheme condition.
+            // RefreshData call from the text or in-use filter keeps the scheme condition.
             checkboxService.DataSource = ServiceDataSource.Where(
                 o => (textEditFilter.EditValue == null || String.IsNullOrEmpty((string) textEditFilter.EditValue) ||
                       (o.ServiceID.ToString().Contains(((string) textEditFilter.EditValue).ToLower()))
