@@ -211,7 +211,8 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Payments
             gridView1.FocusedRowHandle = rowI;
             gridView1.ClearSelection();
             gridView1.SelectRow(rowI);
-            popupContainerEditImage.Text = _multiMedia[ind].ToString();
+            if (ind != -1)
+                popupContainerEditImage.Text = _multiMedia[ind].ToString();
 
         }
 
