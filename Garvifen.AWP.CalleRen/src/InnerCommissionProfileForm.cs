@@ -57,10 +57,10 @@ namespace Garvifen.AWP.CalleRen
                         _commissionList = client.GetInnerCommissionList();
                         _profileList = client.GetInnerCommissionProfiles(InfoLevel.Dealers);
 
-                        gridControlProfiles.DataSource = _profileList;
                         if (InvokeRequired)
                             BeginInvoke((Action)(() =>
                             {
+                                gridControlProfiles.DataSource = _profileList;
                                 #region базируемся на структуре ProfileList, т.к. она заведомо больше чем ProfileDt
 
                                 // The service table is rebuilt from scratch on every load. One
