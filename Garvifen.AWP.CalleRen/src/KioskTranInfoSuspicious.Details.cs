@@ -173,9 +173,9 @@ namespace Garvifen.AWP.CalleRen
                             PassengerFirstName = Attributes.FirstOrDefault(o => o.Name.Equals("passenger_first_name_" + count)) == null ? null : Attributes.FirstOrDefault(o => o.Name.Equals("passenger_first_name_" + count)).Value;
                             PassengerLastName = Attributes.FirstOrDefault(o => o.Name.Equals("passenger_last_name_" + count)) == null ? null : Attributes.FirstOrDefault(o => o.Name.Equals("passenger_last_name_" + count)).Value;
                             if (!string.IsNullOrEmpty(PassengerFirstName) && !string.IsNullOrEmpty(PassengerLastName)) {
-                                // Passengers are keyed by first name, so two passengers sharing a
-                                // first name make Dictionary.Add throw ArgumentException.
-                                passengers.Add(PassengerFirstName, PassengerLastName);
+                                // Passengers are keyed by first name; the last names of passengers
+                                // sharing a first name are joined in one entry.
+                                passengers[PassengerFirstName] = passengers.ContainsKey(PassengerFirstName) ? passengers[PassengerFirstName] + ", " + PassengerLastName : PassengerLastName;
                             }
                             count++;
                         }
