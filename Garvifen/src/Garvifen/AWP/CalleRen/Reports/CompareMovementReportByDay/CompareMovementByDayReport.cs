@@ -28,9 +28,9 @@ namespace Garvifen.AWP.CalleRen.Reports.CompareMovementReportByDay
                 endDateFirst = reportDateFromDateToFirst.DateTo;
                 
 
-                // A missing end date or failed validation stops the search before any request is
+                // A missing start or end date or failed validation stops the search before any request is
                 // sent.
-                if (reportDateFromDateToFirst.CheckDateToIsNull(true) || reportDateFromDateToFirst.CheckDateToIsNull(true))
+                if (reportDateFromDateToFirst.CheckDateFromIsNull(true) || reportDateFromDateToFirst.CheckDateToIsNull(true))
                     return;
 
                 if (!reportDateFromDateToFirst.ValidateData(true))
