@@ -31,13 +31,13 @@ namespace Garvifen.Common.BusinessObjects
 
         public int CompareTo(object obj)
         {
-            if (obj is ServicePageLangParam)
+            if (obj is SldParamsOverride)
             {
                 SldParamsOverride p = obj as SldParamsOverride;
                 return LangDictId.CompareTo(p.LangDictId);
             }
             else
-                throw new System.ArgumentException("Object is not a ServicePageLangParam");
+                throw new System.ArgumentException("Object is not a SldParamsOverride");
         }
 
         /// <summary>
