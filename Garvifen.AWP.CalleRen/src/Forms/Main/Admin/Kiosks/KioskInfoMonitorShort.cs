@@ -400,7 +400,7 @@ namespace Garvifen.AWP.CalleRen.Forms.Main.Admin.Kiosks
                 {
                     int pStatus = (int)grid.GetRowCellValue(info.RowHandle, colPrinterEventType);
                     int vStatus = (int)grid.GetRowCellValue(info.RowHandle, colBillValidatorEventType);
-                    DateTime lastOnline = (DateTime)advBandedGridView1.GetRowCellValue(info.RowHandle, colLastOnline);
+                    DateTime lastOnline = (DateTime?)advBandedGridView1.GetRowCellValue(info.RowHandle, colLastOnline) ?? DateTime.MinValue;
                     DateTime serverTime = (DateTime)grid.GetRowCellValue(info.RowHandle, colServerTime);
                     // A kiosk counts as offline when it has been silent for three ping intervals.
                     // For example, ping 60 s with server time 12:00:00 gives 11:57:00.
