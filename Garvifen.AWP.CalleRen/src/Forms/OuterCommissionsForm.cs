@@ -909,7 +909,7 @@ namespace Garvifen.AWP.CalleRen.Forms
                 OpenFileDialog ofd = new OpenFileDialog();
                 ofd.Filter = "Excel Files|*.xls;*.xlsx;*.xlsm";
                 if (ofd.ShowDialog() != DialogResult.OK) return;
-                var importProfileId = CurrentProfile.ProfileId;
+                var profileId = CurrentProfile.ProfileId;
                 LoadData(client =>
                              {                                
                                  DataTable dt = new DataTable();
@@ -924,7 +924,6 @@ namespace Garvifen.AWP.CalleRen.Forms
                                      {
                                          int serviceId;
                                          int.TryParse((String) dt.Rows[i][0], System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out serviceId);
-                                         var profileId = importProfileId;
                                          // Column layout: 2 amount from, 3 amount to, 4 min, 5
                                          // max, 6 rate in percent, 7 fixed sum, 8 payment method
                                          // code. A blank cell gives null. Values are parsed with
@@ -955,7 +954,7 @@ namespace Garvifen.AWP.CalleRen.Forms
                                         list.Add(comm);
                                     }
                                  }                              
-                                 client.ImportServiceOuterCommissions(importProfileId, list);
+                                 client.ImportServiceOuterCommissions(profileId, list);
                                  if (InvokeRequired)
                                  {
                                      BeginInvoke(new Action(() => RefreshData()));
@@ -1103,7 +1102,7 @@ namespace Garvifen.AWP.CalleRen.Forms
                 OpenFileDialog ofd = new OpenFileDialog();
                 ofd.Filter = "Excel Files|*.xls;*.xlsx;*.xlsm";
                 if (ofd.ShowDialog() != DialogResult.OK) return;
-                var importProfileId = CurrentProfile.ProfileId;
+                var profileId = CurrentProfile.ProfileId;
                 LoadData(client =>
                 {
                     DataTable dt = new DataTable();
@@ -1115,7 +1114,6 @@ namespace Garvifen.AWP.CalleRen.Forms
                         {
                             int serviceId;
                             int.TryParse((String)dt.Rows[i][0], System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out serviceId);
-                            var profileId = importProfileId;
                             decimal? amountFrom = !String.IsNullOrEmpty(dt.Rows[i][2].ToString().Trim()) ? Convert.ToDecimal(dt.Rows[i][2], System.Globalization.CultureInfo.InvariantCulture) : (decimal?)null;
                             decimal? amountTo = !String.IsNullOrEmpty(dt.Rows[i][3].ToString().Trim()) ? Convert.ToDecimal(dt.Rows[i][3], System.Globalization.CultureInfo.InvariantCulture) : (decimal?)null;
                             decimal? commissionRate = !String.IsNullOrEmpty(dt.Rows[i][6].ToString().Trim()) ? Convert.ToDecimal(dt.Rows[i][6], System.Globalization.CultureInfo.InvariantCulture) : (decimal?)null;
@@ -1142,7 +1140,7 @@ namespace Garvifen.AWP.CalleRen.Forms
                             list.Add(comm);
                         }
                     }
-                    client.UpdateOuterCommissions(importProfileId, list);
+                    client.UpdateOuterCommissions(profileId, list);
                     if (InvokeRequired)
                     {
                         BeginInvoke(new Action(() => RefreshData()));
@@ -1169,7 +1167,7 @@ namespace Garvifen.AWP.CalleRen.Forms
                 OpenFileDialog ofd = new OpenFileDialog();
                 ofd.Filter = "Excel Files|*.xls;*.xlsx;*.xlsm";
                 if (ofd.ShowDialog() != DialogResult.OK) return;
-                var importProfileId = CurrentProfile.ProfileId;
+                var profileId = CurrentProfile.ProfileId;
                 LoadData(client =>
                 {
                     DataTable dt = new DataTable();
@@ -1193,7 +1191,7 @@ namespace Garvifen.AWP.CalleRen.Forms
                             list.Add(comm);
                         }
                     }
-                    client.UpdateOuterComissionsPayMethods(importProfileId, list);
+                    client.UpdateOuterComissionsPayMethods(profileId, list);
                     if (InvokeRequired)
                     {
                         BeginInvoke(new Action(() => RefreshData()));
