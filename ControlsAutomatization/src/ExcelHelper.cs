@@ -27,8 +27,7 @@ namespace ControlsAutomatization
             SplashScreenManager.ShowForm(form, typeof(LoadingForm), true, true, false);
             try
             {
-                DataTable table = ReadExcel(filePath, columns);
-                return table;
+                return ReadExcel(filePath, columns);
             }
             finally
             {
