@@ -447,30 +447,30 @@ namespace Garvifen.AWP.CalleRen
 
             Action apply = () =>
             {
-            var items = new List<ImageComboBoxItem>();
-            foreach (var pair in images)
-            {
-                buttonsImages.AddImage(pair.Value);
-                var imageComboBoxItem = new ImageComboBoxItem() { ImageIndex = buttonsImages.Images.Count - 1, Value = pair.Key };
-                items.Add(imageComboBoxItem);
-            }
+                var items = new List<ImageComboBoxItem>();
+                foreach (var pair in images)
+                {
+                    buttonsImages.AddImage(pair.Value);
+                    var imageComboBoxItem = new ImageComboBoxItem() { ImageIndex = buttonsImages.Images.Count - 1, Value = pair.Key };
+                    items.Add(imageComboBoxItem);
+                }
 
-            // The existing combo items are replaced only if at least one picture was fetched, so a
-            // load with no pictures keeps the previous mapping.
-            if (items.Count > 0)
-            {
-                repositoryItemImageComboBoxImage.Items.Clear();
-                repositoryItemImageComboBoxImage.Items.AddRange(items);
-            }
+                // The existing combo items are replaced only if at least one picture was fetched, so a
+                // load with no pictures keeps the previous mapping.
+                if (items.Count > 0)
+                {
+                    repositoryItemImageComboBoxImage.Items.Clear();
+                    repositoryItemImageComboBoxImage.Items.AddRange(items);
+                }
 
-            if (buttonsImages.Images.Count > 0)
-            {
-                // The image lists are cleared before LargeImages is set again so the editor picks
-                // up the newly added pictures.
-                repositoryItemImageComboBoxImage.SmallImages = null;
-                repositoryItemImageComboBoxImage.LargeImages = null;
-                repositoryItemImageComboBoxImage.LargeImages = buttonsImages;
-            }
+                if (buttonsImages.Images.Count > 0)
+                {
+                    // The image lists are cleared before LargeImages is set again so the editor picks
+                    // up the newly added pictures.
+                    repositoryItemImageComboBoxImage.SmallImages = null;
+                    repositoryItemImageComboBoxImage.LargeImages = null;
+                    repositoryItemImageComboBoxImage.LargeImages = buttonsImages;
+                }
             };
             if (InvokeRequired)
             {
