@@ -112,7 +112,7 @@ namespace Garvifen.Common.BusinessObjects
         [DataMember, ObjectsLogger]
         public string Login { get; set; }
 
-        [DataMember, ObjectsLogger]
+        [DataMember]
         public string Password { get; set; }
 
         [DataMember, ObjectsLogger]
