@@ -516,11 +516,9 @@ namespace Garvifen.AWP.WMSStudio.Forms
             }
             catch (Exception ex)
             {
-                // The message is shown and the exception is rethrown to the caller. Only errors
-                // from this synchronous part land here; errors inside the LoadData callbacks do
-                // not reach this handler.
+                // Only errors from this synchronous part land here; errors inside the LoadData
+                // callbacks do not reach this handler.
                 MessageBox.Show(ex.Message);
-                throw;
             }
         }
 

@@ -87,9 +87,6 @@ namespace Garvifen.AWP.WMSStudio.Forms
             catch (Exception exc)
             {
                 System.Windows.Forms.MessageBox.Show(exc.Message);
-                // The message is shown first, then the exception is rethrown so the caller still
-                // receives it.
-                throw;
             }
         }
 
