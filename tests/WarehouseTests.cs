@@ -299,6 +299,25 @@ namespace Program.Tests
             Assert.That(Enumerable.Range(0, view.RowCount).Select(h => ((Kiosk)view.GetRow(h)).KioskID), Is.EquivalentTo(new int?[] { 101, 102 }));
         }
 
+        // The screen of the terminals in the warehouse paints the state cells of kiosks whose
+        // state is not known.
+        [Test]
+        public void WarehouseTerminalsScreenShowsKiosksWithoutAState()
+        {
+            foreach (var kioskId in new[] { 101, 102 })
+            {
+                client.ModifyKiosk(new Kiosk { KioskID = kioskId, KioskAddress = "ул. Садовая, " + kioskId, InWarehouse = 1 }, true);
+            }
+            var form = Open<KioskInWarehouseForm>("Терминалы на складе");
+            Pump(() => Field<Control>(form, "searchControl1").Enabled && !form.InProgress);
+            Field<Control>(form, "searchControl1").Controls.OfType<SimpleButton>().First().PerformClick();
+            var grid = Field<GridControl>(form, "gridControlKiosks");
+            Pump(() => grid.Rows.Count == 2);
+
+            // The row that is not focused gets the state background.
+            Assert.That(grid.Rows[1].Cells["colKioskStatus"].Style.BackColor, Is.EqualTo(System.Drawing.Color.WhiteSmoke));
+        }
+
         [Test]
         public void EveryItemOfTheWarehouseMenuOpensItsScreen()
         {

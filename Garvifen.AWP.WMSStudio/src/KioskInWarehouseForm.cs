@@ -149,11 +149,9 @@ namespace Garvifen.AWP.WMSStudio
                 e.Appearance.BackColor = System.Drawing.Color.WhiteSmoke;
                 e.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
                 var gv = (DevExpress.XtraGrid.Views.Grid.GridView)sender;
-                // This cast assumes every data row has a KioskStatus. A null status throws before
-                // the null check on the next line is reached.
-                var statusId = ((KioskStatus)gv.GetRowCellValue(e.RowHandle, colKioskStatus)).StatusID;
                 if (gv.GetRowCellValue(e.RowHandle, e.Column) != null)
                 {
+                    var statusId = ((KioskStatus)gv.GetRowCellValue(e.RowHandle, colKioskStatus)).StatusID;
                     // Each status ID gets its own gradient end colour. Any other ID keeps the
                     // plain WhiteSmoke background.
                     switch (statusId)
