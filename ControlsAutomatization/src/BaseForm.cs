@@ -345,8 +345,8 @@ namespace ControlsAutomatization
             {
                 actionQueue.Enqueue(action);
                 // InProgress reads the live thread, so a worker that is still running picks up
-                // this action and a second thread is not started. The lock covers only this
-                // method; WorkerThread dequeues without it.
+                // this action and a second thread is not started. WorkerThread takes the same lock
+                // to dequeue and to give up the thread once the queue is empty.
                 if (!InProgress)
                 {
                     currentThread = new Thread(WorkerThread) { IsBackground = true };
@@ -363,16 +363,31 @@ namespace ControlsAutomatization
             do
             {
                 // An empty queue is the only normal exit. Clearing InProgress sets waitEvent,
-                // hides the indicator and unsubscribes formClosing.
+                // hides the indicator and unsubscribes formClosing. The queue is checked again
+                // under the lock, so an action that AddAction queued meanwhile is run here, and
+                // one queued after the thread is given up starts a new worker.
                 if (actionQueue.Count == 0)
                 {
                     InProgress = false;
-                    return;
+                    lock (locker)
+                    {
+                        if (actionQueue.Count == 0)
+                        {
+                            currentThread = null;
+                            return;
+                        }
+                    }
+                    InProgress = true;
                 }
                 // Each action runs on this background thread, so it must marshal any UI access
                 // itself. After each action the loop waits up to 200 ms, and ends early once
                 // waitEvent is set, which clearing InProgress does.
-                actionQueue.Dequeue().Invoke();
+                Action action;
+                lock (locker)
+                {
+                    action = actionQueue.Dequeue();
+                }
+                action.Invoke();
             }
             while (!waitEvent.WaitOne(200, false));
         }
