@@ -44,8 +44,10 @@ namespace ControlsAutomatization.Components.FormsControls.List {
             get { return GetValue() as string; }
             set {
                 if (!string.IsNullOrEmpty(value)) {
-                    // The value is a space-separated ID list, e.g. "3 7" adds categories 3 and 7;
-                    // each must parse as decimal or Convert.ToDecimal throws.
+                    // The value is a space-separated ID list, e.g. "3 7" chooses categories 3 and
+                    // 7 in place of the earlier choice; each must parse as decimal or
+                    // Convert.ToDecimal throws.
+                    checkedServiceCategoryList = new List<ServicesCategories>();
                     foreach (ServicesCategories category in value.Trim().Split(new char[] { System.Convert.ToChar(" ") }).Select(id => new ServicesCategories {
                         ServiceCategoryId = System.Convert.ToDecimal(id)
                     }).ToList()) {
