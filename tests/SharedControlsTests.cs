@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using ControlsAutomatization;
+using ControlsAutomatization.Components.FormsControls.List;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTreeList;
@@ -129,6 +130,35 @@ namespace Program.Tests
             filter.EditValue = null;
 
             Assert.That(places.SelectedPlaces.Select(p => p.PlaceID), Is.EquivalentTo(new[] { 2m }));
+        }
+
+        // The turnover report applies a template's categories in place of the earlier choice.
+        [Test]
+        public void ASecondTemplatesCategoriesReplaceTheFirstOnes()
+        {
+            var client = new AdminServiceClient();
+            // As the server gives them: with their merchant category codes.
+            client.ModifyServicesCategories(new ServicesCategories(1, null, "Коммунальные услуги", null) { MerchantCategoryCodes = new MerchantCategoryCodes("4900", "Коммунальные") });
+            client.ModifyServicesCategories(new ServicesCategories(2, null, "Мобильная связь", null) { MerchantCategoryCodes = new MerchantCategoryCodes("4814", "Связь") });
+            var categories = Host(new ServiceCategoriesList());
+            categories.LoadData(client);
+            categories.SelectedServiceCategoriesIdStr = "1";
+            categories.SelectedServiceCategoriesIdStr = "2";
+
+            Assert.That(categories.SelectedServiceCategoriesIdStr, Is.EqualTo("2"));
+        }
+
+        // A template's gateway that is ticked already (the only one is ticked on load) is
+        // unticked with one click.
+        [Test]
+        public void ATemplatesGatewayTickedAlreadyIsUntickedAtOnce()
+        {
+            var gateways = Host(new GatewayControlList());
+            gateways.LoadData(new AdminServiceClient());
+            gateways.SelectedGatewaysIdStr = "1";
+            Find<CheckedListBoxControl>(gateways, "checkboxGateway").SetItemChecked(0, false);
+
+            Assert.That(gateways.SelectedGatewaysIdStr, Is.Null);
         }
 
         static void Call(object target, string method, params object[] args)

@@ -155,7 +155,7 @@ namespace ControlsAutomatization
                     foreach (Gateway gar in results)
                     {
                         Gateway found = this.GatewayDataSource.FirstOrDefault(q => gar.GatewayId == q.GatewayId);
-                        if (found != null)
+                        if (found != null && !checkedGatewayList.Contains(found))
                         {
                             checkedGatewayList.Add(found);
                         }
