@@ -101,7 +101,7 @@ namespace ControlsAutomatization {
                              {
                                  foreach (var kiosk in EncKiosks)
                                  {
-                                     encashmentors = client.GetKioskEncashmentors(kiosk.KioskID).Where(o => o.Active).ToList();
+                                     encashmentors = encashmentors.Union(client.GetKioskEncashmentors(kiosk.KioskID).Where(o => o.Active)).ToList();
                                  }
                              }
                              Helpers.InvokeMethod(this, () => 
