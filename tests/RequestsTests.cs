@@ -104,17 +104,7 @@ namespace Program.Tests
             ClickBarItem(form, "Заявку на терминал");
             Pump(() => Stored(client => client.GetRequests(null, null, null, null, null, null, null)).Count == 1);
 
-            AnswerDialog<RequestTeplateForm>(dialog =>
-            {
-                Find<ComboBoxEdit>(dialog, "comboBoxDealer").SelectedIndex = 0;
-                Find<ImageComboBoxEdit>(dialog, "comboBoxEditButtonType").SelectedIndex = 1;
-                Find<TextEdit>(dialog, "textEditTemplateNmae").Text = "Квартплата";
-                Find<TextEdit>(dialog, "textEditRecipient").Text = "ЖЭК 5";
-                Find<TextEdit>(dialog, "textEditOKPO").Text = "12345678";
-                Find<TextEdit>(dialog, "textEditIBAN").Text = "UA213223130000026007233566001";
-                Find<TextEdit>(dialog, "textEditPurpose").Text = "Оплата квартплаты";
-                Find<TextEdit>(dialog, "textEditPayer").Text = "Жилец";
-            }, "buttonOK", ready: d => Find<ComboBoxEdit>(d, "comboBoxDealer").Properties.Items.Count > 0);
+            AnswerDialog<RequestTeplateForm>(FillTemplateRequest, "buttonOK", ready: d => Find<ComboBoxEdit>(d, "comboBoxDealer").Properties.Items.Count > 0);
             ClickBarItem(form, "Заявку на шаблон");
             Pump(() => Stored(client => client.GetRequests(null, null, null, null, null, null, null)).Count == 2);
 
@@ -127,6 +117,21 @@ namespace Program.Tests
             Assert.That(kiosk.GetParamValue(TypeRequestParameter.KioskFullAddress), Is.EqualTo("Хрещатик 5"));
             Assert.That(kiosk.KioskGroupsStr, Is.EqualTo("1"));
             Assert.That(Stored(client => client.GetRequestTemplate(rows.Single(r => r.Type.Key == 3).Id.Value)).TemplateName, Is.EqualTo("Квартплата"));
+        }
+
+        // A request on a payment template that is opened again and saved keeps its status.
+        [Test]
+        public void AResavedTemplateRequestKeepsItsStatus()
+        {
+            var request = new Request(new User { UserID = 1, UserName = "Администратор" }, 3) { Description = "Квартплата" };
+            request.SetStatus(1);
+            Stored(client => client.ModifyRequest(request, null));
+            var dialog = Open(new RequestTeplateForm(Stored(client => client.GetRequest(1m))));
+            FillTemplateRequest(dialog);
+            Find<SimpleButton>(dialog, "buttonOK").PerformClick();
+            Pump(() => dialog.DialogResult == DialogResult.OK);
+
+            Assert.That(Stored(client => client.GetRequest(1m)).Status.Key, Is.EqualTo(1));
         }
 
         // A new request is denied with a comment: the status, the comment and the user who
@@ -528,6 +533,18 @@ namespace Program.Tests
             Invoke(dialog, "_kioskGroupsControlList_SelectData");
             Find<MemoEdit>(dialog, "memoEditDesc").Text = "Терминал в ЦУМе";
             Find<TextEdit>(dialog, "textEditCarryingAmount").Text = "25000";
+        }
+
+        static void FillTemplateRequest(RequestTeplateForm dialog)
+        {
+            Find<ComboBoxEdit>(dialog, "comboBoxDealer").SelectedIndex = 0;
+            Find<ImageComboBoxEdit>(dialog, "comboBoxEditButtonType").SelectedIndex = 1;
+            Find<TextEdit>(dialog, "textEditTemplateNmae").Text = "Квартплата";
+            Find<TextEdit>(dialog, "textEditRecipient").Text = "ЖЭК 5";
+            Find<TextEdit>(dialog, "textEditOKPO").Text = "12345678";
+            Find<TextEdit>(dialog, "textEditIBAN").Text = "UA213223130000026007233566001";
+            Find<TextEdit>(dialog, "textEditPurpose").Text = "Оплата квартплаты";
+            Find<TextEdit>(dialog, "textEditPayer").Text = "Жилец";
         }
 
         static T Open<T>(T form) where T : Form

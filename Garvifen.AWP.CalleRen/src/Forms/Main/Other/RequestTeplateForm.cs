@@ -154,13 +154,9 @@ namespace Garvifen.AWP.CalleRen.Forms.Main.Other
 			else _requestTemplate.ProfileName = string.Empty;
 
 			if (FormMode == ControlsAutomatization.Helpers.FormMode.Add) Request.SetStatus(0);
-			// Status is reset to 0 on every save, in Add and Edit mode alike, so any status the
-			// request held before is replaced by this one.
-			Request.SetStatus(0);
 			LoadData(client =>
 			{
-				// Runs on the client callback after the reset above, so this branch applies only
-				// if the status key is 11 by the time the callback runs.
+				// An edited request keeps its status, unless it is 11, which goes back to 0.
 				if (Request.Status.Key == 11)
 				{
 					Request.SetStatus(0);
