@@ -421,7 +421,7 @@ namespace Program.Tests
             Assert.That(Stored(client => client.GetPlayLists()), Is.Empty);
         }
 
-        // A system param and a payment status are added from the main menu.
+        // A system param and a payment status (with its colour) are added from the main menu.
         [Test]
         public void SystemParamAndStatusAreAddedFromTheMainMenu()
         {
@@ -444,13 +444,14 @@ namespace Program.Tests
                     Find<TextEdit>(dialog, "textEditStatusShortDescr").Text = status;
                     Find<TextEdit>(dialog, "textEditSortOrder").Text = "50";
                     Find<TextEdit>(dialog, "textEditStatusTimeDelay").Text = "15";
+                    Find<TextEdit>(dialog, "textEditStatusColor").Text = "255";
                 }, "buttonOK");
                 ClickMenuItem(mainForm, "Добавить статус платежа");
                 Pump(() => Stored(client => client.GetStatusCodes()).Any(c => c.StatusShortDescr == status));
             }
             var added = Stored(client => client.GetStatusCodes()).Skip(before).ToList();
             Assert.That(added.Select(c => c.StatusCodeID).Distinct().Count(), Is.EqualTo(2));
-            Assert.That(added.All(c => c.StatusCodeID > 0 && c.SortOrder == 50 && c.StatusTimeDelay == 15), Is.True);
+            Assert.That(added.All(c => c.StatusCodeID > 0 && c.SortOrder == 50 && c.StatusTimeDelay == 15 && c.StatusColor == "255"), Is.True);
         }
 
         // A payment status without its sort order is refused with the code's message.

@@ -156,6 +156,7 @@ namespace Garvifen.AWP.CalleRen.Forms.Modify.Other
 
             _statusCode.StatusDescr = (string)memoEditStatusDescr.EditValue;
             _statusCode.StatusShortDescr = (string)textEditStatusShortDescr.EditValue;
+            _statusCode.StatusColor = (string)textEditStatusColor.EditValue;
             // The sort order is converted to int, so this relies on the check above having
             // rejected an empty box.
             _statusCode.SortOrder = Convert.ToInt32(textEditSortOrder.EditValue);
