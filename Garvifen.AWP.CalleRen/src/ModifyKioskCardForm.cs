@@ -562,19 +562,15 @@ namespace Garvifen.AWP.CalleRen
                             textBoxKioskAddress.Select();
                         });
                         break;
-                    // Creates the record first, then stores the parameters against it. In copy
-                    // mode the parameters are not stored here.
+                    // Creates the record first, then stores the parameters against it, in copy
+                    // mode too, so the copy gets a parameter set of its own.
                     case 1: //сохранение терминала
                         client.ModifyKiosk((Kiosk)e[1], true);
                         _kiosks.Add((Kiosk)e[1]);
-                        if (FormMode != FormMode.Copy)
-                        {
-                            client.ModifyKioskParams((List<ParamsItem>)e[2], ref _kiosks, OperationType.Add);
-                            // The parameter set id assigned by the service is read back through
-                            // the ref list. The list holds exactly one kiosk, so index 0 is that
-                            // kiosk.
-                            _resultKiosk.SystemParamsId = _kiosks[0].SystemParamsId;
-                        }
+                        client.ModifyKioskParams((List<ParamsItem>)e[2], ref _kiosks, OperationType.Add);
+                        // The parameter set id assigned by the service is read back through the
+                        // ref list. The list holds exactly one kiosk, so index 0 is that kiosk.
+                        _resultKiosk.SystemParamsId = _kiosks[0].SystemParamsId;
                         _resultKiosk.CreationTime = DateTime.UtcNow;
                         this.InvokeMethod(() =>
                         {
