@@ -322,6 +322,25 @@ namespace Program.Tests
             Assert.That(Stored(c => c.GetServiceRecipients()).Single().AccountNumber, Is.EqualTo("UA00300001000000000000000001"));
         }
 
+        // A service group without its number is refused with the field's message, not saved.
+        [Test]
+        public void AGroupWithoutItsNumberIsRefused()
+        {
+            var mainForm = Open(new MainForm());
+            ModifyServicesGroupForm still = null;
+            AnswerDialog<ModifyServicesGroupForm>(dialog =>
+            {
+                Find<TextEdit>(dialog, "textBoxGroupName").Text = "Коммунальные";
+                foreach (var name in new[] { "textH1Id", "textDescriptionId", "textTitleId" })
+                    Find<TextEdit>(dialog, name).EditValue = "1";
+                Find<TextEdit>(dialog, "textUrl").Text = "komunalni";
+            }, "buttonOK", dialog => still = dialog);
+            ClickMenu(mainForm, "Добавить группу сервисов");
+
+            Assert.That(still, Is.Not.Null);
+            Assert.That(Stored(c => c.GetServiceGroupsList()), Is.Empty);
+        }
+
         // The provider dialog's name check reports a name another provider has.
         [Test]
         public void TakenProviderNameIsReported()

@@ -92,6 +92,10 @@ namespace Garvifen.AWP.CalleRen
             {
             // The fields are checked in this order, so only the first empty one is reported per
             // click.
+            if (Helpers.ControlIsEmpty(textBoxGroupNum, labelGroupNum))
+                {
+                return;
+                }
             if (Helpers.ControlIsEmpty(textH1Id, labelH1Id))
                 {
                 return;
