@@ -134,6 +134,26 @@ namespace Program.Tests
             Assert.That(petrov.RolesGroups.Single().RoleGroupName, Is.EqualTo("Операторы"));
         }
 
+        // A contact made in the dialog of a new user is saved with the user.
+        [Test]
+        public void ANewUserIsSavedWithItsContact()
+        {
+            Stored(client => client.ModifyCompany(new Company { Name = "Компания", Active = true }));
+            var dialog = Open(new ModifyUserForm());
+            FillNewUser(dialog, "ivanov");
+            Pump(() => (bool)Get(dialog, "_isUnique"));
+            Drive<ModifyUserContactForm>("simpleButtonOK", contact =>
+            {
+                Find<ComboBoxEdit>(contact, "comboBoxEditType").SelectedIndex = 0;
+                Find<TextEdit>(contact, "textEditValue").Text = "+380501234567";
+            });
+            Invoke(dialog, "barButtonCreateContact_ItemClick", null, null);
+            Find<SimpleButton>(dialog, "buttonOK").PerformClick();
+            Pump(() => dialog.DialogResult == DialogResult.OK);
+
+            Assert.That(StoredUser("ivanov").UserContacts.Single().Value, Is.EqualTo("+380501234567"));
+        }
+
         // A login that is taken is refused before anything is saved.
         [Test]
         public void TakenLoginIsRefused()

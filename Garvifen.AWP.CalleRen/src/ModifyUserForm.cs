@@ -89,8 +89,8 @@ namespace Garvifen.AWP.CalleRen
         }
 
         /// <summary>
-        /// Returns a new empty list unless the contacts grid is bound to a List&lt;UserContact&gt;.
-        /// The designer binds it to a BindingSource, so until a user is loaded this is empty.
+        /// Returns a new empty list unless the contacts grid is bound to a List&lt;UserContact&gt;:
+        /// the new user's list in Add mode, the loaded user's list otherwise.
         /// </summary>
         private List<UserContact> UserContactsDataSource
         {
@@ -106,6 +106,7 @@ namespace Garvifen.AWP.CalleRen
             _userId = null;
             _checkAll = true;
             FormMode = FormMode.Add;
+            gridControlContacts.DataSource = _userContacts;
             Text = @"Добавление нового пользователя";
         }
 
@@ -1002,8 +1003,6 @@ namespace Garvifen.AWP.CalleRen
             {
                 if (dialog.ShowDialog(this) == DialogResult.OK)
                 {
-                    // Adds to the list the grid shows only after a user is loaded. Before that,
-                    // the new contact does not appear in the grid.
                     _userContacts.Add(dialog.UserContact);
                     gridControlContacts.RefreshDataSource();
                 }
