@@ -51,6 +51,9 @@ namespace Garvifen.Common.BusinessObjects
             bool serviceNotNotBlocked, int? settingsParent, string outCommLimitStr, string payMethodName, string serviceCategoryName, string groupName, int? mainPriority,int? groupPriority,int? newPriority)
         {
             this.profile = profile;
+            OutProfileId = profile.ProfileId;
+            ParentOutProfileId = profile.ParentProfileId;
+            OutProfileName = profile.ProfileName;
             this.serviceId = serviceId;
             this.serviceName = serviceName;
             this.commStr = commStr;
