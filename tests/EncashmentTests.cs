@@ -145,7 +145,8 @@ namespace Program.Tests
             Pump(() => Rows<KioskEncashmentInfo>(view).Single(e => e.EncashID == 1).BillsRealSum == 350m);
         }
 
-        // Two counted rows of one denomination are not saved.
+        // Two counted rows of one denomination are not saved; counted again without the repeat,
+        // they are.
         [Test]
         public void CountedBillsWithARepeatedDenominationAreNotSaved()
         {
@@ -161,6 +162,13 @@ namespace Program.Tests
 
             Assert.That(Stored(client => client.GetEncBillsInfo(7001, null)), Is.Empty);
             Assert.That(StoredEncashment(1).BillsRealSum, Is.Null);
+
+            // Counted again without the repeat, the bills are saved.
+            bills = OpenCountedBills(form);
+            bills.Add(new BillsInfo { Denomination = 100, BillCount = 2, CurrencyId = 1 });
+            bills.Add(new BillsInfo { Denomination = 50, BillCount = 1, CurrencyId = 1 });
+            Invoke(form, "encSummRealPopupContainerEdit_Closed", null, null);
+            Pump(() => StoredEncashment(1).BillsRealSum == 250m);
         }
 
         // A lost encashment found by the tool is closed into the journal.
@@ -376,8 +384,9 @@ namespace Program.Tests
         static System.ComponentModel.BindingList<BillsInfo> OpenCountedBills(Control form)
         {
             var grid = Find<GridControl>(form, "encBillsRealGrid");
+            var shown = grid.DataSource;
             Invoke(form, "encSummRealPopupContainerEdit_Popup", null, EventArgs.Empty);
-            Pump(() => grid.DataSource != null && !((BaseForm)form).InProgress);
+            Pump(() => grid.DataSource != null && grid.DataSource != shown && !((BaseForm)form).InProgress);
             return (System.ComponentModel.BindingList<BillsInfo>)grid.DataSource;
         }
 

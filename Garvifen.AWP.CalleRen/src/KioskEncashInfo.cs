@@ -795,8 +795,13 @@ namespace Garvifen.AWP.CalleRen
                            break;
                        }
                    }
-                   // A duplicate returns before the grid source is cleared below.
-                   if (ContainBillsInfo) return;
+                   // A duplicate returns before the grid source is cleared below; the rows gathered
+                   // so far are dropped, so the next close starts from an empty change set.
+                   if (ContainBillsInfo)
+                   {
+                       _modifiedBillsList.Clear();
+                       return;
+                   }
                    // Closed collections are never saved from here.
                    if (_modifiedBillsList.Count >= 0 && _statusID != (int)EncashmentStatus.Closed)
                    {
