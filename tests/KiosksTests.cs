@@ -97,7 +97,10 @@ namespace Program.Tests
             Pump(() => address.Text == "ул. Крещатик, 1" && !form.InProgress);
 
             address.Text = "ул. Крещатик, 2";
-            Find<SimpleButton>(form, "buttonOK").PerformClick();
+            var ok = Find<SimpleButton>(form, "buttonOK");
+            ok.PerformClick();
+            // The button stays off while the save runs, so a second click cannot save again.
+            Assert.That(ok.Enabled, Is.False);
             Pump(() => form.DialogResult == DialogResult.OK);
 
             var kiosk = StoredKiosk(101);

@@ -210,6 +210,10 @@ namespace Garvifen.AWP.CalleRen
                 if (checkBoxEnumAllSmallBills != null && checkBoxEnumAllSmallBills.Checked)
                     _resultKiosk.EnumAllSmallBills = true;
 
+                // The buttons stay off while the save runs, so a second click cannot start it
+                // again; an error turns them back on, a success closes the form.
+                EnableButtons(false);
+
                 StartAsyncProc(
 
 
@@ -267,16 +271,15 @@ namespace Garvifen.AWP.CalleRen
                         }
 
                     },
-                    OnError);
+                    exception =>
+                    {
+                        Helpers.InvokeMethod(this, () => EnableButtons(true));
+                        OnError(exception);
+                    });
             }
             catch (Exception e)
             {
                 Error(e);
-            }
-            finally
-            {
-                // Buttons are re-enabled as soon as the save has been started, not after it
-                // finishes.
                 EnableButtons(true);
             }
         }
