@@ -134,7 +134,8 @@ namespace Program.Tests
             Assert.That(petrov.RolesGroups.Single().RoleGroupName, Is.EqualTo("Операторы"));
         }
 
-        // A contact made in the dialog of a new user is saved with the user.
+        // A contact made in the dialog of a new user is saved with the user, and stays with it
+        // when a copy of the user drops it.
         [Test]
         public void ANewUserIsSavedWithItsContact()
         {
@@ -152,6 +153,16 @@ namespace Program.Tests
             Pump(() => dialog.DialogResult == DialogResult.OK);
 
             Assert.That(StoredUser("ivanov").UserContacts.Single().Value, Is.EqualTo("+380501234567"));
+
+            // A copy of the user that drops the contact leaves it on the user.
+            var copy = Open(new ModifyUserForm(StoredUser("ivanov").UserID, true));
+            var contacts = Find<GridControl>(copy, "gridControlContacts");
+            Pump(() => (contacts.DataSource as List<UserContact>)?.Count == 1 && !copy.InProgress);
+            AnswerMessage(DialogResult.OK);
+            Invoke(copy, "barButtonDeleteContact_ItemClick", null, null);
+            Pump(() => ((List<UserContact>)contacts.DataSource).Count == 0 && !copy.InProgress);
+            copy.Close();
+            Assert.That(StoredUser("ivanov").UserContacts, Has.Count.EqualTo(1));
         }
 
         // A login that is taken is refused before anything is saved.

@@ -1053,11 +1053,13 @@ namespace Garvifen.AWP.CalleRen
 
             if (XtraMessageBox.Show(string.Format("Удалить контакт {0} ?", CurrentUserContact.Value), "Удаление записи", System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.OK)
             {
-                // Deletion goes to the server at once, before OK, and cannot be undone with
-                // Cancel.
+                // An edited user's contact is deleted on the server at once, before OK, and
+                // cannot be undone with Cancel. A new or copied user's contacts are saved with it
+                // (a copy's are the source user's), so there it only leaves the list.
                 LoadData(client =>
                 {
-                    client.DeleteUserContact(contact.ContactId);
+                    if (FormMode == FormMode.Modify)
+                        client.DeleteUserContact(contact.ContactId);
                     this.InvokeMethod(() => 
                                      {
                                          _userContacts.Remove(contact);
