@@ -142,12 +142,13 @@ namespace ControlsAutomatization
         public object GetValue(string paramName = null)
         {
             string playlistIds = "";
-            if (playlistAllCE.Checked == false)
+            if (playlistAllCE.Checked == false && checkEdit2.Checked == false)
                 playlistIds = playlistCLBC.CheckedItems.Cast<object>().Aggregate(playlistIds, (current, checkedItem) => current + (((current.Length > 0) ? " " : "") + (((PlayList)checkedItem).PlaylistId)));
             else
             {
-                // With "select all" on, this collects the items that are not checked, so the ids
-                // sent are the exceptions to the full list rather than the chosen ones.
+                // With "select all" or "Исключить указанные" on, this collects the items that are
+                // not checked, so the ids sent are the exceptions to the full list rather than the
+                // chosen ones.
                 for (int i = 0; i < ((List<PlayList>)playlistCLBC.DataSource).Count; i++)
                 {
                     if (playlistCLBC.GetItemChecked(i) == false)
@@ -156,14 +157,14 @@ namespace ControlsAutomatization
             }
 
             // An empty result becomes null, which is what the caller gets when nothing is checked,
-            // or when "select all" is on and every item is checked.
+            // or when "select all" or exclusion is on and every item is checked.
             return string.IsNullOrEmpty(playlistIds) ? null : playlistIds;
         }
 
         public string GetReportValue(string paramName = null)
         {
             string playlistIds = "";
-            if (playlistAllCE.Checked == false)
+            if (playlistAllCE.Checked == false && checkEdit2.Checked == false)
                 playlistIds = playlistCLBC.CheckedItems.Cast<object>().Aggregate(playlistIds, (current, checkedItem) => current + (((current.Length > 0) ? " " : "") + (((PlayList)checkedItem).PlaylistName)));
             else
             {
