@@ -161,6 +161,39 @@ namespace Program.Tests
             Assert.That(gateways.SelectedGatewaysIdStr, Is.Null);
         }
 
+        // With "Исключить указанные" ticked, the kiosk search gets the playlists that are not ticked.
+        [Test]
+        public void ExcludedPlaylistsGiveTheOthers()
+        {
+            var playlists = Host(new PlaylistControlList());
+            playlists.ShowData(new List<PlayList> { new PlayList(1, "Реклама", null), new PlayList(2, "Новости", null) });
+            Find<CheckedListBoxControl>(playlists, "playlistCLBC").SetItemChecked(0, true);
+            Find<CheckEdit>(playlists, "checkEdit2").Checked = true;
+
+            Assert.That(playlists.GetValue(), Is.EqualTo("2"));
+        }
+
+        // A double-click on a row's indicator ticks that kiosk button group alone.
+        [Test]
+        public void ADoubleClickOnARowsIndicatorPicksThatGroupAlone()
+        {
+            var groups = Host(new ControlsAutomatization.Components.ButtonGroupsCheckControlList());
+            groups.ShowData(new List<KioskButton>
+            {
+                new KioskButton { ButtonId = 1, GroupId = 1, ButtonName = "Связь", ButtonType = 1 },
+                new KioskButton { ButtonId = 2, GroupId = 1, ButtonName = "Оплата", ButtonType = 1 }
+            });
+            groups.SelectedButtons = new List<KioskButton> { new KioskButton { ButtonId = 1 } };
+            var grid = Find<DevExpress.XtraGrid.GridControl>(groups, "gridControlButtons");
+            var view = (DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView;
+            view.FocusedRowHandle = 1;
+            Application.DoEvents();
+            var row = grid.GetRowDisplayRectangle(1, false);
+            Call(groups, "gridControlButtons_DoubleClick", grid, new DevExpress.Utils.DXMouseEventArgs(MouseButtons.Left, 2, row.X + 3, row.Y + 3, 0));
+
+            Assert.That(groups.SelectedButtons.Select(b => b.ButtonId), Is.EqualTo(new[] { 2 }));
+        }
+
         static void Call(object target, string method, params object[] args)
         {
             target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);

@@ -398,7 +398,7 @@ namespace ControlsAutomatization.Components
             this.gridViewButtons.OptionsCustomization.AllowSort = false;
             this.gridViewButtons.OptionsView.ShowColumnHeaders = false;
             this.gridViewButtons.OptionsView.ShowGroupPanel = false;
-            this.gridViewButtons.OptionsView.ShowIndicator = false;
+            this.gridViewButtons.OptionsView.ShowIndicator = true;
             // 
             // colCheck
             // 
