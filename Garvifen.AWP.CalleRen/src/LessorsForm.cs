@@ -157,11 +157,13 @@ namespace Garvifen.AWP.CalleRen
                 // The flag is flipped on the grid's own object before the service call, so the row
                 // shows the new state even if the list is not reloaded.
                 CurrentLessor.Active = !CurrentLessor.Active;
+                // The confirmed lessor is sent, whatever row has focus when the worker runs.
+                var lessor = CurrentLessor;
                 LoadData(client =>
                 {
                     // The service call, the reload and the grid update run in order inside one
                     // LoadData callback, so the reloaded list already contains the change.
-                    client.ModifyKioskLessor(CurrentLessor);
+                    client.ModifyKioskLessor(lessor);
                     _lessorsList = client.GetKioskLessors(barCheckItemActive.Checked);
                     Helpers.InvokeMethod(this, () =>
                     {
@@ -220,7 +222,7 @@ namespace Garvifen.AWP.CalleRen
             {
                 // A lessor with no Id is skipped without a service call, so the confirmed delete
                 // does nothing for it.
-                if (CurrentLessor.Id != null)
+                if (lessor.Id != null)
                     LoadData(client =>
                                  {
                                      client.DeleteKioskLessor(lessor.Id.Value);
