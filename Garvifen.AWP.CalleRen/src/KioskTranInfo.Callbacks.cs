@@ -185,9 +185,13 @@ namespace Garvifen.AWP.CalleRen
             // refresh; when all are empty the maximum is zero.
             var maxValue = _tranActionsInfoAllData.Count + _stateMessagesData.Count + _tranDataInfoData.Count +
                            _tranHistoryData.Count;
-            progressBarControlSteps.Properties.Maximum = maxValue;
-            progressBarControlSteps.Position = 0;
-            progressBarControlSteps.Visible = true;
+            Action monitor = () =>
+            {
+                progressBarControlSteps.Properties.Maximum = maxValue;
+                progressBarControlSteps.Position = 0;
+                progressBarControlSteps.Visible = true;
+            };
+            Invoke(monitor);
             // The total is returned so the completion handler can read it from the result.
             e.Result = maxValue;
         }
