@@ -19,13 +19,13 @@ namespace Garvifen.AWP.CalleRen.Forms.Main.Payments
 		#region Fields
 
 		/// <summary>
-		/// Full list as last received from the server; the filter in RefreshData is applied to this
-		/// list.
+		/// Filtered list bound to the grid, so data-source row indexes from the view point into
+		/// this list.
 		/// </summary>
 		private List<Gateway> _gateways = new List<Gateway>();
 		/// <summary>
-		/// Filtered list bound to the grid, so data-source row indexes from the view point into
-		/// this list.
+		/// Full list as last received from the server; the filter in RefreshData is applied to this
+		/// list.
 		/// </summary>
 		private List<Gateway> _gatewaysList = new List<Gateway>();
 
